@@ -185,7 +185,7 @@ namespace PRINOTRA
 
             // FUSION and DOWNSTREAM fix only the pitches and target mass velocity here; their tube
             // OD comes from FinTubeOD further down.
-            if (inputData.EconomiserType.Trim().ToUpper() == "FUSION")
+            if (inputData.EconomiserType.Trim().ToUpper() == b.f.윙())
             {
                 //Fixed for fusion-welded tubes  
                 st = 108;
@@ -291,14 +291,14 @@ namespace PRINOTRA
             Console.WriteLine("Nooftubeswide: " + nooftubeswide.ToString() + " Noofpassesw/outterms: " + NoOfTubesWidePerPass.ToString() + " FreeGasArea: " + FreeGasArea.ToString() +
                 " DuctWidth: " + DuctWidth.ToString() + " DuctLength: " + ductlength.ToString() + " TubeLength: " + TubeLength.ToString());
 
-            // The match is case-sensitive after Trim; any fuel other than exactly "Oil" or "Gas"
+            // The match is case-sensitive after Trim; any fuel other than the oil or gas value
             // gets the third pair.
-            if (inputData.FuelType.Trim().Equals("Oil"))
+            if (inputData.FuelType.Trim().Equals(b.f.웽()))
             {
                 InsideFouling = 0.0002;
                 OutsideFouling = 0.006;
             }
-            else if (inputData.FuelType.Trim().Equals("Gas"))
+            else if (inputData.FuelType.Trim().Equals(HeaderStrings.s_45()))
             {
                 InsideFouling = 0.0002;
                 OutsideFouling = 0.001;
@@ -347,7 +347,7 @@ namespace PRINOTRA
             waterconductivity = waterData.Conductivity;
             Console.WriteLine("WaterPrandtl: " + WaterPrandtl.ToString() + " WaterReynolds: " + waterreynoldsnumber.ToString() + " WaterConductivity: " + waterconductivity.ToString() + " DynViscosity: " + waterData.DynViscosity.ToString());
 
-            if (inputData.EconomiserType.Trim().ToUpper() == "BARE")
+            if (inputData.EconomiserType.Trim().ToUpper() == b.f.위())
             {
                 gasData.Properties(FilmTemp);
             }
@@ -368,7 +368,7 @@ namespace PRINOTRA
 
             // BARE goes to HTC, FUSION to HTCFinTube after estimating rows, and every other type
             // to HTCGillTube after computing the equivalent diameter De.
-            if (inputData.EconomiserType.Trim().ToUpper() == "BARE")
+            if (inputData.EconomiserType.Trim().ToUpper() == b.f.위())
             {
                 heatTransfer.HTC(TubeOD, TubeThk, St1, Sl1, waterconductivity, waterreynoldsnumber,
                     WaterPrandtl, InsideFouling, gasData.Conductivity, GasReynolds, GasPrandtl, OutsideFouling,
@@ -376,7 +376,7 @@ namespace PRINOTRA
                     AvgGasTemp, WaterFilmTemp, GasMassVelocityActual, gasData.Density, waterData.Density, WaterMassVel, PitchType, "Economiser"
                     );
             }
-            else if (inputData.EconomiserType.ToUpper().Trim() == "FUSION")
+            else if (inputData.EconomiserType.ToUpper().Trim() == b.f.윙())
             {
                 HF_GT_Data_Availability();
 
@@ -429,7 +429,7 @@ namespace PRINOTRA
             WaterOutletTemp = Enthalpy / waterData.SpHeat;
             Console.WriteLine("WaterOutletTemp=" + WaterOutletTemp.ToString() + " " + heatLoadData.SatTemp.ToString());
 
-            if ((inputData.StmPressure.ToString() != "" || inputData.StmPressure != 0) && inputData.BoilerType.ToUpper().Trim() == "OTHERS" && runinitial)
+            if ((inputData.StmPressure.ToString() != "" || inputData.StmPressure != 0) && inputData.BoilerType.ToUpper().Trim() == b.f.윊() && runinitial)
             {
                 // On the initial run for OTHERS boilers, a water outlet at or above saturation is
                 // pinned to SatTemp. The heat load is recomputed from the water side, and the gas
@@ -502,7 +502,7 @@ namespace PRINOTRA
             // Required area = HeatLoad / Uo / LMTD, with LMTD built exactly as in
             // HF_GT_Data_Availability.
             HeatingSurfaceArea = ((this.HeatLoad) / heatTransfer.Uo) / LMTD;
-            if (inputData.EconomiserType.Trim().ToUpper() == "BARE")
+            if (inputData.EconomiserType.Trim().ToUpper() == b.f.위())
             {
                 // Each bare tube contributes π·OD times its straight length plus a half-circle
                 // bend of diameter Sl; /1,000,000 gives m². For example, OD 50.8, length 2000, Sl
@@ -526,7 +526,7 @@ namespace PRINOTRA
             // time, at least once and at most 100 times. Each addition re-rates through
             // HSARedesign and Performance until the achieved gas outlet is within BET + 2. Each
             // Performance call also rewrites HeatLoad and InputData.GasOutletTemp.
-            if (inputData.HeatRecovery.ToUpper().Trim() == "YES" && WaterOutletTemp < heatLoadData.SatTemp)
+            if (inputData.HeatRecovery.ToUpper().Trim() == b.f.읯() && WaterOutletTemp < heatLoadData.SatTemp)
             {
                 Console.WriteLine("HEAT RECOVERY...Checking Out Gas Temp With BET");
                 Console.WriteLine("GasOutletTempActual:" + GasOutletTempActual.ToString() + " bn.BET:" + inputData.BET.ToString() + " noofrowsdeep:" + noofrowsdeep.ToString());
@@ -567,7 +567,7 @@ namespace PRINOTRA
             // This local shadows the HSAPerRow field, so the field keeps the value HSACalculated
             // set.
             double HSAPerRow;
-            if (inputData.EconomiserType.Trim().ToUpper() == "BARE")
+            if (inputData.EconomiserType.Trim().ToUpper() == b.f.위())
             {
                 HSAPerRow = 3.1416 * TubeOD * (TubeLength + (3.1416 * Sl / 2)) * NoOfTubesWide / 1000000.0;
             }
@@ -669,14 +669,14 @@ namespace PRINOTRA
         {
             Console.WriteLine("GetQuantumFreeFlowAreaFromExactGasMassVelocity_FreeGasArea: " + FreeGasArea.ToString());
 
-            if (inputData.EconomiserType.Trim().ToUpper() == "BARE")
+            if (inputData.EconomiserType.Trim().ToUpper() == b.f.위())
             {
                 // This is the duct face in mm² minus the projected tube area. Finned types also
                 // subtract two fin faces per fin along each tube, and non-FUSION types use
                 // FinRootOD as the tube's blocking diameter.
                 FreeGasArea = DuctWidth * DuctLength - TubeOD * TubeLength * NoOfTubesWide;
             }
-            else if (inputData.EconomiserType.Trim().ToUpper() == "FUSION")
+            else if (inputData.EconomiserType.Trim().ToUpper() == b.f.윙())
             {
                 //REALG=(BH*BL)-(T2D8*BL*NCT)-(2.*1.3611/1000.*T2D6*BL*T2D7*NCT)
                 FreeGasArea = DuctWidth * DuctLength - TubeOD * TubeLength * NoOfTubesWide - (2.0 * (inputData.FinDensity / 1000.0) * inputData.FinThk * inputData.FinHeight * TubeLength * NoOfTubesWide);
@@ -716,12 +716,12 @@ namespace PRINOTRA
         {
             Console.WriteLine("GetTubeLengthFromQuantumFreeFlowAreaCalculated");
 
-            if (inputData.EconomiserType.Trim().ToUpper() == "BARE")
+            if (inputData.EconomiserType.Trim().ToUpper() == b.f.위())
             {
                 //TUBELEN(N)=((REALG*((1000.0*100.0)/(1000.0*10.0))**2.)-(BH*2.0*SLv(1)))/(BH-T2D8*NCT)
                 tubelength = ((FreeGasArea * 1000000.0) - (DuctWidth * 2.0 * Sl)) / (DuctWidth - TubeOD * NoOfTubesWide);
             }
-            else if (inputData.EconomiserType.Trim().ToUpper() == "FUSION")
+            else if (inputData.EconomiserType.Trim().ToUpper() == b.f.윙())
             {
                 //TUBELEN(N)=(REALG*((1000.0*100.0)/(1000.0*10.0))**2.)/(BH-T2D8*NCT-2.0*1.3611/1000.0*T2D6*T2D7*NCT)
                 tubelength = (FreeGasArea * 1000000.0) / (DuctWidth - TubeOD * NoOfTubesWide - 2.0 * (inputData.FinDensity / 1000.0) * inputData.FinThk * inputData.FinHeight * NoOfTubesWide);
@@ -746,7 +746,7 @@ namespace PRINOTRA
 
         public void GetDuctLength()
         {
-            if (inputData.EconomiserType.Trim().ToUpper() == "BARE")
+            if (inputData.EconomiserType.Trim().ToUpper() == b.f.위())
             {
                 // Sl + 2·(Sl/2) adds 2·Sl to the tube length, which is the allowance
                 // AutoCalculateTubelength assumes for bare tubes.

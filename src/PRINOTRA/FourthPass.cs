@@ -211,7 +211,7 @@ namespace PRINOTRA
 
             System.Console.WriteLine("Reynolds = " + reyn.ToString() + " Pr = " + pran.ToString() + " spheat " + Gas.SpHeat.ToString() + " DynVisc " + Gas.DynViscosity.ToString() + " Thermal Cond " + Gas.Conductivity.ToString() + " TotArea " + area.ToString());
 
-            if (Input.BoilerType.ToUpper().Trim() == ConstVars.VBoilerType)
+            if (Input.BoilerType.ToUpper().Trim() == b.f.읧을())
             {
                 twtempdiff = (Input.WaterInletTemp + Input.WaterOutletTemp) / 2 + 50;
             }

@@ -191,10 +191,10 @@ namespace PRINOTRA
             }
             Console.WriteLine("Initialize(), Length :" + Length.ToString());
 
-            // For boilers other than PRINOTRA at low load, the diameter and length come from fuel
+            // For boilers other than steam boilers at low load, the diameter and length come from fuel
             // consumption instead. For example, a consumption of 100 gives 0.135·4.64·1000·1.1 ≈
             // 689 for the diameter and 0.2·10·1000·1.3 = 2600 for the length.
-            if (objInput.BoilerType.ToUpper().Trim() != "PRINOTRA" && NetHeatInputPerFurnace < 1.2E+6)
+            if (objInput.BoilerType.ToUpper().Trim() != b.f.윊() && NetHeatInputPerFurnace < 1.2E+6)
             {
                 Diameter = 0.135d * Math.Pow(objHl.FuelConsumption, 0.3333) * 1000d * 1.1;
                 Length = 0.2d * Math.Pow(objHl.FuelConsumption, 0.5) * 1000d * 1.3;
@@ -215,7 +215,7 @@ namespace PRINOTRA
             tempB = ((0.7854*Diameter * Diameter * Qty));
             // With an FG back end no chamber is sized, so RCQty, RCID and RCLength keep their
             // previous values, which are zero unless set from outside.
-            if (objInput.BackEnd != "FG")
+            if (objInput.BackEnd != b.f.읰())
             {
                 RCQty = 1;
                 // The square root makes the chamber diameter grow with the square root of the
@@ -241,7 +241,7 @@ namespace PRINOTRA
                 Console.WriteLine("Gross Area : objInput.BackEnd = " + objInput.BackEnd);
                 
                 // An FG back end counts only the furnace shell.
-                if (objInput.BackEnd == "FG")
+                if (objInput.BackEnd == b.f.읰())
                     return refArea;
 
                 // Adds the chamber wall and one end, times the chamber count, and shares the total
@@ -284,14 +284,14 @@ namespace PRINOTRA
         {
             get
             {
-                // Equals is exact and case-sensitive, so only "L", "OA" or "G" exactly pick 38 or
+                // Equals is exact and case-sensitive, so only the two oil values or the gas value exactly pick 38 or
                 // 52.4; any other text, including those codes with spaces, gives 46.
                 double fuelFactor;
-                if (objInput.FuelType.Equals("L") || objInput.FuelType.Equals("OA"))
+                if (objInput.FuelType.Equals(b.f.웽()) || objInput.FuelType.Equals(b.f.윝()))
                 {
                     fuelFactor = 38;
                 }
-                else if (objInput.FuelType.Equals("G"))
+                else if (objInput.FuelType.Equals(HeaderStrings.s_45()))
                 {
                     fuelFactor = 52.4;
                 }
@@ -481,7 +481,7 @@ namespace PRINOTRA
                 // for the log mean. Water tube boilers use the mean of inlet and outlet plus 100,
                 // bone type uses the outlet plus 100, and all others use saturation plus 50. WGWW1
                 // scales with the load ratio.
-                if (objInput.BoilerType.ToUpper().Trim() == "WATERTUBE")
+                if (objInput.BoilerType.ToUpper().Trim() == b.f.읧을())
                 {
                     dg = (objInput.WaterInletTemp + objInput.WaterOutletTemp) / 2 + 100;
                     WD = (objInput.WaterInletTemp + objInput.WaterOutletTemp) / 2;
@@ -489,7 +489,7 @@ namespace PRINOTRA
                     Console.WriteLine("GetFurnaceTotalAreaAndExitGasTemp() :1, WaterFlow = " + objInput.WaterFlow + ", " + objInput.WaterFlowFullLoad + ", " + WGWW1);
 
                 }
-                else if (objInput.BoilerType.ToUpper().Trim() == "BONETYPE")
+                else if (objInput.BoilerType.ToUpper().Trim() == b.f.읧읡())
                 {
                     dg = objInput.WaterOutletTemp + 100;
                     WD = objInput.WaterOutletTemp;
@@ -515,9 +515,9 @@ namespace PRINOTRA
                 E2 = Math.Pow(daK / 100, E1) - Math.Pow((dg + 273) / 100, E1);
                 F3 = E2 * F;
                 
-                // Only fuel "L", matched exactly, runs the flame estimate; Qg is logged only and
+                // Only the oil value, matched exactly, runs the flame estimate; Qg is logged only and
                 // does not enter the balance.
-                if (objInput.FuelType == "L")
+                if (objInput.FuelType == b.f.웽())
                 {
                     Tflame = 1.0E+3;
                     G1 = 0.85;
@@ -607,7 +607,7 @@ namespace PRINOTRA
                 KINVIS = Thr_H * objgas.Conductivity / (Diameter / 1000.0);    
                 //Convection Heat Transfer Rate
                 //Heat Loss from the endcap
-                if (objInput.BackEnd != "FG")
+                if (objInput.BackEnd != b.f.읰())
                 {
                     // Chamber end area in m², and the matching equivalent diameter RD.
                     Asc = 0.785 * RCID * RCID * RCQty / 1000000;
@@ -646,16 +646,16 @@ namespace PRINOTRA
                 Ts = (HD1 / (objHl.GasFlow * objgas.SpHeat)) + 30;
                 Console.WriteLine("Null SR GetFurnaceTotalAreaAndExitGasTemp() :6, HC = " + HC + ", " + HD1 + ", " + Ts);
                 // Clamps Ts to at least 50 above the water outlet for water tube and bone type
-                // boilers, or 50 above saturation for PRINOTRA. Other boiler types are not clamped.
-                if (objInput.BoilerType.ToUpper().Trim() == "WATERTUBE" && Ts < (objInput.WaterOutletTemp + 50.0))//Keep the exit gas temperature at least 50 degrees above the water outlet temperature
+                // boilers, or 50 above saturation for steam boilers. Other boiler types are not clamped.
+                if (objInput.BoilerType.ToUpper().Trim() == b.f.읧을() && Ts < (objInput.WaterOutletTemp + 50.0))//Keep the exit gas temperature at least 50 degrees above the water outlet temperature
                 {
                     Ts = objInput.WaterOutletTemp + 50.0;
                 }
-                else if (objInput.BoilerType.ToUpper().Trim() == "BONETYPE" && Ts < (objInput.WaterOutletTemp + 50.0))
+                else if (objInput.BoilerType.ToUpper().Trim() == b.f.읧읡() && Ts < (objInput.WaterOutletTemp + 50.0))
                 {
                     Ts = objInput.WaterOutletTemp + 50.0;
                 }
-                else if (objInput.BoilerType.ToUpper().Trim() == "PRINOTRA" && Ts < (objHl.SatTemp + 50.0))
+                else if (objInput.BoilerType.ToUpper().Trim() == b.f.윊() && Ts < (objHl.SatTemp + 50.0))
                 {
                     Ts = objHl.SatTemp + 50.0;
                 }

@@ -106,7 +106,7 @@ namespace PRINOTRA
             // Each band uses the specific heat at its own mean temperature. The total runs from
             // inlet down to BET, the tube-bank share runs from inlet to outlet, and the economiser
             // takes the rest. RadiationLoss is a percent, so 0.8 scales the duty by 0.992.
-            if (Inp.HeatRecovery.ToUpper() == "YES") //Multiple calculation is required
+            if (Inp.HeatRecovery.ToUpper() == b.f.읯()) //Multiple calculation is required
             {
                 GasClass.Properties((Inp.GasInletTemp + Inp.BET) / 2.0);
                 TotalHeatLoad = Inp.GasFlow * GasClass.SpHeat * (Inp.GasInletTemp - Inp.BET) * (100 - Inp.RadiationLoss) / 100.0;
@@ -134,7 +134,7 @@ namespace PRINOTRA
             }
 
 
-            if (Inp.BoilerType.ToUpper().Trim() == "WATER TUBE")
+            if (Inp.BoilerType.ToUpper().Trim() != b.f.윊())
             {
                 // Water flow is based on TotalHeatLoad, which includes the economiser share when
                 // heat recovery is on.
@@ -165,7 +165,7 @@ namespace PRINOTRA
             
             // Hot-end and cold-end temperature differences, taken against the water outlet
             // temperature or the saturation temperature.
-            if (Inp.BoilerType.ToUpper().Trim() == "WATER TUBE")
+            if (Inp.BoilerType.ToUpper().Trim() != b.f.윊())
             {
                 maxdiff = Inp.GasInletTemp - Inp.WaterOutletTemp;
                 mindiff = Inp.GasOutletTemp - Inp.WaterOutletTemp;
@@ -183,7 +183,7 @@ namespace PRINOTRA
             if (mindiff < 1.0)
             {
                 System.Windows.Forms.MessageBox.Show("Minimum Temperature Difference cant be less than 1 Deg C", "Calculation error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Stop);
-                if (Inp.BoilerType.ToUpper().Trim() == "WATER TUBE")
+                if (Inp.BoilerType.ToUpper().Trim() != b.f.윊())
                 {
                     Inp.GasOutletTemp = Inp.WaterOutletTemp + 5.0;
                     mindiff = Inp.GasOutletTemp - Inp.WaterOutletTemp;
@@ -205,11 +205,11 @@ namespace PRINOTRA
             // Outer tube surface per metre of length gives the total length in mm. Example: 100 m2
             // over 561 tubes of 0.0508 m gives 100 / 89.53 = 1.117 m, or 1117 mm.
             tubelength = Area / (Math.PI * (TubeOD / 1000.0) * NoOfTubes) * 1000.0;
-            if (Inp.GasPasses.ToUpper() == "ONE")
+            if (Inp.GasPasses.ToUpper() == b.f.읏())
             {
                 TubeLengthPerPass = tubelength;
             }
-            else if (Inp.GasPasses.ToUpper() == "TWO")
+            else if (Inp.GasPasses.ToUpper() == b.f.읐())
             {
                 TubeLengthPerPass = tubelength / 2.0;
             }

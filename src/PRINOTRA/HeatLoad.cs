@@ -50,13 +50,13 @@ namespace PRINOTRA
 		{
 			Console.WriteLine("PRINOTRA.Output.HeatLoad: Started");
 			Console.WriteLine("BoilerType:"+ID.BoilerType);
-			// The type is trimmed and upper-cased, so " hwg " takes the hot water path, and any
+			// The type is trimmed and upper-cased, so a padded value takes the hot water path, and any
 			// type other than HWG or SNOWMELTER takes the steam path.
-			if(ID.BoilerType.ToUpper().Trim()=="HWG")
+			if(ID.BoilerType.ToUpper().Trim()==b.f.읧을())
 			{
 				InitializeHWG();
 			}
-			else if(ID.BoilerType.ToUpper().Trim()=="SNOWMELTER")
+			else if(ID.BoilerType.ToUpper().Trim()==b.f.읧읡())
 			{
 				InitializeSnowMelter();
 			}

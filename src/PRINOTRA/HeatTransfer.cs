@@ -105,8 +105,8 @@ namespace PRINOTRA
         {
             get
             {
-                // Upper-casing and trimming let " fire_tube " match; any other text gives 800.
-                if (BoilerType.ToUpper().Trim() != "FIRE_TUBE")
+                // Upper-casing and trimming let a padded steam value match; any other text gives 800.
+                if (BoilerType.ToUpper().Trim() != b.f.윊())
                 {
                     return 800;
                 }
@@ -317,15 +317,15 @@ namespace PRINOTRA
             // Only the entrance and exit losses are multiplied by the pass count; NTubeDP is added
             // once afterwards. The text is upper-cased but not trimmed, and any unmatched value
             // keeps a factor of 1.
-            if (GasPasses.ToUpper() == "DOUBLE_PASS")
+            if (GasPasses.ToUpper() == b.f.읐())
             {
                 dP *= 2;
             }
-            else if (GasPasses.ToUpper() == "THREE_PASS")
+            else if (GasPasses.ToUpper() == "THREE")
             {
                 dP *= 3;
             }
-            else if (GasPasses.ToUpper() == "FOUR_PASS")
+            else if (GasPasses.ToUpper() == "FOUR")
             {
                 dP *= 4;
             }

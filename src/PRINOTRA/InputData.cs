@@ -50,7 +50,7 @@ namespace PRINOTRA
         public double WaterOutletTemp;
         public double GasOutletTemp;
         public double EfficiencyGCV;
-        public string MoistureInFuel = "Both";
+        public string MoistureInFuel = HeaderStrings.s_46();
         public double WaterInletTemp = 30;
         /// <summary>
         /// Gas temperature at the economiser end, used only when HeatRecovery is YES to split the

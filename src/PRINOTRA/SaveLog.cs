@@ -17,6 +17,7 @@ using System.Net;
 using System.Management;
 using Microsoft.Win32;
 using System.Diagnostics;
+using Licensing;
 
 
 namespace PRINOTRA

@@ -102,21 +102,21 @@ namespace PRINOTRA
             // For any type other than W, tube size steps up with net heat input; W takes the
             // steam-based branch. Example: type F with 1,500,000 gives 63.5 mm OD and 3.25 mm
             // wall.
-            if (Input.BoilerType.ToUpper().Trim() != "W" && HL.NetHeatInput < 1200000)
+            if (Input.BoilerType.ToUpper().Trim() != b.f.윊() && HL.NetHeatInput < 1200000)
             {
                 tubeOD = 50.8; // 2"
                 tubethk = 3.25; // SWG 10
                 AssumedExitGasTemp = 450;
                 GasVel = 10;
             }
-            else if (Input.BoilerType.ToUpper().Trim() != "W" && HL.NetHeatInput < 2000000)
+            else if (Input.BoilerType.ToUpper().Trim() != b.f.윊() && HL.NetHeatInput < 2000000)
             {
                 tubeOD = 63.5;
                 tubethk = 3.25; // SWG 10
                 AssumedExitGasTemp = 450;
                 GasVel = 10;
             }
-            else if (Input.BoilerType.ToUpper().Trim() != "W" && HL.NetHeatInput > 2000000)
+            else if (Input.BoilerType.ToUpper().Trim() != b.f.윊() && HL.NetHeatInput > 2000000)
             {
                 tubeOD = 76.2;
                 tubethk = 3.25; // SWG 10
@@ -158,12 +158,12 @@ namespace PRINOTRA
 
 			// Fuel names are compared exactly after trimming, so case matters; any other fuel gets
 			// the highest fouling pair.
-			if ( Input.FuelType.Trim().Equals("OIL") )
+			if ( Input.FuelType.Trim().Equals(b.f.웽()) )
 			{
 				InsideFouling = 0.001;
 				OutsideFouling = 0.0002;
 			}
-			else if (Input.FuelType.Trim().Equals("DFO"))
+			else if (Input.FuelType.Trim().Equals(b.f.윝()))
 			{
 				InsideFouling = 0.0002;
 				OutsideFouling = 0.0002;
@@ -227,11 +227,11 @@ namespace PRINOTRA
             Console.WriteLine("Tube - " + TubeThk.ToString () + " " + tubethk.ToString());
             // Skin temperature sits above the water-side temperature: the mean water temperature
             // plus 50 for F, water outlet plus 50 for W, saturation plus 25 otherwise.
-            if (Input.BoilerType.ToUpper().Trim() == "F")
+            if (Input.BoilerType.ToUpper().Trim() == b.f.읧을())
             {
                 TubeSkinTemp = (Input.WaterInletTemp + Input.WaterOutletTemp) / 2 + 50;
             }
-            else if (Input.BoilerType.ToUpper().Trim() == "W")
+            else if (Input.BoilerType.ToUpper().Trim() == b.f.읧읡())
             {
                 TubeSkinTemp = Input.WaterOutletTemp + 50;
             }
@@ -272,7 +272,7 @@ namespace PRINOTRA
 			Co = HT.Uo*Area/(HL.GasFlow*gas.SpHeat);
 			// Non-W boilers approach the mean water temperature and are held at least 10 above
 			// water outlet; W approaches saturation temperature with no floor.
-			if (Input.BoilerType.ToUpper().Trim() != "W")
+			if (Input.BoilerType.ToUpper().Trim() != b.f.윊())
 			{
                 ExitGasTemp = (Input.WaterInletTemp + Input.WaterOutletTemp)/2 +
 						((furn.ExitGasTemp  - (Input.WaterInletTemp + Input.WaterOutletTemp)/2) *Math.Exp(-Co));
@@ -317,12 +317,12 @@ namespace PRINOTRA
             double Ql;
             double NuGas=0, Nu1=0, Re, Nuf=0;
             Console.WriteLine("2nd Pass New1 - " + Tg2.ToString() + " " + h_star.ToString());
-            if (this.Input.BoilerType.ToUpper().Trim() == "F")
+            if (this.Input.BoilerType.ToUpper().Trim() == b.f.읧을())
             {
                 TubeSkinTemp = (Input.WaterInletTemp + Input.WaterOutletTemp) / 2 + 50;
                 Tm = (Input.WaterInletTemp + Input.WaterOutletTemp) / 2;
             }
-            else if (Input.BoilerType.ToUpper().Trim() == "W")
+            else if (Input.BoilerType.ToUpper().Trim() == b.f.읧읡())
             {
                 TubeSkinTemp = Input.WaterOutletTemp + 50;
                 Tm = Input.WaterOutletTemp;

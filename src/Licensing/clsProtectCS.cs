@@ -5,7 +5,7 @@ namespace Licensing
 	using System.Text;
 	using System.Windows.Forms;
 	
-	public class LicenseNative
+	public class clsProtectCS
 	{
 		[DllImport("Cli_LP.dll", EntryPoint = "SetActivationServiceURL", CallingConvention = CallingConvention.StdCall)]
 		public static extern void SetActivationServiceURL([MarshalAs(UnmanagedType.LPStr)] string p0);
@@ -140,5 +140,7 @@ namespace Licensing
 		public static string Text2 = a.b.엩옵();
 		public static string Text3 = a.b.엩옫();
 		public static string Text4 = a.b.엩옑();
+		public static string dialogTitle;
+		public static string serialNumber;
 	}
 }
