@@ -179,27 +179,27 @@ namespace PRINOTRA
             GeneralInput();
             // The Units match is exact and case-sensitive; a value that is none of the three
             // strings converts nothing and leaves the boiler fields at their previous values.
-            switch (bj.Units)
+            switch (UnitsCase())
             {
                 case "METRIC-MKS":
                     ConvertMKStoMKS();
                     // HeatRecovery is upper-cased and trimmed before the compare, so " yes " also
                     // counts; an empty value simply fails the test.
-                    if (bj.HeatRecovery.ToUpper().Trim() == "YES")
+                    if (bj.HeatRecovery.ToUpper().Trim() == b.f.읯())
                     {
                         EconConvertMKStoMKS();
                     }
                     break;
                 case "SI":
                     ConvertSItoMKS();
-                    if (bj.HeatRecovery.ToUpper().Trim() == "YES")
+                    if (bj.HeatRecovery.ToUpper().Trim() == b.f.읯())
                     {
                         EconConvertSItoMKS();
                     }
                     break;
                 case "FPS":
                     ConvertFPStoMKS();
-                    if (bj.HeatRecovery.ToUpper().Trim() == "YES")
+                    if (bj.HeatRecovery.ToUpper().Trim() == b.f.읯())
                     {
                         EconConvertFPStoMKS();
                     }
@@ -207,7 +207,7 @@ namespace PRINOTRA
             }
             // TubeHT must run after the economiser conversion above, because it only copies fields
             // that conversion filled; without it they would still be zero on a fresh instance.
-            if (bj.HeatRecovery.ToUpper().Trim() == "YES")
+            if (bj.HeatRecovery.ToUpper().Trim() == b.f.읯())
             {
                 TubeHT();
             }
@@ -239,7 +239,7 @@ namespace PRINOTRA
         {
             // Any boiler type other than FIRETUBE, after upper-casing and trimming, is treated as
             // a water-flow boiler.
-            if (bj.BoilerType.ToUpper().Trim() != "FIRETUBE")
+            if (bj.BoilerType.ToUpper().Trim() != b.f.윊())
             {
                 InputWaterFlow = double.Parse(bi.TbWaterFlow.Text);
             }
@@ -274,7 +274,7 @@ namespace PRINOTRA
         /// </summary>
         public void ConvertSItoMKS()
         {
-            if (bj.BoilerType.ToUpper().Trim() != "FIRETUBE")
+            if (bj.BoilerType.ToUpper().Trim() != b.f.윊())
             {
                 InputWaterFlow = double.Parse(bi.TbWaterFlow.Text);
             }
@@ -309,7 +309,7 @@ namespace PRINOTRA
         /// </summary>
         public void ConvertFPStoMKS()
         {
-            if (bj.BoilerType.ToUpper().Trim() != "FIRETUBE")
+            if (bj.BoilerType.ToUpper().Trim() != b.f.윊())
             {
                 // Pounds to kilograms: 22040 / 2.204 gives 10000.
                 InputWaterFlow = double.Parse(bi.TbWaterFlow.Text) / 2.204;
@@ -462,6 +462,14 @@ namespace PRINOTRA
         #region WG Version Methods
 
         /// <summary>
+        /// Names the Units token the new-project forms set with the case labels of the switches below.
+        /// </summary>
+        private string UnitsCase()
+        {
+            return bj.Units == b.f.읉() ? "METRIC-MKS" : bj.Units == b.f.윓() ? "SI" : bj.Units == b.f.읖() ? "FPS" : bj.Units;
+        }
+
+        /// <summary>
         /// Drives the waste-gas path in the same order as Run, then always ends with GetGasFlow,
         /// which needs Units, GasFlowUnitsIndex and GasNormalDensity already set on InputData.
         /// </summary>
@@ -469,31 +477,31 @@ namespace PRINOTRA
         {
             System.Console.WriteLine("WG Analysis");
             GeneralInputWG();
-            switch (bj.Units)
+            switch (UnitsCase())
             {
                 case "METRIC-MKS":
                     ConvertMKStoMKSWG();
-                    if (bj.HeatRecovery.ToUpper().Trim() == "YES")
+                    if (bj.HeatRecovery.ToUpper().Trim() == b.f.읯())
                     {
                         EconConvertMKStoMKSWG();
                     }
                     break;
                 case "SI":
                     ConvertSItoMKSWG();
-                    if (bj.HeatRecovery.ToUpper().Trim() == "YES")
+                    if (bj.HeatRecovery.ToUpper().Trim() == b.f.읯())
                     {
                         EconConvertSItoMKSWG();
                     }
                     break;
                 case "FPS":
                     ConvertFPStoMKSWG();
-                    if (bj.HeatRecovery.ToUpper().Trim() == "YES")
+                    if (bj.HeatRecovery.ToUpper().Trim() == b.f.읯())
                     {
                         EconConvertFPStoMKSWG();
                     }
                     break;
             }
-            if (bj.HeatRecovery.ToUpper().Trim() == "YES")
+            if (bj.HeatRecovery.ToUpper().Trim() == b.f.읯())
             {
                 TubeHTWG();
             }
@@ -516,7 +524,7 @@ namespace PRINOTRA
         /// </summary>
         public void ConvertMKStoMKSWG()
         {
-            if (bj.BoilerType.ToUpper().Trim() != "FIRETUBE")
+            if (bj.BoilerType.ToUpper().Trim() != b.f.윊())
             {
                 InputWaterOutletTemp = double.Parse(OutfrmWG.TbWaterOutletTemp.Text);
             }
@@ -537,7 +545,7 @@ namespace PRINOTRA
         /// </summary>
         public void ConvertSItoMKSWG()
         {
-            if (bj.BoilerType.ToUpper().Trim() != "FIRETUBE")
+            if (bj.BoilerType.ToUpper().Trim() != b.f.윊())
             {
                 InputWaterOutletTemp = double.Parse(OutfrmWG.TbWaterOutletTemp.Text);
             }
@@ -559,7 +567,7 @@ namespace PRINOTRA
         /// </summary>
         public void ConvertFPStoMKSWG()
         {
-            if (bj.BoilerType.ToUpper().Trim() != "FIRETUBE")
+            if (bj.BoilerType.ToUpper().Trim() != b.f.윊())
             {
                 InputWaterOutletTemp = (double.Parse(OutfrmWG.TbWaterOutletTemp.Text) - 32) / 1.8;
             }
@@ -590,7 +598,7 @@ namespace PRINOTRA
 
             // Here Units is trimmed and upper-cased before the compare, and MKS and SI share one
             // branch.
-            if (bj.Units.Trim().ToUpper() == "METRIC-MKS" || bj.Units.Trim().ToUpper() == "SI")
+            if (bj.Units.Trim().ToUpper() == b.f.읉() || bj.Units.Trim().ToUpper() == b.f.윓())
             {
                 if (bj.GasFlowUnitsIndex == 0)
                 {

@@ -30,7 +30,7 @@ namespace PRINOTRA
         ThirdPass ThirdPass;
         FourthPass FourthPass;
         /// <summary>
-        /// Stays null unless HeatRecovery is "YES"; every use below is guarded by the same test.
+        /// Stays null unless HeatRecovery is on; every use below is guarded by the same test.
         /// </summary>
         Economiser Econ;
         InputData Input;
@@ -242,19 +242,19 @@ namespace PRINOTRA
             Furnace = new Furnace(Input, HLoss, gas);
             SecondPass = new SecondPass(gas, HT, Furnace, HLoss, Input);
             // Third and fourth passes start as parameterless objects so the geometry assignments
-            // below always have an object to write to. "2P" keeps both as placeholders, "3P" keeps
+            // below always have an object to write to. One tube pass keeps both as placeholders, two keep
             // only the fourth, and any other value builds both fully.
             ThirdPass = new ThirdPass();
             FourthPass = new FourthPass();
-            if (Input.GasPasses.ToUpper().Trim() != "2P")
+            if (Input.GasPasses.ToUpper().Trim() != b.f.읏())
             {
                 ThirdPass = new ThirdPass(gas, HT, SecondPass, HLoss, Input);
             }
-            if (Input.GasPasses.ToUpper().Trim() != "2P" && Input.GasPasses.ToUpper().Trim() != "3P")
+            if (Input.GasPasses.ToUpper().Trim() != b.f.읏() && Input.GasPasses.ToUpper().Trim() != b.f.읐())
             {
                 FourthPass = new FourthPass(gas, HT, ThirdPass, HLoss, Input);
             }
-            if (Input.HeatRecovery.ToUpper().Trim() == "YES")
+            if (Input.HeatRecovery.ToUpper().Trim() == b.f.읯())
             {
                 Econ = new Economiser(HLoss, Input, gas, HTecon, Comb, Wtr);
             }
@@ -288,7 +288,7 @@ namespace PRINOTRA
             FourthPass.TubeLength = RO.FourthTubeLength;
             FourthPass.TubeThk = RO.FourthTubeThk;
 
-            if (Input.HeatRecovery.ToUpper().Trim() == "YES")
+            if (Input.HeatRecovery.ToUpper().Trim() == b.f.읯())
             {
 
                 Econ.TubeOD = RO.EconTubeOD;
@@ -339,17 +339,17 @@ namespace PRINOTRA
                 System.Console.WriteLine("BET " + Input.BET.ToString() + " Exit Temp " + ThirdPass.ExitGasTemp.ToString());
 
                 SecondPass.Run();
-                if (Input.GasPasses.ToUpper().Trim() != "2P")
+                if (Input.GasPasses.ToUpper().Trim() != b.f.읏())
                 {
                     System.Console.WriteLine("Gas Passes ");
                     ThirdPass.Run();
                     System.Console.WriteLine("Third Pass Run ");
                 }
-                if (Input.GasPasses.ToUpper().Trim() != "2P" && Input.GasPasses.ToUpper().Trim() != "3P")
+                if (Input.GasPasses.ToUpper().Trim() != b.f.읏() && Input.GasPasses.ToUpper().Trim() != b.f.읐())
                 {
                     FourthPass.Run();
                 }
-                if (Input.HeatRecovery.ToUpper().Trim() == "YES")
+                if (Input.HeatRecovery.ToUpper().Trim() == b.f.읯())
                 {
                     Econ.Run();
                 }

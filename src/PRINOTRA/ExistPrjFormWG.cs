@@ -15,7 +15,7 @@ namespace PRINOTRA
     {
         HRFTB HRFTB;
         /// <summary>
-        /// Stays null unless HeatRecovery is "YES"; every use below is guarded by the same test.
+        /// Stays null unless HeatRecovery is on; every use below is guarded by the same test.
         /// </summary>
         EconomiserWG Econ;
         InputData Input;
@@ -171,7 +171,7 @@ namespace PRINOTRA
             Input.GasNormalDensity = gas.NormalDensity;
 
             HRFTB = new HRFTB(Input, gas, HT, Stm);
-            if (Input.HeatRecovery.ToUpper().Trim() == "YES")
+            if (Input.HeatRecovery.ToUpper().Trim() == b.f.읯())
             {
                 Econ = new EconomiserWG(Input, HRFTB, gas, HTecon, Comb, Wtr);
             }
@@ -183,7 +183,7 @@ namespace PRINOTRA
             HRFTB.TubeThk = RO.TubeThk;
             Stm.Properties(Input.StmPressure);
 
-            if (Input.HeatRecovery.ToUpper().Trim() == "YES")
+            if (Input.HeatRecovery.ToUpper().Trim() == b.f.읯())
             {
                 Econ.TubeOD = RO.EconTubeOD;
                 Econ.TubeThk = RO.EconTubeThk;
@@ -218,7 +218,7 @@ namespace PRINOTRA
             // HRFTB runs first because EconomiserWG was built with the HRFTB object; each runs
             // exactly once.
             HRFTB.Run();
-            if (Input.HeatRecovery.ToUpper().Trim() == "YES")
+            if (Input.HeatRecovery.ToUpper().Trim() == b.f.읯())
             {
                 Econ.Run();
             }

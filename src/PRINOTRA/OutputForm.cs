@@ -340,7 +340,7 @@ namespace PRINOTRA
 			Units();
 
 			// EconomiserDataForm receives CO, which exists only after Run.
-			if (Input.HeatRecovery.ToUpper().Trim() == "ECONOMISER")
+			if (Input.HeatRecovery.ToUpper().Trim() == b.f.읯())
 			{
 				edf = new EconomiserDataForm(this, Econ, CO, Input); 
 			}
@@ -506,7 +506,7 @@ namespace PRINOTRA
 			// Water tube shows the water-flow box and hides capacity and pressure. Water heater
 			// reuses that box under a thermal-flow caption. Any other type, fire tube included,
 			// shows capacity and pressure.
-			if (Input.BoilerType.ToUpper().Trim() == "WATER TUBE")
+			if (Input.BoilerType.ToUpper().Trim() == b.f.읧을())
 			{
 				LblWaterFlow.Visible = true;
 				TbWaterFlow.Visible = true;
@@ -517,7 +517,7 @@ namespace PRINOTRA
 				TbCapacity.Visible = false;
 				TbPressure.Visible = false;
 			}
-			else if (Input.BoilerType.ToUpper().Trim() == "WATER HEATER")
+			else if (Input.BoilerType.ToUpper().Trim() == b.f.읧읡())
 			{
 				LblWaterFlow.Visible = true;
 				LblWaterFlow.Text = "Rating: Thermal Flow Rate";
@@ -576,14 +576,14 @@ namespace PRINOTRA
 			Console.WriteLine("JallaVio Out put initializing 90");
 			// Disables geometry for passes not in use: ONE disables the third and fourth pass
 			// boxes, TWO only the fourth. Redesign skips the Run calls of the same passes.
-			if (Input.GasPasses.ToUpper().Trim() == "ONE")
+			if (Input.GasPasses.ToUpper().Trim() == b.f.읏())
 			{
 				TbThirdTubeNo.Enabled = false;	
 				TbThirdTubeOD.Enabled = false;
 				TbThirdTubeLen.Enabled = false;
 				TbThirdTubeThk.Enabled = false;
 			}
-			if (Input.GasPasses.ToUpper().Trim() == "ONE" || Input.GasPasses.ToUpper().Trim() == "TWO")
+			if (Input.GasPasses.ToUpper().Trim() == b.f.읏() || Input.GasPasses.ToUpper().Trim() == b.f.읐())
 			{
 				TbFourthTubeNo.Enabled = false;	
 				TbFourthTubeOD.Enabled = false;
@@ -592,7 +592,7 @@ namespace PRINOTRA
 			}
 			// Without an economiser the Economiser tab shows a fixed red notice and no economiser
 			// form.
-			if (Input.HeatRecovery.ToUpper().Trim() != "ECONOMISER")
+			if (Input.HeatRecovery.ToUpper().Trim() != b.f.읯())
 			{
 				Label Disable = new Label();
 			        Disable.Location = new Point(300,200);
@@ -603,7 +603,7 @@ namespace PRINOTRA
 			}
 			// For DRY BACK the three reversal-chamber boxes are disabled; this test does not trim,
 			// so padded text does not match.
-			if (Input.BackEnd.ToUpper() == "DRY BACK")	
+			if (Input.BackEnd.ToUpper() == b.f.읰())	
 			{
 				TbFurnRCQty.Enabled = false;
 				TbFurnRCID.Enabled=false;
@@ -697,7 +697,7 @@ namespace PRINOTRA
 			// Every boiler type other than FIRE TUBE shows the water inlet and outlet temperatures
 			// and hides capacity, steam flow and pressure; a water heater also renames the inlet
 			// caption.
-			if (Input.BoilerType.ToUpper().Trim() != "FIRE TUBE") 
+			if (Input.BoilerType.ToUpper().Trim() != b.f.윊()) 
 			{
 				LblWaterInletTempVal.Visible = true;
 				LblWaterOutletTempVal.Visible = true;
@@ -705,7 +705,7 @@ namespace PRINOTRA
 				LblWaterOutletTempVal.Text = CO.InputWaterOutletTemp.ToString();
 				LblWaterInletTemp.Visible = true;
 				LblWaterOutletTemp.Visible = true;
-				if (Input.BoilerType.ToUpper().Trim() == "WATER HEATER")
+				if (Input.BoilerType.ToUpper().Trim() == b.f.읧읡())
 				{
 					LblWaterInletTemp.Text = "Return Water Temp";
 				}
@@ -755,11 +755,11 @@ namespace PRINOTRA
 			// Boiler exit temperature is the exit of the last pass in use: ONE takes the
 			// second-pass value, TWO the third, and anything else the fourth. These tests do not
 			// trim, so padded text falls through to the fourth pass.
-			if (Input.GasPasses.ToUpper() == "ONE")
+			if (Input.GasPasses.ToUpper() == b.f.읏())
 			{
 				LblBlrExitTempVal.Text = CO.SecExitGasTemp.ToString();
 			}
-			else if (Input.GasPasses.ToUpper() == "TWO")
+			else if (Input.GasPasses.ToUpper() == b.f.읐())
 			{
 				LblBlrExitTempVal.Text = CO.ThirdExitGasTemp.ToString();
 			}
@@ -868,17 +868,17 @@ namespace PRINOTRA
 					
 					Console.WriteLine("Outputform 606");	
 
-					if (Input.GasPasses.ToUpper().Trim() != "ONE")
+					if (Input.GasPasses.ToUpper().Trim() != b.f.읏())
 					{
 						Third.Run();
 					}
-					if (Input.GasPasses.ToUpper().Trim() != "ONE" && Input.GasPasses.ToUpper().Trim() != "TWO")
+					if (Input.GasPasses.ToUpper().Trim() != b.f.읏() && Input.GasPasses.ToUpper().Trim() != b.f.읐())
 					{
 						Fourth.Run();
 					}
 					Console.WriteLine("Output:578");
 
-					if (Input.HeatRecovery.ToUpper().Trim() == "ECONOMISER")
+					if (Input.HeatRecovery.ToUpper().Trim() == b.f.읯())
 					{
 						Econ.Run();					
 					}
@@ -921,7 +921,7 @@ namespace PRINOTRA
 				{
 					MessageBox.Show("This value is not allowed.","Kestrel Thermal Redesign",MessageBoxButtons.OK,MessageBoxIcon.Hand);
 				}
-			    else if (Input.BoilerType.ToUpper().Trim() == "FIRE TUBE" && double.Parse(TbCapacity.Text) == 8000)// 8 TPH
+			    else if (Input.BoilerType.ToUpper().Trim() == b.f.윊() && double.Parse(TbCapacity.Text) == 8000)// 8 TPH
 				{
 					MessageBox.Show("This value is not allowed.","Kestrel Thermal Redesign",MessageBoxButtons.OK,MessageBoxIcon.Hand);
 				}
@@ -998,7 +998,7 @@ namespace PRINOTRA
 			// neither blank nor "0". Third and fourth pass fields must only be non-blank, so "0"
 			// is accepted for passes not in use. The comparison is textual, so "0.00" passes as
 			// non-zero.
-			if (Input.BoilerType.ToUpper().Trim() != "FIRE TUBE")
+			if (Input.BoilerType.ToUpper().Trim() != b.f.윊())
 			{
 				if ((TbWaterFlow.Text.Trim() != "" && 
 				TbWaterFlow.Text.Trim() != "0") &&
@@ -1062,7 +1062,7 @@ namespace PRINOTRA
 			// CO.Run recomputes the converted values from the updated model; every label below
 			// reads from it, so it must run first.
 			CO.Run();
-			if (Input.HeatRecovery.ToUpper().Trim() == "ECONOMISER")
+			if (Input.HeatRecovery.ToUpper().Trim() == b.f.읯())
 			{
 				edf.RedisplayForm();
 			}
@@ -1114,11 +1114,11 @@ namespace PRINOTRA
 			LblBlrExitTempVal.Text = Math.Round(CO.ThirdExitGasTemp,2).ToString();
 			LblTotalHSAVal.Text = Math.Round(CO.TotalHSA,2).ToString();
 			// The final boiler exit value follows the pass count in the same way as in MSteam.
-			if (Input.GasPasses.ToUpper() == "ONE")
+			if (Input.GasPasses.ToUpper() == b.f.읏())
 			{
 				LblBlrExitTempVal.Text = Math.Round(CO.SecExitGasTemp,2).ToString();
 			}
-			else if (Input.GasPasses.ToUpper() == "TWO")
+			else if (Input.GasPasses.ToUpper() == b.f.읐())
 			{
 				LblBlrExitTempVal.Text = Math.Round(CO.ThirdExitGasTemp,2).ToString();
 			}

@@ -34,7 +34,7 @@ namespace Boiler.Tests
             input.WaterInletTemp = 105;
             input.FuelType = HeaderStrings.s_45();
             input.FuelCH4 = 90; input.FuelC2H6 = 5; input.FuelC3H8 = 2; input.FuelN2 = 2; input.FuelCO2 = 1;
-            input.GCV = 9400;
+            input.GCV = 12900;
             input.ExcessAir = 15;
             input.GasPasses = "THREE";
             input.BackEnd = b.f.윟();
