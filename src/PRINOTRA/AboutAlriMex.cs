@@ -30,7 +30,7 @@ namespace PRINOTRA
             // With no control box, BtOK is the only button left that closes the window.
             ControlBox = false;
             this.Text = "";
-            Icon = new Icon(Application.StartupPath + "");
+            Icon = new Icon(Application.StartupPath + PRINOTRAConst.PRINOTRAIcon);
             this.Font = new Font("", 7f);
             this.BackColor = Color.White;
             this.LoadImage();

@@ -31,7 +31,7 @@ namespace PRINOTRA
 			this.Text=b.f.읢윓();
 			this.BringToFront();
 
-			this.Icon=new Icon(Application.StartupPath+b.f.읧());
+			this.Icon=new Icon(System.IO.Path.Combine(Application.StartupPath, b.f.읧()));
 
 		}
 		#region 

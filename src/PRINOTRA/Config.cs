@@ -33,7 +33,7 @@ namespace PRINOTRA
 			InitializeComponent();
 			StartPosition = FormStartPosition.CenterScreen;
 			this.Text = b.f.읝윮();
-			Icon = new System.Drawing.Icon(Application.StartupPath + b.f.읧());
+			Icon = new System.Drawing.Icon(System.IO.Path.Combine(Application.StartupPath, b.f.읧()));
 			LoadConfiguration();
 		}
 
@@ -212,7 +212,7 @@ namespace PRINOTRA
         /// </summary>
         public void SaveConfiguration() 
 		{
-			string FilePath = Application.StartupPath + b.f.읝윅();
+			string FilePath = System.IO.Path.Combine(Application.StartupPath, b.f.읝윅());
 			XmlTextWriter writer = new XmlTextWriter(FilePath, null);
 			try 
 			{
@@ -252,7 +252,7 @@ namespace PRINOTRA
 
 			string StrUnits = "STD";
 			string StrTipOfTheDayStatus = "yes";
-			string CfgFile = Application.StartupPath + b.f.읝윅();
+			string CfgFile = System.IO.Path.Combine(Application.StartupPath, b.f.읝윅());
 
 			if (System.IO.File.Exists(CfgFile)) 
 			{

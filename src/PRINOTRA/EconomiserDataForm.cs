@@ -139,7 +139,7 @@ namespace PRINOTRA
             InitializeComponent();
             StartPosition=FormStartPosition.CenterScreen;
             AutoScroll=true;
-            Icon=new Icon(Application.StartupPath+b.f.읧());
+            Icon=new Icon(System.IO.Path.Combine(Application.StartupPath, b.f.읧()));
             Text=b.f.읝읙();
             // STAGGERED is the default. GbInputDetails_ini switches this to INLINE only when dco
             // says so.

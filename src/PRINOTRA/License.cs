@@ -21,7 +21,7 @@ namespace PRINOTRA
 			// Set after InitializeComponent so it replaces the title the designer code assigns.
 			this.Text = b.f.읢읯();
 
-			Icon = new System.Drawing.Icon(Application.StartupPath+b.f.읧());
+			Icon = new System.Drawing.Icon(System.IO.Path.Combine(Application.StartupPath, b.f.읧()));
 		
 			this.AutoScroll = true;
 			this.lblHelpmessage.BackColor = System.Drawing.Color.White;

@@ -492,8 +492,8 @@ namespace PRINOTRA
 
 			//Tubes Details
 			TubeOD = double.Parse(TbTubeOD.Text);		
-			// The tube-layout figures are stored here, but the pressure formulas below do not use
-			// them.
+			// The tube-layout figures are stored here; the pressure formulas below do not use them,
+			// they give OTL and ShellID at the end of this method.
 			TubePitch = double.Parse(TbTubePitch.Text);		
 			BreathingSpace = double.Parse(TbBreathingSpace.Text);	
 			PitchType = CbPitchType.Text;
@@ -508,6 +508,14 @@ namespace PRINOTRA
 			if(CbBoilerType.Text.ToUpper() == "ECONOMIC BOILER")
 			{
 				SteamSpacePercent = double.Parse(TbSteamSpacePercent.Text);
+			}
+			// Outer tube limit from TubeLayout (rows 0.866 x pitch apart); the shell inside
+			// diameter adds the breathing space on each side. Skipped while the count or the
+			// pitch is 0 (the start-up boxes), where TubeLayout would run past its row arrays.
+			if(NoOfTubes > 0 && TubePitch > 0)
+			{
+				OTL = new TubeLayout(NoOfTubes, TubeOD, TubePitch).otl;
+				ShellID = OTL + 2 * BreathingSpace;
 			}
 
 
@@ -588,8 +596,7 @@ namespace PRINOTRA
 			LblTipMaxWPVal.Text =  Math.Round(TipMaxWP,3).ToString();
 			LblTepMaxWPVal.Text =  Math.Round(TepMaxWP,3).ToString();
 
-			// OTL and ShellID are public fields that this class reads but never sets; they are
-			// shown rounded to two decimals.
+			// OTL and ShellID, set by PresetMechanicalDetails, are shown rounded to two decimals.
 			LblOTLVal.Text =  Math.Round(OTL,2).ToString();
 			LblShellIDVal.Text =  Math.Round(ShellID,2).ToString();
 
@@ -1067,7 +1074,7 @@ namespace PRINOTRA
 					//Increment i for 
 					iCount = iCount+1;
 				}
-				Console.WriteLine("GetBoilerCodeData: Read values Shell x3: " + BoilerCodeData1[2,3]);
+				if(I > 2) Console.WriteLine("GetBoilerCodeData: Read values Shell x3: " + BoilerCodeData1[2,3]);
 			}
 			catch(XmlException caught)
 			{
@@ -1444,7 +1451,7 @@ namespace PRINOTRA
 
 			// Unit names are compared case-insensitively. Any other value leaves this caption
 			// empty, while the group title still shows the raw name.
-			if(Out.Input.Units.ToUpper() == "SI_KG")
+			if(Out.Input.Units.ToUpper() == b.f.읉())
 			{
 				LblUnits.Text = "Gauge Pressure, Temperature: Barg, C";
 			}
@@ -1452,7 +1459,7 @@ namespace PRINOTRA
 			{
 				LblUnits.Text = "Gauge Pressure, Temperature: N/mm2 (g), C";
 			}
-			else if(Out.Input.Units.ToUpper() == "SI_SI")
+			else if(Out.Input.Units.ToUpper() == b.f.윓())
 			{
 				LblUnits.Text = "Gauge Pressure, Temperature: bar (g), C";
 			}

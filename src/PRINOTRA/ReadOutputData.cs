@@ -501,9 +501,10 @@ namespace PRINOTRA
 				{
 					// FuelType is dereferenced here, so the fuel-type element must come earlier in
 					// the file than this one. Trimming makes " X " and "X" choose the same branch.
-					// When the trimmed type differs from the b.f.윝() result, nine attributes fill
-					// the C, H, N, O, S, ash and H2O fields, then ExcessAir, then FuelComposition.
-					if (FuelType.Trim() != b.f.윝())
+					// When the trimmed type differs from the HeaderStrings.s_45() result, the gas value
+					// SaveOutputData also tests, nine attributes fill the C, H, N, O, S, ash and H2O
+					// fields, then ExcessAir, then FuelComposition.
+					if (FuelType.Trim() != HeaderStrings.s_45())
 					{
 						if (xmlTextReader.HasAttributes)
 						{

@@ -300,42 +300,42 @@ namespace PRINOTRA
             // code name as inner text and the box texts as attributes, stored as typed strings
             // with no numeric parsing.
             XmlDocument xmlDoc = new XmlDocument();
-            string filePath = Application.StartupPath + "";
+            string filePath = Application.StartupPath + PRINOTRAConst.BoilerCodesDetails;
             try
             {
                 // The file must already exist and be well-formed with a root element. A malformed
                 // file raises XmlException, which is reported below, and nothing is written.
                 xmlDoc.Load(filePath);
 
-                XmlElement shellElement = xmlDoc.CreateElement("");
+                XmlElement shellElement = xmlDoc.CreateElement("BoilerCode");
                 shellElement.InnerText = TbCodeName.Text;
-                shellElement.SetAttribute("", "");
-                shellElement.SetAttribute("", TbShellx1.Text);
-                shellElement.SetAttribute("", TbShellx2.Text);
-                shellElement.SetAttribute("", TbShellx3.Text);
-                shellElement.SetAttribute("", TbShellx4.Text);
+                shellElement.SetAttribute("Section", PRINOTRAConst.ShellThicknessCode);
+                shellElement.SetAttribute("x1", TbShellx1.Text);
+                shellElement.SetAttribute("x2", TbShellx2.Text);
+                shellElement.SetAttribute("x3", TbShellx3.Text);
+                shellElement.SetAttribute("x4", TbShellx4.Text);
                 // Appending at the end of the root means saving the same code name twice adds a
                 // second set of entries rather than replacing the first.
                 xmlDoc.DocumentElement.AppendChild(shellElement);
 
-                XmlElement externalElement = xmlDoc.CreateElement("");
+                XmlElement externalElement = xmlDoc.CreateElement("BoilerCode");
                 externalElement.InnerText = TbCodeName.Text;
-                externalElement.SetAttribute("", "");
+                externalElement.SetAttribute("Section", PRINOTRAConst.TepThicknessCode);
                 // Only this attribute takes a value from a box; the other attributes of the
                 // external-pressure element always get fixed text.
-                externalElement.SetAttribute("", TbTepx1.Text);
-                externalElement.SetAttribute("", "");
-                externalElement.SetAttribute("", "");
-                externalElement.SetAttribute("", "");
+                externalElement.SetAttribute("x1", TbTepx1.Text);
+                externalElement.SetAttribute("x2", "0");
+                externalElement.SetAttribute("x3", "0");
+                externalElement.SetAttribute("x4", "0");
                 xmlDoc.DocumentElement.AppendChild(externalElement);
 
-                XmlElement internalElement = xmlDoc.CreateElement("");
+                XmlElement internalElement = xmlDoc.CreateElement("BoilerCode");
                 internalElement.InnerText = TbCodeName.Text;
-                internalElement.SetAttribute("", "");
-                internalElement.SetAttribute("", TbTipx1.Text);
-                internalElement.SetAttribute("", TbTipx2.Text);
-                internalElement.SetAttribute("", TbTipx3.Text);
-                internalElement.SetAttribute("", TbTipx4.Text);
+                internalElement.SetAttribute("Section", PRINOTRAConst.TipThicknessCode);
+                internalElement.SetAttribute("x1", TbTipx1.Text);
+                internalElement.SetAttribute("x2", TbTipx2.Text);
+                internalElement.SetAttribute("x3", TbTipx3.Text);
+                internalElement.SetAttribute("x4", TbTipx4.Text);
                 xmlDoc.DocumentElement.AppendChild(internalElement);
 
                 // The file is opened for writing only after all three elements are built, so a

@@ -152,8 +152,8 @@ namespace PRINOTRA
             liquidFuelInputs.Add(tb_LIron);
 
             // tb_Ar belongs to neither list, so it stays visible in both modes and is styled and
-            // filtered separately. Its text is saved as the Percent attribute but never added to
-            // the total.
+            // filtered separately. Its text is saved as the last attribute (the heating value the
+            // new-project form reads) but never added to the total.
             tb_Viscosity.BorderStyle = BorderStyle.FixedSingle;
             tb_Ar.BorderStyle = BorderStyle.FixedSingle;
 
@@ -181,8 +181,8 @@ namespace PRINOTRA
             {
                 tb.Visible = false;
             }
-            // Index 0 is the first combo item, Hydrazine. Unless that matches the gas constant,
-            // the switch handler chooses the liquid layout.
+            // Index 0 is the first combo item, the oil type, so the switch handler chooses the
+            // liquid layout.
             cb_FuelType.Text = PrinotraTools.DefaultFuelType;
             cb_FuelType.SelectedIndex = 0;
             // Add liquid fuel type labels
@@ -191,12 +191,12 @@ namespace PRINOTRA
         }
 
         /// <summary>
-        /// Compares the upper-cased, trimmed combo text with the gas constant. Any other text,
-        /// including text typed into the combo, counts as liquid.
+        /// Compares the trimmed combo text with the gas constant. Any other text, including text
+        /// typed into the combo, counts as liquid.
         /// </summary>
         public void CbFuelType_Selected(object sender, EventArgs e)
         {
-            if (cb_FuelType.Text.ToUpper().Trim() != PrinotraTools.FuelTypeGas) {
+            if (cb_FuelType.Text.Trim() != PrinotraTools.FuelTypeGas) {
                 RemoveGasAddLiquid();
             } else {
                 RemoveLiquidAddGas();
@@ -225,7 +225,7 @@ namespace PRINOTRA
         {
             double percentInt;
 
-            if (cb_FuelType.Text.ToUpper().Trim() != PrinotraTools.FuelTypeGas)
+            if (cb_FuelType.Text.Trim() != PrinotraTools.FuelTypeGas)
             {
                 percentInt = double.Parse(tb_Iridium.Text) + double.Parse(tb_Ruthenium.Text) + double.Parse(tb_Niobium.Text) +
                              double.Parse(tb_Carbon.Text) + double.Parse(tb_Oxygen.Text) + double.Parse(tb_Nitrogen.Text) +
@@ -347,7 +347,7 @@ namespace PRINOTRA
         public void AddFuel()
         {
             XmlDocument document = new XmlDocument();
-            string fuelPath = Application.StartupPath + "\\XML\\Fuels.xml";
+            string fuelPath = System.IO.Path.Combine(Application.StartupPath, a.b.역옪());
             try
             {
                 document.Load(fuelPath);
@@ -386,7 +386,7 @@ namespace PRINOTRA
                     fuel.SetAttribute("Element", tb_Element.Text);
                     fuel.SetAttribute("Percent", tb_Percent.Text);
                     fuel.SetAttribute("F", tb_F.Text);
-                    fuel.SetAttribute("Percent", tb_Ar.Text);
+                    fuel.SetAttribute("Ar", tb_Ar.Text);
                 }
                 document.DocumentElement.AppendChild(fuel);
                 // The file is opened for writing only after Load and the in-memory append have
@@ -456,8 +456,8 @@ namespace PRINOTRA
         }
 
         /// <summary>
-        /// Creates and positions every control and fills the combo with Hydrazine, Oxygen and the
-        /// gas constant. It wires the type-change handler, then adds all controls to the form. The
+        /// Creates and positions every control and fills the combo with the oil, solid and gas
+        /// fuel types. It wires the type-change handler, then adds all controls to the form. The
         /// wiring follows the captions, not the field names: btnBack shows Save and calls
         /// BtSave_Click, and btnAddFuel shows Cancel and calls BtCancel_Click.
         /// </summary>
@@ -761,7 +761,7 @@ namespace PRINOTRA
             tb_Iridium.TabIndex = 73;
             tb_Iridium.Text = "";
             cb_FuelType.FormattingEnabled = true;
-            cb_FuelType.Items.AddRange(new Object[] { "Hydrazine", "Oxygen", PrinotraTools.FuelTypeGas });
+            cb_FuelType.Items.AddRange(new Object[] { b.f.웽(), "W", PrinotraTools.FuelTypeGas });
             cb_FuelType.Location = new Drawing.Point(237, 108);
             cb_FuelType.Margin = new Padding(4);
             cb_FuelType.Name = "cb_FuelType";

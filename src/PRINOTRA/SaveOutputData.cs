@@ -43,17 +43,17 @@ namespace PRINOTRA
                 // WriteEndDocument rather than by a matching WriteEndElement.
                 xTextW.WriteStartElement("PRINOTRABoiler");
 
-                xTextW.WriteElementString("Title", Input.Title);
-                xTextW.WriteElementString("DesignedBy", Input.DesignedBy);
-                xTextW.WriteElementString("CustomerName", Input.CustomerName);
-                xTextW.WriteElementString("Units", Input.Units);
+                xTextW.WriteElementString(b.f.읜읫(), Input.Title);
+                xTextW.WriteElementString(b.f.읜읭(), Input.DesignedBy);
+                xTextW.WriteElementString(b.f.읜윈(), Input.CustomerName);
+                xTextW.WriteElementString(b.f.읜읰(), Input.Units);
                 // ToUpper throws on a null BoilerType, which sends control to the generic catch
                 // with the file cut off here. Only a few strings are upper-cased on save; the rest
                 // are stored exactly as held.
-                xTextW.WriteElementString("BoilerType", Input.BoilerType.ToUpper());
+                xTextW.WriteElementString(b.f.읜읏(), Input.BoilerType.ToUpper());
                 //****************                
 
-                xTextW.WriteStartElement("Steam");
+                xTextW.WriteStartElement(b.f.읜읁());
                 // Attributes must follow WriteStartElement before any child content, since
                 // XmlTextWriter throws once an element already has content. ToString formats
                 // numbers with the current culture, so the decimal separator in the file follows
@@ -70,26 +70,26 @@ namespace PRINOTRA
                 xTextW.WriteAttributeString("GasPasses", Input.GasPasses);
                 xTextW.WriteEndElement();
 
-                xTextW.WriteElementString("StmCapacityFullLoad", Input.StmCapacityFullLoad.ToString());
+                xTextW.WriteElementString(b.f.읜읐(), Input.StmCapacityFullLoad.ToString());
 
-                xTextW.WriteStartElement("Water");
+                xTextW.WriteStartElement(b.f.읧을());
                 xTextW.WriteAttributeString("Flow", Input.WaterFlow.ToString());
                 xTextW.WriteAttributeString("Pressure", Input.WaterPressure.ToString());
                 xTextW.WriteAttributeString("InletTemp", Input.WaterInletTemp.ToString());
                 xTextW.WriteAttributeString("OutletTemp", Input.WaterOutletTemp.ToString());
                 xTextW.WriteEndElement();
 
-                xTextW.WriteElementString("WaterFlowFullLoad", Input.WaterFlowFullLoad.ToString());
+                xTextW.WriteElementString(b.f.읜윬(), Input.WaterFlowFullLoad.ToString());
 
 
-                xTextW.WriteStartElement("Losses");
+                xTextW.WriteStartElement(b.f.읜읟());
                 xTextW.WriteAttributeString("Radiation", Input.RadiationLoss.ToString());
                 xTextW.WriteAttributeString("UnBurnt", Input.UnBurnt.ToString());
                 // The attribute named Manuf_Mtlmargin carries the UnAccounted value.
                 xTextW.WriteAttributeString("Manuf_Mtlmargin", Input.UnAccounted.ToString());
                 xTextW.WriteEndElement();
 
-                xTextW.WriteStartElement("Ambient");
+                xTextW.WriteStartElement(b.f.읜읞());
                 xTextW.WriteAttributeString("Temp", Input.AmbientTemp.ToString());
                 xTextW.WriteAttributeString("BlowDown", Input.BlowDownLoss.ToString());
                 xTextW.WriteAttributeString("Humidity", Input.RelativeHumidity.ToString());
@@ -98,22 +98,22 @@ namespace PRINOTRA
                 // Fuel holds child elements rather than attributes: the fuel name and type, then
                 // the heat input and composition elements nested inside it.
                 xTextW.WriteStartElement("Fuel");
-                xTextW.WriteElementString("Primary", Input.FuelName);
-                xTextW.WriteElementString("FuelType", Input.FuelType);
+                xTextW.WriteElementString(b.f.읜읶(), Input.FuelName);
+                xTextW.WriteElementString(b.f.읜읍(), Input.FuelType);
 
-                xTextW.WriteStartElement("PrimaryGrossHeatInput");
+                xTextW.WriteStartElement(b.f.읜웿());
                 xTextW.WriteAttributeString("GCV", Input.GCV.ToString());                
                 xTextW.WriteAttributeString("FuelSensibleHeat", Input.FuelSensibleHeat.ToString());               
                 xTextW.WriteEndElement();
 
 
-                xTextW.WriteStartElement("PrimaryComposition");
+                xTextW.WriteStartElement(b.f.읜윁());
                 
-                // The test is exact and case-sensitive after trimming, so "GAS" or " GAS " selects
-                // the gas list, while "Gas" or "gas" falls to the C, H, N, O, S, ash and water
-                // list. Both branches write ExcessAir and Composition, but only the gas branch
+                // The test is exact and case-sensitive after trimming, so only the gas value (padded
+                // or not) selects the gas list, and any other value falls to the C, H, N, O, S, ash
+                // and water list. Both branches write ExcessAir and Composition, but only the gas branch
                 // writes MoistureInFuel.
-                if (Input.FuelType.Trim() != "GAS")
+                if (Input.FuelType.Trim() != HeaderStrings.s_45())
                 {
                     xTextW.WriteAttributeString("C", Input.FuelC.ToString());
                     xTextW.WriteAttributeString("H", Input.FuelH.ToString());
@@ -147,18 +147,18 @@ namespace PRINOTRA
                     xTextW.WriteAttributeString("Composition", Input.FuelComposition);
                     xTextW.WriteAttributeString("MoistureInFuel", Input.MoistureInFuel);
                 }
-                // The first call closes PrimaryComposition and the second closes Fuel; dropping
+                // The first call closes the composition element and the second closes Fuel; dropping
                 // either would nest the following sections inside the fuel section.
                 xTextW.WriteEndElement();
 
                 xTextW.WriteEndElement();
                 //****************
 
-                xTextW.WriteElementString("BackEnd", Input.BackEnd);
+                xTextW.WriteElementString(b.f.읜읡(), Input.BackEnd);
 
                 // Each pass element records its object's geometry; the furnace adds the
                 // Rear_Ctrbox quantity, ID and length taken from RCQty, RCID and RCLength.
-                xTextW.WriteStartElement("FirstPass");
+                xTextW.WriteStartElement(b.f.읜윯());
                 xTextW.WriteAttributeString("Qty", Furn.Qty.ToString());
                 xTextW.WriteAttributeString("ID", Furn.Diameter.ToString());
                 xTextW.WriteAttributeString("Length", Furn.Length.ToString());
@@ -167,41 +167,41 @@ namespace PRINOTRA
                 xTextW.WriteAttributeString("Rear_Ctrbox_Length", Furn.RCLength.ToString());
                 xTextW.WriteEndElement();
 
-                xTextW.WriteStartElement("SecondPass");
+                xTextW.WriteStartElement(b.f.읜윝());
                 xTextW.WriteAttributeString("Qty", Sec.NoOfTubes.ToString());
                 xTextW.WriteAttributeString("OD", Sec.TubeOD.ToString());
                 xTextW.WriteAttributeString("Length", Sec.TubeLength.ToString());
                 xTextW.WriteAttributeString("THK", Sec.TubeThk.ToString());
                 xTextW.WriteEndElement();
 
-                xTextW.WriteStartElement("ThirdPass");
+                xTextW.WriteStartElement(b.f.읜윃());
                 xTextW.WriteAttributeString("Qty", Third.NoOfTubes.ToString());
                 xTextW.WriteAttributeString("OD", Third.TubeOD.ToString());
                 xTextW.WriteAttributeString("Length", Third.TubeLength.ToString());
-                // ThirdPass spells its thickness attribute Thk while SecondPass and FourthPass use
-                // THK; XML names are case-sensitive, so a reader must match each spelling.
+                // The third pass spells its thickness attribute Thk while the second and fourth use
+                // THK; ReadOutputData takes attributes by position, so the spelling does not matter.
                 xTextW.WriteAttributeString("Thk", Third.TubeThk.ToString());
                 xTextW.WriteEndElement();
 
-                xTextW.WriteStartElement("FourthPass");
+                xTextW.WriteStartElement(b.f.읜윹());
                 xTextW.WriteAttributeString("Qty", Fourth.NoOfTubes.ToString());
                 xTextW.WriteAttributeString("OD", Fourth.TubeOD.ToString());
                 xTextW.WriteAttributeString("Length", Fourth.TubeLength.ToString());
                 xTextW.WriteAttributeString("THK", Fourth.TubeThk.ToString());
                 xTextW.WriteEndElement();
 
-                xTextW.WriteStartElement("FGR");
+                xTextW.WriteStartElement(b.f.읜윸());
 
                 // FGRPercent is saved under the attribute name Recirculated.
                 xTextW.WriteAttributeString("Recirculated", Input.FGRPercent.ToString());
                 xTextW.WriteEndElement();
 
-                // HeatRecovery is upper-cased and trimmed first, so " econo " matches ECONO. For
+                // HeatRecovery is upper-cased and trimmed first, so a padded value matches. For
                 // any other value, neither Economiser nor FinTube is written and Econ is never
                 // dereferenced.
-                if (Input.HeatRecovery.ToUpper().Trim() == "ECONO" || Input.HeatRecovery.ToUpper().Trim() == "COMBO_PREHEATER")
+                if (Input.HeatRecovery.ToUpper().Trim() == b.f.읯())
                 {
-                    xTextW.WriteStartElement("Economiser");
+                    xTextW.WriteStartElement(b.f.읯());
                     // PitchType is turned into a string before ToUpper, so it is stored in upper
                     // case whatever its type.
                     xTextW.WriteAttributeString("PitchType", Econ.PitchType.ToString().ToUpper());
@@ -220,7 +220,7 @@ namespace PRINOTRA
                     xTextW.WriteAttributeString("DuctLength", Econ.DuctLength.ToString());
                     xTextW.WriteEndElement();
 
-                    xTextW.WriteStartElement("FinTube");
+                    xTextW.WriteStartElement(b.f.읜윱());
                     // Fin values come from InputData, not from Econ, even though they are written
                     // only together with the economiser section.
                     xTextW.WriteAttributeString("EconomiserType", Input.EconomiserType.ToString().ToUpper());
@@ -242,10 +242,12 @@ namespace PRINOTRA
 
                 xTextW.WriteStartElement("MechanicalDesignPRINOTRA");
                 // Values in this section are the Text of the form's controls, copied without
-                // parsing, so an empty or non-numeric box is saved exactly as it stands.
-                xTextW.WriteElementString("Code", MD.CbSelectCode.Text);
+                // parsing, so an empty or non-numeric box is saved exactly as it stands. The two
+                // head pressures are the form's numbers instead: their labels hold a hyphen until
+                // Calculate is clicked, which ReadOutputData's double.Parse would reject.
+                xTextW.WriteElementString(b.f.읜읥(), MD.CbSelectCode.Text);
 
-                xTextW.WriteStartElement("Shell");
+                xTextW.WriteStartElement(b.f.읜윗());
                 xTextW.WriteAttributeString("WorkingPressure", MD.LblShellMaxWPVal.Text);
                 xTextW.WriteAttributeString("PermissibleStress", MD.TbShellPermissibleStress.Text);
                 xTextW.WriteAttributeString("Thickness", MD.TbShellThickness.Text);
@@ -254,37 +256,37 @@ namespace PRINOTRA
                 xTextW.WriteAttributeString("Ligament", MD.TbShellLigament.Text);
                 xTextW.WriteEndElement();
 
-                xTextW.WriteStartElement("Tephead");
-                xTextW.WriteAttributeString("WorkingPressure", MD.LblTepMaxWPVal.Text);
+                xTextW.WriteStartElement(b.f.읜윒());
+                xTextW.WriteAttributeString("WorkingPressure", MD.TepMaxWP.ToString());
                 xTextW.WriteAttributeString("PermissibleStress", MD.TbTepPermissibleStress.Text);
                 xTextW.WriteAttributeString("Thickness", MD.TbTepThickness.Text);
                 xTextW.WriteAttributeString("CorrossionAllowance", MD.TbTepCorrosionAllowance.Text);
                 xTextW.WriteAttributeString("TepODDome", MD.TbTepOD.Text);
                 xTextW.WriteEndElement();
 
-                xTextW.WriteStartElement("Tiphead");
-                xTextW.WriteAttributeString("WorkingPressure", MD.LblTipMaxWPVal.Text);
+                xTextW.WriteStartElement(b.f.읜읦());
+                xTextW.WriteAttributeString("WorkingPressure", MD.TipMaxWP.ToString());
                 xTextW.WriteAttributeString("PermissibleStress", MD.TbTipPermissibleStress.Text);
                 xTextW.WriteAttributeString("Thickness", MD.TbTipThickness.Text);
                 xTextW.WriteAttributeString("CorrossionAllowance", MD.TbTipCorrosionAllowance.Text);
                 xTextW.WriteAttributeString("TipORDome", MD.TbTipOR.Text);
                 xTextW.WriteEndElement();
 
-                // Closes MechanicalDesignPRINOTRA after its Code, Shell, Tephead and Tiphead children.
+                // Closes MechanicalDesignPRINOTRA after its code, shell and two head children.
                 xTextW.WriteEndElement();
                 //****************
                 
                 xTextW.WriteStartElement("TwistedTapeExisting");
                
                 // Each twisted-tape element holds four factors, named with the suffixes 1p to 4p.
-                xTextW.WriteStartElement("TwistedTapeHTFactor");
+                xTextW.WriteStartElement(b.f.읜윏());
                 xTextW.WriteAttributeString("HTFactor1p", Input.TwistedTapeHTFactor1p.ToString());
                 xTextW.WriteAttributeString("HTFactor2p", Input.TwistedTapeHTFactor2p.ToString());
                 xTextW.WriteAttributeString("HTFactor3p", Input.TwistedTapeHTFactor3p.ToString());
                 xTextW.WriteAttributeString("HTFactor4p", Input.TwistedTapeHTFactor4p.ToString());
                 xTextW.WriteEndElement();
 
-                xTextW.WriteStartElement("TwistedTapeDLFactor");
+                xTextW.WriteStartElement(b.f.읜윞());
                 xTextW.WriteAttributeString("DLFactor1p", Input.TwistedTapeDLFactor1p.ToString());
                 xTextW.WriteAttributeString("DLFactor2p", Input.TwistedTapeDLFactor2p.ToString());
                 xTextW.WriteAttributeString("DLFactor3p", Input.TwistedTapeDLFactor3p.ToString());

@@ -40,6 +40,7 @@ namespace PRINOTRA
 
                 xTextW.WriteElementString("Title", Input.Title);
                 xTextW.WriteElementString("DesignedBy", Input.DesignedBy);
+                xTextW.WriteElementString("CustomerName", Input.CustomerName);
                 xTextW.WriteElementString("Units", Input.Units);
                 // A null BoilerType makes ToUpper throw into the generic catch, leaving only the
                 // elements written so far.
@@ -68,22 +69,22 @@ namespace PRINOTRA
                 xTextW.WriteAttributeString("OutletTemp", Input.WaterOutletTemp.ToString());
                 xTextW.WriteEndElement();
 
-                xTextW.WriteStartElement("Losses");
+                xTextW.WriteStartElement("RadiationLoss");
                 xTextW.WriteAttributeString("Radiation", Input.RadiationLoss.ToString());
                 xTextW.WriteEndElement();
 
                 xTextW.WriteStartElement("Gas");
-                xTextW.WriteElementString("Source", Input.GasSource);
+                xTextW.WriteElementString("GasSource", Input.GasSource);
 
-                xTextW.WriteStartElement("GasComposition");
+                xTextW.WriteStartElement("Composition");
                 // Type is written first because the eight values that follow use the same
                 // attribute names in both branches, so only Type tells a reader whether they are
                 // by volume or by weight.
                 xTextW.WriteAttributeString("Type", Input.GasCompositionType);
                 
-                // Trimmed and upper-cased before the test, so " weighted " selects the by-weight
+                // Trimmed and upper-cased before the test, so a padded weight value selects the by-weight
                 // values, and every other value selects the by-volume values.
-                if (Input.GasCompositionType.Trim().ToUpper() != "WEIGHTED")
+                if (Input.GasCompositionType.Trim().ToUpper() != HeaderStrings.s_44())
                 {
                     xTextW.WriteAttributeString("SO2", Input.WGSO2ByVol.ToString());
 
@@ -119,12 +120,12 @@ namespace PRINOTRA
                 xTextW.WriteAttributeString("OutletTemp", Input.GasOutletTemp.ToString());                
                 xTextW.WriteEndElement();
 
-                // Closes the Gas element holding Source, GasComposition and GasFlow.
+                // Closes the Gas element holding GasSource, Composition and GasFlow.
                 xTextW.WriteEndElement();
 
                 // A single tube bank from prinotra takes the place of the four pass elements in the
                 // PRINOTRABoiler format.
-                xTextW.WriteStartElement("PRINOTRATube");
+                xTextW.WriteStartElement("Tube");
                 xTextW.WriteAttributeString("Qty", prinotra.NoOfTubes.ToString());
                 xTextW.WriteAttributeString("OD", prinotra.TubeOD.ToString());
                 xTextW.WriteAttributeString("Length", prinotra.TubeLength.ToString());
@@ -132,11 +133,11 @@ namespace PRINOTRA
                 xTextW.WriteEndElement();
 
                 // Same test as the PRINOTRABoiler writer: the trimmed, upper-cased HeatRecovery must be
-                // ECONO or COMBO_PREHEATER. Otherwise Economiser and FinTube are left out and Econ
+                // the heat-recovery value. Otherwise the two economiser elements are left out and Econ
                 // is never read.
-                if (Input.HeatRecovery.ToUpper().Trim() == "ECONO" || Input.HeatRecovery.ToUpper().Trim() == "COMBO_PREHEATER")
+                if (Input.HeatRecovery.ToUpper().Trim() == b.f.읯())
                 {
-                    xTextW.WriteStartElement("Economiser");
+                    xTextW.WriteStartElement("Economiser-1");
                     xTextW.WriteAttributeString("PitchType", Econ.PitchType.ToString().ToUpper());
                     xTextW.WriteAttributeString("OD", Econ.TubeOD.ToString());
                     xTextW.WriteAttributeString("THK", Econ.TubeThk.ToString());
@@ -153,7 +154,7 @@ namespace PRINOTRA
                     xTextW.WriteAttributeString("DuctLength", Econ.DuctLength.ToString());
                     xTextW.WriteEndElement();
 
-                    xTextW.WriteStartElement("FinTube");
+                    xTextW.WriteStartElement("Economiser-2");
                     // Fin values come from InputData, not from Econ, even though they are written
                     // only together with the economiser section.
                     xTextW.WriteAttributeString("EconomiserType", Input.EconomiserType.ToString().ToUpper());
@@ -175,9 +176,10 @@ namespace PRINOTRA
 
                 // The element keeps the name MechanicalDesignPRINOTRA in this format too. Its values
                 // are the form's control Text, copied without parsing, so empty boxes become empty
-                // attributes.
+                // attributes, which ReadOutputDataWG skips. The two head pressures are the form's
+                // numbers instead: their labels hold a placeholder until Calculate is clicked.
                 xTextW.WriteStartElement("MechanicalDesignPRINOTRA");
-                xTextW.WriteElementString("Code", MD.CbSelectCode.Text);
+                xTextW.WriteElementString("CodeName", MD.CbSelectCode.Text);
 
                 xTextW.WriteStartElement("Shell");
                 xTextW.WriteAttributeString("WorkingPressure", MD.LblShellMaxWPVal.Text);
@@ -188,25 +190,25 @@ namespace PRINOTRA
                 xTextW.WriteAttributeString("Ligament", MD.TbShellLigament.Text);
                 xTextW.WriteEndElement();
 
-                xTextW.WriteStartElement("Tephead");
-                xTextW.WriteAttributeString("WorkingPressure", MD.LblTepMaxWPVal.Text);
+                xTextW.WriteStartElement("TEP");
+                xTextW.WriteAttributeString("WorkingPressure", MD.TepMaxWP.ToString());
                 xTextW.WriteAttributeString("PermissibleStress", MD.TbTepPermissibleStress.Text);
                 xTextW.WriteAttributeString("Thickness", MD.TbTepThickness.Text);
                 xTextW.WriteAttributeString("CorrossionAllowance", MD.TbTepCorrosionAllowance.Text);
                 xTextW.WriteAttributeString("TepODDome", MD.TbTepOD.Text);
                 xTextW.WriteEndElement();
 
-                xTextW.WriteStartElement("Tiphead");
-                xTextW.WriteAttributeString("WorkingPressure", MD.LblTipMaxWPVal.Text);
+                xTextW.WriteStartElement("TIP");
+                xTextW.WriteAttributeString("WorkingPressure", MD.TipMaxWP.ToString());
                 xTextW.WriteAttributeString("PermissibleStress", MD.TbTipPermissibleStress.Text);
                 xTextW.WriteAttributeString("Thickness", MD.TbTipThickness.Text);
                 xTextW.WriteAttributeString("CorrossionAllowance", MD.TbTipCorrosionAllowance.Text);
                 xTextW.WriteAttributeString("TipORDome", MD.TbTipOR.Text);
                 xTextW.WriteEndElement();
 
-                // HRTube adds the form's tube layout, including pitch, pitch type, breathing space
+                // MechGasTube adds the form's tube layout, including pitch, pitch type, breathing space
                 // and steam space, inside the mechanical design section.
-                xTextW.WriteStartElement("HRTube");
+                xTextW.WriteStartElement("MechGasTube");
                 xTextW.WriteAttributeString("Qty", MD.TbNoOfTubes.Text);
                 xTextW.WriteAttributeString("OD", MD.TbTubeOD.Text);
                 xTextW.WriteAttributeString("Pitch", MD.TbTubePitch.Text);
@@ -216,7 +218,7 @@ namespace PRINOTRA
                 xTextW.WriteAttributeString("SteamSpace", MD.TbSteamSpacePercent.Text);
                 xTextW.WriteEndElement();
 
-                // Closes MechanicalDesignPRINOTRA after Code, Shell, Tephead, Tiphead and HRTube.
+                // Closes MechanicalDesignPRINOTRA after CodeName, Shell, TEP, TIP and MechGasTube.
                 xTextW.WriteEndElement();
                 //****************
                 
@@ -224,7 +226,7 @@ namespace PRINOTRA
                 
                 // Each twisted-tape element holds a single HRFTB factor, not four per-pass
                 // factors.
-                xTextW.WriteStartElement("TwistedTapeHTFactor");
+                xTextW.WriteStartElement("Twistedtapehtfactor");
                 xTextW.WriteAttributeString("HTFactorHRFTB", Input.TwistedTapeHTFactorHRFTB.ToString());
                 xTextW.WriteEndElement();
 

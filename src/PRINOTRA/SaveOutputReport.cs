@@ -4,7 +4,7 @@
  * depending on the report type. Either method opens one StreamWriter on the given path and writes
  * a header, the unit lines and the input data for the boiler type. It then calls the section
  * printers in a fixed order, and they all write through the shared sw_output field. The two
- * economiser sections are written only when HeatRecovery is Y or YES, and the writer is closed in
+ * economiser sections are written only when heat recovery is on, and the writer is closed in
  * a finally block whether or not writing failed.
  */
 using System;
@@ -118,10 +118,11 @@ namespace PRINOTRA
 				sw_output.WriteLine("</h2>");
 				sw_output.WriteLine(String.Format("<h3><b>Boiler Input Data  ( {0} Pass - {1}) </b></h3>", input.BoilerType, input.GasPasses, input.BackEnd));
 
-				// Trim and ToUpper make " hw " choose the hot water block. Any value other than HW
-				// or DT, including an empty string, falls through to the steam block. A null
+				// Trim and ToUpper let a padded value choose the hot water block or, for the second
+				// water type, the next block. Any other value, including an empty string, falls
+				// through to the steam block. A null
 				// BoilerType throws and lands in the Write Error catch.
-				if (input.BoilerType.ToUpper().Trim() == "HW")
+				if (input.BoilerType.ToUpper().Trim() == b.f.읧을())
 				{
 					sw_output.WriteLine("<h4><b>Hot Water Boiler </b></h4>");
 					// Each value goes into the VALUE attribute of an input box through
@@ -132,7 +133,7 @@ namespace PRINOTRA
 					sw_output.WriteLine(String.Format("Water Outlet Temperature           : <input NAME=\"\" SIZE=12 VALUE=\"{0}\">", dco.InputWaterOutletTemp));
 					sw_output.WriteLine(String.Format("Water Pressure Inside Boiler       : <input NAME=\"\" SIZE=12 VALUE=\"{0}\">", dco.InputWaterPressure));
 				}
-				else if (input.BoilerType.ToUpper().Trim() == "DT")
+				else if (input.BoilerType.ToUpper().Trim() == b.f.읧읡())
 				{
 					sw_output.WriteLine("<h4><b>Thermic Fluid Boiler </b></h4>");
 					// The thermic fluid block reads the same dco water flow, temperature and
@@ -164,16 +165,16 @@ namespace PRINOTRA
                 // at all.
                 PrintFuelCompositionHtml();
 				PrintBoilerDetailsHtml();
-				// Trim and ToUpper accept "y", " Yes " and similar values. Any other text,
-				// including "N" or an empty string, skips the economiser input section. A null
+				// Trim and ToUpper accept a padded heat-recovery value. Any other text, including
+				// "NO" or an empty string, skips the economiser input section. A null
 				// HeatRecovery throws a NullReferenceException, which the general catch below
 				// reports.
-				if (input.HeatRecovery.ToUpper().Trim() == "Y" || input.HeatRecovery.ToUpper().Trim() == "YES")
+				if (input.HeatRecovery.ToUpper().Trim() == b.f.읯())
 				{
 					PrintEconomiserDetailsHtml();
 				}
 				PrintPerformanceDetailsHtml();
-				if (input.HeatRecovery.ToUpper().Trim() == "Y" || input.HeatRecovery.ToUpper().Trim() == "YES")
+				if (input.HeatRecovery.ToUpper().Trim() == b.f.읯())
 				{
 					PrintEconomiserOutputDetailsHtml();
 				}
@@ -251,8 +252,8 @@ namespace PRINOTRA
 				sw_output.WriteLine(String.Format("Boiler Input Data  ( {0} Pass - {1})  ", input.BoilerType, input.GasPasses, input.BackEnd));
 
 				// Boiler type is chosen as in RunHtml: trimmed and case-insensitive. Anything
-				// other than HW or DT is treated as a steam boiler.
-				if (input.BoilerType.ToUpper().Trim() == "HW")
+				// other than the two water types is treated as a steam boiler.
+				if (input.BoilerType.ToUpper().Trim() == b.f.읧을())
 				{
 					sw_output.WriteLine("Hot Water Boiler ");
 					sw_output.WriteLine("-----------------------------------------------------------------------------------");
@@ -263,7 +264,7 @@ namespace PRINOTRA
 					sw_output.WriteLine(String.Format("Water Outlet Temperature           = {0, 10:0.00} ", dco.InputWaterOutletTemp));
 					sw_output.WriteLine(String.Format("Water Pressure Inside Boiler       = {0, 10:0.00}  ", dco.InputWaterPressure));
 				}
-				else if (input.BoilerType.ToUpper().Trim() == "DT")
+				else if (input.BoilerType.ToUpper().Trim() == b.f.읧읡())
 				{
 					sw_output.WriteLine("Thermic Fluid Boiler ");
 					sw_output.WriteLine("-----------------------------------------------------------------------------------");
@@ -289,15 +290,15 @@ namespace PRINOTRA
                 // they write depends on the type given to the constructor.
                 PrintFuelComposition();
 				PrintBoilerDetails();
-				// Trimmed and case-insensitive Y or YES turns on both economiser sections. The
+				// The heat-recovery value, trimmed and case-insensitive, turns on both sections. The
 				// second test at the next check gives the same answer, because nothing in between
 				// changes HeatRecovery.
-				if (input.HeatRecovery.ToUpper().Trim() == "Y" || input.HeatRecovery.ToUpper().Trim() == "YES")
+				if (input.HeatRecovery.ToUpper().Trim() == b.f.읯())
 				{
 					PrintEconomiserDetails();
 				}
 				PrintPerformanceDetails();
-				if (input.HeatRecovery.ToUpper().Trim() == "Y" || input.HeatRecovery.ToUpper().Trim() == "YES")
+				if (input.HeatRecovery.ToUpper().Trim() == b.f.읯())
 				{
 					PrintEconomiserOutputDetails();
 				}
@@ -334,10 +335,10 @@ namespace PRINOTRA
 			sw_output.WriteLine();
 			sw_output.WriteLine("<table align=\"center\" CELLPADDING=1 WIDTH=\"100%\" BORDER=0 ><tr>");
 
-			// The comparison is exact and case-sensitive. Only "Gas" selects the gas component
-			// list; "gas" or any other value, including empty, shows the elemental C, H2, N2, O2,
+			// The comparison is exact and case-sensitive. Only the gas value selects the gas
+			// component list; any other value, including empty, shows the elemental C, H2, N2, O2,
 			// S, H2O and Ash analysis.
-			if (input.FuelType != "Gas")
+			if (input.FuelType != HeaderStrings.s_45())
 			{
 				sw_output.WriteLine(String.Format("<tr><th>C : {0} </th><th>H2 : {1}</th></tr>", input.FuelC, input.FuelH));
 				sw_output.WriteLine(String.Format("<tr><th>N2 : {0} </th><th>O2 : {1}</th></tr>", input.FuelN, input.FuelO));
@@ -421,7 +422,7 @@ namespace PRINOTRA
 			sw_output.WriteLine(String.Format("Total HS Area on Inner Dia Basis  = {0, 13:0.00}  m2            <input NAME=\"\" SIZE=12 VALUE=\"{0}\">", dco.TotalHSAonIDbasis));
 			// Exact, case-sensitive match on BackEnd. Only then is the note about single pass heat
 			// gain added under the two area lines.
-			if (input.BackEnd == "Monterey")
+			if (input.BackEnd == b.f.읰())
 			{
 				// String.Format with no arguments returns the text unchanged, because it contains
 				// no braces.
@@ -440,7 +441,7 @@ namespace PRINOTRA
 		}
 
 		/// <summary>
-		/// Called only when HeatRecovery is Y or YES. It writes the economiser bank geometry, the
+		/// Called only when heat recovery is on. It writes the economiser bank geometry, the
 		/// pass counts and the fin data, each value in an input box and followed by its unit where
 		/// there is one.
 		/// </summary>
@@ -468,22 +469,22 @@ namespace PRINOTRA
 			sw_output.WriteLine(String.Format("Fin    Root OD                    -    <input NAME=\"\" SIZE=12 VALUE=\"{0}\">m", dco.InputFinRootOD));
 			sw_output.WriteLine(String.Format("Tube   Surface area per m         -    <input NAME=\"\" SIZE=12 VALUE=\"{0}\">m2/m", dco.InputFinUnitArea));
 			sw_output.WriteLine(String.Format("Fin    type                       -    <input NAME=\"\" SIZE=12 VALUE=\"{0}\">", input.FinName));
-			// Trim and ToUpper let " serration" or "Serration" match. Only then is the serration
+			// Trim and ToUpper let a padded serrated-fin value match. Only then is the serration
 			// width line added. A null FinType throws, and RunHtml's general catch reports it.
-			if (input.FinType.Trim().ToUpper() == "SERRATION")
+			if (input.FinType.Trim().ToUpper() == b.f.윲())
 			{
 				sw_output.WriteLine(String.Format("Fin    Serration                  -    <input NAME=\"\" SIZE=12 VALUE=\"{0}\">mm", dco.InputFinSerrationWidth));
 			}
 		}
 
 		/// <summary>
-		/// Sets the three unit lines for the HTML header. Equals is case-sensitive, so "Metric" and
-		/// "US" must match exactly, and any other value, including "metric", gets kg/Sec, bar and
-		/// Deg C.
+		/// Sets the three unit lines for the HTML header. Equals is case-sensitive: MKS gets kg/Hr,
+		/// mmWC and Deg C, FPS gets lb/Hr, psig and Deg F, and any other value, SI included, gets
+		/// kg/Sec, bar and Deg C.
 		/// </summary>
 		public void UnitsDescHtml()
 		{
-			if (input.Units.Equals("Metric"))
+			if (input.Units.Equals(b.f.읉()))
 			{
 				// Only the mass line carries heading markup. The tab before the colon is kept as
 				// written inside the pre element.
@@ -491,7 +492,7 @@ namespace PRINOTRA
 				pressureUnits = "All Pressures are\t: mmWC  ";
 				temparatureUnits = "All Temperatures are\t: Deg C ";
 			}
-			else if (input.Units.Equals("US"))
+			else if (input.Units.Equals(b.f.읖()))
 			{
 				massUnits = "<h3><b>All Mass flows are\t: lb/Hr </b></h3>";
 				pressureUnits = "All Pressures are\t: psig ";
@@ -548,9 +549,9 @@ namespace PRINOTRA
 			sw_output.WriteLine();
 			sw_output.WriteLine("                         |               |");
 			sw_output.WriteLine("-------------------------|---------------|-------------|");
-			// The same case-sensitive "Gas" test as the HTML version decides between the elemental
+			// The same case-sensitive gas test as the HTML version decides between the elemental
 			// analysis and the gas component list.
-			if (input.FuelType != "Gas")
+			if (input.FuelType != HeaderStrings.s_45())
 			{
 				sw_output.WriteLine(String.Format("        C     : {0, 9}  |   H2    : {1, 9}  |", input.FuelC, input.FuelH));
 				sw_output.WriteLine(String.Format("        N2    : {0, 9}  |   O2    : {1, 9}  |", input.FuelN, input.FuelO));
@@ -636,8 +637,8 @@ namespace PRINOTRA
 			{
 				sw_output.WriteLine(String.Format("Total Heat Transfer Area          = {0, 13:0.00}  m2", dco.TotalHSA));
 				sw_output.WriteLine(String.Format("Total HS Area on Inner Dia Basis  = {0, 13:0.00}  m2", dco.TotalHSAonIDbasis));
-				// Exact, case-sensitive match: the note is added only for the "Monterey" back end.
-				if (input.BackEnd == "Monterey")
+				// Exact, case-sensitive match: the note is added only for the dry back end.
+				if (input.BackEnd == b.f.읰())
 				{
 					sw_output.WriteLine(String.Format("     (Not considering the single pass heat gain)"));
 				}
@@ -880,27 +881,27 @@ namespace PRINOTRA
 			sw_output.WriteLine(String.Format("Fin    Root OD                    -    {0, 9}m", dco.InputFinRootOD));
 			sw_output.WriteLine(String.Format("Tube   Surface area per m         -    {0, 6}m2/m", dco.InputFinUnitArea));
 			sw_output.WriteLine(String.Format("Fin    type                       -    {0, 9}", input.FinName));
-			// The same trimmed, case-insensitive SERRATION test as the HTML version adds the
+			// The same trimmed, case-insensitive serrated-fin test as the HTML version adds the
 			// serration width line.
-			if (input.FinType.Trim().ToUpper() == "SERRATION")
+			if (input.FinType.Trim().ToUpper() == b.f.윲())
 			{
 				sw_output.WriteLine(String.Format("Fin    Serration                  -    {0, 9}mm", dco.InputFinSerrationWidth));
 			}
 		}
 
 		/// <summary>
-		/// The same unit choice as UnitsDescHtml without markup. "Metric" and "US" must match
-		/// exactly, and any other value gives kg/Sec, bar and Deg C.
+		/// The same unit choice as UnitsDescHtml without markup. MKS and FPS must match exactly,
+		/// and any other value gives kg/Sec, bar and Deg C.
 		/// </summary>
 		public void UnitsDesc()
 		{
-			if (input.Units.Equals("Metric"))
+			if (input.Units.Equals(b.f.읉()))
 			{
 				massUnits = "All Mass flows are\t: kg/Hr";
 				pressureUnits = "All Pressures are\t: mmWC  ";
 				temparatureUnits = "All Temperatures are\t: Deg C ";
 			}
-			else if (input.Units.Equals("US"))
+			else if (input.Units.Equals(b.f.읖()))
 			{
 				massUnits = "All Mass flows are\t: lb/Hr ";
 				pressureUnits = "All Pressures are\t: psig ";

@@ -128,11 +128,11 @@ namespace PRINOTRA
                 stw.WriteLine(_uRHeatTemp1);
                 stw.WriteLine(_uRHeatTemp2);
                 stw.WriteLine("<b> the Input Details is:</b>");
-                // BoilerType is trimmed and upper-cased, so " water " counts as water. Anything
-                // else, including an empty string, takes the steam branch. A null BoilerType
-                // throws, and the catch below shows a message box, leaving a file cut short after
-                // the header.
-                if (input.BoilerType.ToUpper().Trim() == "WATER")//First the Input details are written. This section is for writing the input details when the fluid is water
+                // BoilerType is trimmed and upper-cased; only the steam type takes the steam
+                // branch, and anything else, including an empty string, counts as water. A null
+                // BoilerType throws, and the catch below shows a message box, leaving a file cut
+                // short after the header.
+                if (input.BoilerType.ToUpper().Trim() != b.f.윊())//First the Input details are written. This section is for writing the input details when the fluid is water
                 {
                     stw.WriteLine("the Fluid is water");
                     stw.WriteLine("Water flow = {0}", dataConversion.InputWaterFlow);
@@ -160,21 +160,21 @@ namespace PRINOTRA
                 // SI with index 1 gives " T/hr" and FPS with index 1 gives " lb/hr x 10^3". Any
                 // other index writes no suffix and no line break, so the next output runs on from
                 // the same line.
-                if (input.Units != "FPS" && input.GasFlowUnitsIndex == 0)
+                if (input.Units != b.f.읖() && input.GasFlowUnitsIndex == 0)
                 {
                     stw.WriteLine(" kg/hr");
                 }
-                else if (input.Units != "FPS" && input.GasFlowUnitsIndex == 1)
+                else if (input.Units != b.f.읖() && input.GasFlowUnitsIndex == 1)
                 {
                     stw.WriteLine(" T/hr");
                 }
                 // The Units test is case-sensitive, so a value such as "fps" takes the metric
                 // branches above.
-                if (input.Units == "FPS" && input.GasFlowUnitsIndex == 0)
+                if (input.Units == b.f.읖() && input.GasFlowUnitsIndex == 0)
                 {
                     stw.WriteLine(" lb/hr");
                 }
-                else if (input.Units == "FPS" && input.GasFlowUnitsIndex == 1)
+                else if (input.Units == b.f.읖() && input.GasFlowUnitsIndex == 1)
                 {
                     stw.WriteLine(" lb/hr x 10^3");
                 }
@@ -185,17 +185,17 @@ namespace PRINOTRA
                 stw.WriteLine("Hot Gas Outlet Temperature = {0}", dataConversion.InputGasOutletTemp);
                 PrintBoilerDetailsHtml();// Writes the Boiler section details
                 // The economiser section appears only when HeatRecovery, trimmed and upper-cased,
-                // equals "YES" or "WIH BYPASS". The same test guards the heat-recovery section
+                // equals the heat-recovery value. The same test guards the heat-recovery section
                 // after the performance sheet, so the two sections appear together or not at all.
                 // A null HeatRecovery throws and stops the report here.
-                if (input.HeatRecovery.ToUpper().Trim() == "YES" || input.HeatRecovery.ToUpper().Trim() == "WIH BYPASS")
+                if (input.HeatRecovery.ToUpper().Trim() == b.f.읯())
                 {
                     PrintEconomiserDetailsHtml();// Writes the Economiser section details
                 }
                 // The performance sheet is written whatever the heat recovery setting, and always
                 // between the two optional economiser sections.
                 PrintPerformanceDetailsHtml();// Writes the Performance section details
-                if (input.HeatRecovery.ToUpper().Trim() == "YES" || input.HeatRecovery.ToUpper().Trim() == "WIH BYPASS")
+                if (input.HeatRecovery.ToUpper().Trim() == b.f.읯())
                 {
                     redesignEconomiserHtml();// Writes the Recovery Heat Load section details
                 }
@@ -293,7 +293,7 @@ namespace PRINOTRA
 
         /// <summary>
         /// Writes the economiser geometry and then the fin data. The serration width line appears
-        /// only when FinType, trimmed and upper-cased, is "SERRATED FINS", while the fin label
+        /// only when FinType, trimmed and upper-cased, is the serrated-fin value, while the fin label
         /// printed just above comes from FinName, a different property.
         /// </summary>
         public void PrintEconomiserDetailsHtml()
@@ -320,18 +320,18 @@ namespace PRINOTRA
             stw.WriteLine("Diameter of the fin root = {0}", dataConversion.InputFinRootOD);
             stw.WriteLine("Fin Surface Area per ft or mtr = {0}", dataConversion.InputFinUnitArea);
             stw.WriteLine("Type of Fin = {0}", input.FinName);
-            if (input.FinType.Trim().ToUpper() == "SERRATED FINS")
+            if (input.FinType.Trim().ToUpper() == b.f.윲())
             {
                 stw.WriteLine("Fin Serration Width = {0}", dataConversion.InputFinSerrationWidth);
             }
         }
         /// <summary>
-        /// Makes the same three choices as UnitsDesc. "SI" and "MKS" must match exactly, case
-        /// included. Any other value, such as "FPS" or "si", gets the deg F and BTU/hr labels.
+        /// Makes the same three choices as UnitsDesc. The SI and MKS values must match exactly.
+        /// Any other value, FPS included, gets the deg F and BTU/hr labels.
         /// </summary>
         public void UnitsDescHtml()
         {
-            if (input.Units.Equals("SI"))
+            if (input.Units.Equals(b.f.윓()))
             {
                 // SI lists kW on the first heat-load line and Kcal/Hr on the second; MKS puts them
                 // in the opposite order.
@@ -339,7 +339,7 @@ namespace PRINOTRA
                 _uRHeatTemp1 = " Recoverable Heat Load = [KW]";
                 _uRHeatTemp2 = "                       = [Kcal/Hr]";
             }
-            else if (input.Units.Equals("MKS"))
+            else if (input.Units.Equals(b.f.읉()))
             {
                 _uOTemp = " UNITS: Output Temp. = [degC]";
                 _uRHeatTemp1 = " Recoverable Heat Load = [Kcal/hr]";
@@ -447,9 +447,9 @@ namespace PRINOTRA
                 stw.WriteLine(_uRHeatTemp2);
                 stw.WriteLine("");
                 stw.WriteLine("");
-                // Same test as the HTML path: trimmed, upper-cased "WATER" picks water, and every
-                // other value picks steam.
-                if (input.BoilerType.ToUpper().Trim() == "WATER")
+                // Same test as the HTML path: the trimmed, upper-cased steam type picks steam, and
+                // every other value picks water.
+                if (input.BoilerType.ToUpper().Trim() != b.f.윊())
                 {
                     stw.WriteLine(" the Input Details is:");
                     stw.WriteLine(" the Fluid is water");
@@ -472,21 +472,21 @@ namespace PRINOTRA
                 // below ends it. An index other than 0 or 1 leaves the inlet temperature line
                 // joined onto it.
                 stw.Write(" Hot Gas flow = {0}", input.GasFlowValue);
-                if (input.Units != "FPS" && input.GasFlowUnitsIndex == 0)
+                if (input.Units != b.f.읖() && input.GasFlowUnitsIndex == 0)
                 {
                     stw.WriteLine(" kg/hr");
                 }
                 else
-                    if (input.Units != "FPS" && input.GasFlowUnitsIndex == 1)
+                    if (input.Units != b.f.읖() && input.GasFlowUnitsIndex == 1)
                 {
                     stw.WriteLine(" T/hr");
                 }
-                if (input.Units == "FPS" && input.GasFlowUnitsIndex == 0)
+                if (input.Units == b.f.읖() && input.GasFlowUnitsIndex == 0)
                 {
                     stw.WriteLine(" lb/hr");
                 }
                 else
-                    if (input.Units == "FPS" && input.GasFlowUnitsIndex == 1)
+                    if (input.Units == b.f.읖() && input.GasFlowUnitsIndex == 1)
                 {
                     stw.WriteLine(" lb/hr x 10^3");
                 }
@@ -496,13 +496,13 @@ namespace PRINOTRA
                 PrintBoilerDetails();
                 // The economiser details and the heat-recovery sheet share this heat-recovery
                 // test, so they appear as a pair.
-                if (input.HeatRecovery.ToUpper().Trim() == "YES" || input.HeatRecovery.ToUpper().Trim() == "WIH BYPASS")
+                if (input.HeatRecovery.ToUpper().Trim() == b.f.읯())
                 {
                     PrintEconomiserDetails();
                 }
                 //write the Perfomance sheet
                 PrintPerformanceDetails();
-                if (input.HeatRecovery.ToUpper().Trim() == "YES" || input.HeatRecovery.ToUpper().Trim() == "WIH BYPASS")
+                if (input.HeatRecovery.ToUpper().Trim() == b.f.읯())
                 {
                     redesignEconomiser();
                 }
@@ -658,7 +658,7 @@ namespace PRINOTRA
                 stw.WriteLine(" Type of Fin = {0}", input.FinName);
                 // FinType decides whether the serration width is shown, while FinName supplies the
                 // printed fin label. A null FinType throws here, and Run's catch reports it.
-                if (input.FinType.Trim().ToUpper() == "SERRATED FINS")
+                if (input.FinType.Trim().ToUpper() == b.f.윲())
                 {
                     stw.WriteLine(" Fin Serration Width = {0}", dataConversion.InputFinSerrationWidth);
                 }
@@ -666,19 +666,19 @@ namespace PRINOTRA
         }
         /// <summary>
         /// Both Run and RunHtml call this method just before writing the banner fields it fills.
-        /// For example, Units "MKS" gives deg C, then "[Kcal/hr]" on the first heat-load line and
-        /// "[KW]" on the second. The Equals test is case-sensitive, so only the exact strings "SI"
-        /// and "MKS" pick the metric labels.
+        /// For example, MKS units give deg C, then "[Kcal/hr]" on the first heat-load line and
+        /// "[KW]" on the second. The Equals test is case-sensitive, so only the exact SI and MKS
+        /// values pick the metric labels.
         /// </summary>
         public void UnitsDesc()
         {
-            if (input.Units.Equals("SI"))
+            if (input.Units.Equals(b.f.윓()))
             {
                 _uOTemp = " UNITS: Output Temp. = [degC]";
                 _uRHeatTemp1 = " Recoverable Heat Load = [KW]";
                 _uRHeatTemp2 = "                       = [Kcal/Hr]";
             }
-            else if (input.Units.Equals("MKS"))
+            else if (input.Units.Equals(b.f.읉()))
             {
                 _uOTemp = " UNITS: Output Temp. = [degC]";
                 _uRHeatTemp1 = " Recoverable Heat Load = [Kcal/hr]";
