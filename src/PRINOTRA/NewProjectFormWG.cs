@@ -673,7 +673,7 @@ namespace PRINOTRA
 			TbWaterInletTemp = AddNumber(GbWater, 10, 134, "Feed water temperature", Kind.Temp);
 			TbFerruleThk = AddNumber(GbWater, 10, 162, "Ferrule thickness", Kind.Length);
 
-			GbGas = AddGroup("Gas", 480, 10, 460, 420);
+			GbGas = AddGroup("Gas", 480, 10, 460, 375);
 			TbGasSource = AddText(GbGas, 22, "Gas source", 320);
 			TbGasFlow = AddNumber(GbGas, 10, 52, "Gas flow", Kind.GasFlow);
 			CbGasFlowUnits = new ComboBox();
@@ -699,7 +699,7 @@ namespace PRINOTRA
 			TbCO2 = AddNumber(GbGas, 230, 312, "CO2", Kind.None, 55, 60);
 			TbH2 = AddNumber(GbGas, 230, 340, "H2", Kind.None, 55, 60);
 
-			GbEconomiser = AddGroup("Economiser", 480, 440, 460, 300);
+			GbEconomiser = AddGroup("Economiser", 480, 395, 460, 305);
 			CbEconomiserType = AddCombo(GbEconomiser, 22, "Economiser type");
 			CbEconomiserType.Size = new Size(130, 21);
 			CbFinType = AddCombo(GbEconomiser, 50, "Fin type");
@@ -711,7 +711,6 @@ namespace PRINOTRA
 			TbFinTubeOD = AddNumber(GbEconomiser, 10, 218, "Finned tube OD", Kind.Length);
 			TbFinUnitArea = AddNumber(GbEconomiser, 10, 246, "Fin surface per length", Kind.FinUnitArea);
 			TbSerrationWidth = AddNumber(GbEconomiser, 10, 274, "Serration width", Kind.Length);
-			GbEconomiser.Height = 305;
 
 			BtCalculate = new Button();
 			BtCalculate.Text = "Calculate";
@@ -729,7 +728,7 @@ namespace PRINOTRA
 			this.Controls.Add(BtExit);
 
 			this.AcceptButton = BtCalculate;
-			this.ClientSize = new Size(955, 760);
+			this.ClientSize = new Size(955, 715);
 			this.Name = "NewProjectFormWG";
 			this.ResumeLayout(false);
 		}

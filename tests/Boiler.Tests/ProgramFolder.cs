@@ -1,0 +1,28 @@
+using System.IO;
+using System.Windows.Forms;
+
+namespace Boiler.Tests
+{
+    /// <summary>
+    /// The forms open their icons, catalogues and codes under Application.StartupPath, which in a
+    /// test run is the test host's folder: the program's data files are copied there first.
+    /// </summary>
+    public static class ProgramFolder
+    {
+        static bool done;
+
+        public static void Prepare()
+        {
+            if (done)
+                return;
+            string data = Path.GetFullPath(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "..", "..", "..", "..", "..", "src", "data"));
+            foreach (string file in Directory.GetFiles(data, "*", SearchOption.AllDirectories))
+            {
+                string target = Path.Combine(Application.StartupPath, file.Substring(data.Length + 1));
+                Directory.CreateDirectory(Path.GetDirectoryName(target));
+                File.Copy(file, target, true);
+            }
+            done = true;
+        }
+    }
+}
