@@ -372,7 +372,7 @@ namespace PRINOTRA
       // moisture loss is counted by default.
       if (this.inp.MoistureInFuel == null)
         this.inp.MoistureInFuel = HeaderStrings.s_46();
-      if (this.inp.MoistureInFuel.ToUpper().Trim() == HeaderStrings.s_46())
+      if (this.inp.MoistureInFuel.ToUpper().Trim() == HeaderStrings.s_46().ToUpper())
       {
         // Each unit of water is charged 1089, minus the ambient °F, plus 0.46 per °F of gas exit
         // temperature.

@@ -15,6 +15,6 @@ namespace PRINOTRA
         /// <summary>BoilerType of the water heater sized on its outlet temperature.</summary>
         public static readonly string LVBoilerType = b.f.읧읡();
         /// <summary>GasCompositionType of an analysis given by weight.</summary>
-        public static readonly string wtcomposition = HeaderStrings.s_44();
+        public static readonly string wtcomposition = HeaderStrings.s_44().ToUpper();
     }
 }
