@@ -1,6 +1,9 @@
 using System.IO;
 using System.Windows.Forms;
 
+// The form tests find their result form among the open forms, so tests run one at a time.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Boiler.Tests
 {
     /// <summary>
