@@ -84,5 +84,27 @@ namespace Boiler.Tests
             Assert.True(c.Comb.EfficiencyGCV > gas.Comb.EfficiencyGCV);
             Assert.True(Math.Abs(c.Input.BET - c.Input.GasOutletTemp) <= 2.0);
         }
+
+        [Fact]
+        public void OutputIsConvertedToTheChosenUnits()
+        {
+            FiredChain c = new FiredChain(FiredChain.SteamOnNaturalGas());
+            double[] pressure = new double[3];
+            double[] capacity = new double[3];
+            string[] units = { b.f.읉(), b.f.윓(), b.f.읖() };
+            for (int i = 0; i < 3; i++)
+            {
+                c.Input.Units = units[i];
+                DataConversionOutput o = new DataConversionOutput(c.Input, c.Comb, c.HLoss, c.Furnace, c.SecondPass, c.ThirdPass, c.FourthPass, c.Econ);
+                pressure[i] = o.InputStmPressure;
+                capacity[i] = o.InputStmCapacity;
+            }
+
+            Assert.Equal(10, pressure[0], 6);
+            Assert.Equal(10 * 0.9807, pressure[1], 6);
+            Assert.Equal(10 * 14.223, pressure[2], 6);
+            Assert.Equal(8000, capacity[1], 6);
+            Assert.Equal(8000 * 2.204, capacity[2], 6);
+        }
     }
 }
