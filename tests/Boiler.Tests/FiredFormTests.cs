@@ -14,29 +14,43 @@ namespace Boiler.Tests
             return double.Parse(c.Text.Split(' ')[0]);
         }
 
-        [Fact]
-        public void CalculateOpensTheResultsWithTheEconomiserTab()
+        static OutputForm Calculate(string fuel, int units, int heatRecovery, string capacity, string pressure, string feed)
         {
             ProgramFolder.Prepare();
             NewProjectForm input = new NewProjectForm();
-            input.CbUnits.SelectedIndex = 0;
+            input.Show();
+            input.CbUnits.SelectedIndex = units;
             input.CbBoilerType.SelectedIndex = 0;
-            input.ahd.SelectedIndex = 0;
+            input.ahb.SelectedItem = fuel;
+            input.ahd.SelectedIndex = heatRecovery;
             input.ahf.Text = "Test";
-            input.TbStmCapacity.Text = "30000";
-            input.TbStmPressure.Text = "10";
-            input.aht.Text = "180";
-            // Feed water above the acid dew point of the oil, so no warning asks first.
-            input.TbWaterInletTemp.Text = "140";
+            input.TbStmCapacity.Text = capacity;
+            input.TbStmPressure.Text = pressure;
+            input.aht.Text = "0";
+            input.TbWaterInletTemp.Text = feed;
             input.왘(null, EventArgs.Empty);
-            OutputForm o = Application.OpenForms.OfType<OutputForm>().Last();
+            return Application.OpenForms.OfType<OutputForm>().Last();
+        }
 
-            Assert.Equal(b.f.읯(), o.Input.HeatRecovery);
-            Assert.NotNull(o.edf);
-            Assert.InRange(Value(o.LblFurnExitTempVal), 800, 1300);
-            Assert.True(Value(o.LblSecExitTempVal) < Value(o.LblFurnExitTempVal));
-            Assert.InRange(Value(o.LblEffGCVVal), 70, 95);
-            Assert.True(Value(o.LblFuelConsVal) > 0);
+        [Fact]
+        public void CalculateShowsTheResultsWithTheEconomiserTabOnlyWithHeatRecovery()
+        {
+            OutputForm gas = Calculate("Natural gas", 0, 0, "30000", "10", "105");
+            // The capacity lock reads the box: 30000 lb/h is 13608 kg/h; 142 psi is 10 kg/cm2, 221 F is 105 C.
+            OutputForm lpg = Calculate("LPG (propane)", 2, 1, "30000", "142", "221");
+
+            Assert.Equal(b.f.읯(), gas.Input.HeatRecovery);
+            Assert.NotNull(gas.edf);
+            Assert.Null(lpg.edf);
+            Assert.Equal(b.f.읖(), lpg.Input.Units);
+            Assert.InRange(lpg.Input.StmCapacity, 13600, 13620);
+            Assert.InRange(Value(gas.LblFurnExitTempVal), 800, 1400);
+            Assert.True(Value(gas.LblSecExitTempVal) < Value(gas.LblFurnExitTempVal));
+            Assert.InRange(Value(gas.LblEffGCVVal), 70, 95);
+            Assert.True(Value(gas.LblFuelConsVal) > 0);
+            // The same furnace exit shows in degrees Fahrenheit.
+            Assert.InRange(Value(lpg.LblFurnExitTempVal), 1500, 2600);
+            Assert.True(gas.Input.GasOutletTemp < lpg.Input.GasOutletTemp);
         }
     }
 }
