@@ -40,7 +40,22 @@ namespace Boiler.Tests
             input.BackEnd = b.f.윟();
             input.HeatRecovery = "NO";
             input.BET = 240;
+            input.Title = "Sample";
+            input.DesignedBy = "Boiler";
+            input.CustomerName = "Boiler";
+            input.Units = b.f.읉();
+            input.FuelName = "Natural gas";
+            input.FuelComposition = "";
             return input;
+        }
+
+        /// <summary>The results window the program opens for this design.</summary>
+        public OutputForm Show()
+        {
+            ProgramFolder.Prepare();
+            OutputForm o = new OutputForm(Input, Furnace, SecondPass, ThirdPass, FourthPass, Econ, Comb, HLoss, Stm, Wtr);
+            o.Show();
+            return o;
         }
 
         public FiredChain(InputData input)
