@@ -371,23 +371,16 @@ namespace PRINOTRA
 		}
 
 		/// <summary>
-		/// The checks the fired-boiler form makes: no blank or non-numeric box, a gas flow that is
-		/// not zero, and an analysis that adds up to 100 %.
+		/// The checks the fired-boiler form makes: no blank box, a gas flow that is not zero, and
+		/// an analysis that adds up to 100 %.
 		/// </summary>
 		private bool CheckInput()
 		{
 			foreach (TextBox tb in numBoxes)
 			{
-				double v;
 				if (tb.Text.Trim() == "")
 				{
 					MessageBox.Show("Please enter a value for " + captions[tb] + ".", "Input Data", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-					FocusBox(tb);
-					return false;
-				}
-				if (!double.TryParse(tb.Text, out v))
-				{
-					MessageBox.Show(captions[tb] + " must be a number.", "Input Data", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 					FocusBox(tb);
 					return false;
 				}
