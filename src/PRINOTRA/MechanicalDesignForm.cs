@@ -149,8 +149,8 @@ namespace PRINOTRA
 
     /// <summary>
     /// Copies all thirteen input text boxes into their double fields, parsing with the current
-    /// culture. Empty or non-numeric text throws FormatException, which nothing in this class
-    /// catches. It must run before CalcMechDesign, which reads only the fields.
+    /// culture. Empty or non-numeric text throws FormatException, which GetBtCalculateClicked
+    /// turns into a message. It must run before CalcMechDesign, which reads only the fields.
     /// </summary>
     private void GetMechDesignCalc()
     {
@@ -228,12 +228,17 @@ namespace PRINOTRA
 
     /// <summary>
     /// Re-reads the text boxes, recomputes the results and only then writes them to the result
-    /// labels. A FormatException from parsing leaves the labels unchanged.
+    /// labels. An empty or non-numeric box shows a message and leaves the labels unchanged.
     /// </summary>
     public void GetBtCalculateClicked()
     {
       Console.WriteLine(PRINOTRAConst.FormMechDesignGBtCCk);
-      GetMechDesignCalc();
+      try { GetMechDesignCalc(); }
+      catch (FormatException)
+      {
+        MessageBox.Show("Please enter a number in every box.", PRINOTRAConst.Error1, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+        return;
+      }
       CalcMechDesign();
 
       // Math.Round rounds half to even by default, so 51.255 may show as 51.26 or 51.25 depending
@@ -585,17 +590,17 @@ namespace PRINOTRA
     }
 
     /// <summary>
-    /// Collects the distinct code names from column 0 into a fixed ten-slot list and adds them to
-    /// the selector in first-seen order.
+    /// Collects the distinct code names from column 0 into a list with one slot per row and adds
+    /// them to the selector in first-seen order.
     /// </summary>
     public void GetCbSelectCodes()
     {
       int NewFuelCount = 1;
       bool NewFuel = true;
-      // Unused slots hold Hyphen and are skipped when the combo box is filled, so at most ten
-      // distinct names can be listed.
-      string[] FuelsDisplay = new string[] { PRINOTRAConst.Hyphen, PRINOTRAConst.Hyphen, PRINOTRAConst.Hyphen, PRINOTRAConst.Hyphen, PRINOTRAConst.Hyphen,
-        PRINOTRAConst.Hyphen, PRINOTRAConst.Hyphen, PRINOTRAConst.Hyphen, PRINOTRAConst.Hyphen, PRINOTRAConst.Hyphen };
+      // Unused slots hold Hyphen and are skipped when the combo box is filled; there are as many
+      // slots as rows, so every added code finds one.
+      string[] FuelsDisplay = new string[BoilerCodeData.GetLength(0)];
+      for (int k = 0; k < FuelsDisplay.Length; k++) FuelsDisplay[k] = PRINOTRAConst.Hyphen;
       // Row 0's name is taken without any check, so BoilerCodeData must have at least one row.
       FuelsDisplay[0] = BoilerCodeData[0, 0];
       Console.WriteLine(PRINOTRAConst.MechDesignFormCbSCodes + FuelsDisplay.GetLength(0).ToString() + PRINOTRAConst.Comma
@@ -616,8 +621,7 @@ namespace PRINOTRA
         }
         if (NewFuel == true)
         {
-          // Example: names A, A, A, B, B, B fill the slots as A, B and leave eight hyphens. An
-          // eleventh distinct name would index past the array.
+          // Example: names A, A, A, B, B, B fill the slots as A, B and leave four hyphens.
           FuelsDisplay[NewFuelCount] = BoilerCodeData[i, 0];
           NewFuelCount = NewFuelCount + 1;
         }

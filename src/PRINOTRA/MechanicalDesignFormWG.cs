@@ -582,11 +582,16 @@ namespace PRINOTRA
 		public void GetBtCalculateClicked()
 		{
 			// Shared by the Calculate button and GetMechanicalDetails. The boxes are re-read first
-			// so that edits take effect. A parse failure throws out of this method before any
+			// so that edits take effect. An empty or non-numeric box shows a message before any
 			// result label changes.
 			Console.WriteLine("Method GetCalculateClicked: ");
 			//Re read the values from textbox
-			PresetMechanicalDetails();
+			try { PresetMechanicalDetails(); }
+			catch(FormatException)
+			{
+				MessageBox.Show("Please enter a number in every box.", Text, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				return;
+			}
 			//Consdider calculated values
 			ComputePigassaMechanicalDesign();		
 			//Display them in label
@@ -1155,12 +1160,13 @@ namespace PRINOTRA
 		{
 			//To show count
 			int iCount = 1;
-			// Codes holds up to twenty distinct names. "XX" marks unused slots, and those slots
-			// are skipped when the combo is filled.
+			// Codes has one slot per row. "XX" marks unused slots, and those slots are skipped
+			// when the combo is filled.
 			bool IsSame = true;
 
 			//Loked in each row an item only oncs
-			string[] Codes = new string[] {"XX","XX","XX","XX","XX","XX","XX","XX","XX","XX","XX","XX","XX","XX","XX","XX","XX","XX","XX","XX"};
+			string[] Codes = new string[BoilerCodeData.GetLength(0)];
+			for(int k = 0; k < Codes.Length; k++) Codes[k] = "XX";
 			// Row 0's code is taken without a check, so the table must have at least one row.
 			Codes[0] = BoilerCodeData[0, 0];
 
@@ -1188,8 +1194,7 @@ namespace PRINOTRA
 				
 				if(IsSame)
 				{
-					// iCount is the next free slot; a twenty-first distinct code would index past
-					// the end of the array.
+					// iCount is the next free slot.
 					Codes[iCount] = BoilerCodeData[i, 0];
 					iCount = iCount + 1;
 				}
