@@ -218,13 +218,15 @@ namespace PRINOTRA
 
         /// <summary>
         /// Every box in the active set must hold text that double.Parse accepts under the current
-        /// culture, or the parse throws before either message appears. The name is checked only
-        /// after the total passes, and only a form that passes both checks is written and closed.
+        /// culture; an empty or malformed box leaves the total at 0, so the percentage message
+        /// appears. The name is checked only after the total passes, and only a form that passes
+        /// both checks is written and closed.
         /// </summary>
         public void BtSave_Click(object sender, EventArgs e)
         {
-            double percentInt;
+            double percentInt = 0;
 
+            try {
             if (cb_FuelType.Text.Trim() != PrinotraTools.FuelTypeGas)
             {
                 percentInt = double.Parse(tb_Iridium.Text) + double.Parse(tb_Ruthenium.Text) + double.Parse(tb_Niobium.Text) +
@@ -240,6 +242,7 @@ namespace PRINOTRA
                              double.Parse(tb_H.Text) + double.Parse(tb_Element.Text) + double.Parse(tb_Percent.Text) +
                              double.Parse(tb_F.Text);
             }
+            } catch (FormatException) { }
             // The total is accepted within 0.1 of 100. For example, 50 + 49.95 = 99.95 passes,
             // while 50 + 49.8 = 99.8 shows the percentage message.
             if (percentInt > 100.1 || percentInt < 99.9)
