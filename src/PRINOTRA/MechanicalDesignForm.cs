@@ -149,8 +149,8 @@ namespace PRINOTRA
 
     /// <summary>
     /// Copies all thirteen input text boxes into their double fields, parsing with the current
-    /// culture. Empty or non-numeric text throws FormatException, which GetBtCalculateClicked
-    /// turns into a message. It must run before CalcMechDesign, which reads only the fields.
+    /// culture. Empty or non-numeric text throws FormatException, which nothing in this class
+    /// catches. It must run before CalcMechDesign, which reads only the fields.
     /// </summary>
     private void GetMechDesignCalc()
     {
@@ -228,17 +228,12 @@ namespace PRINOTRA
 
     /// <summary>
     /// Re-reads the text boxes, recomputes the results and only then writes them to the result
-    /// labels. An empty or non-numeric box shows a message and leaves the labels unchanged.
+    /// labels. A FormatException from parsing leaves the labels unchanged.
     /// </summary>
     public void GetBtCalculateClicked()
     {
       Console.WriteLine(PRINOTRAConst.FormMechDesignGBtCCk);
-      try { GetMechDesignCalc(); }
-      catch (FormatException)
-      {
-        MessageBox.Show("Please enter a number in every box.", PRINOTRAConst.Error1, MessageBoxButtons.OK, MessageBoxIcon.Hand);
-        return;
-      }
+      GetMechDesignCalc();
       CalcMechDesign();
 
       // Math.Round rounds half to even by default, so 51.255 may show as 51.26 or 51.25 depending

@@ -582,16 +582,11 @@ namespace PRINOTRA
 		public void GetBtCalculateClicked()
 		{
 			// Shared by the Calculate button and GetMechanicalDetails. The boxes are re-read first
-			// so that edits take effect. An empty or non-numeric box shows a message before any
+			// so that edits take effect. A parse failure throws out of this method before any
 			// result label changes.
 			Console.WriteLine("Method GetCalculateClicked: ");
 			//Re read the values from textbox
-			try { PresetMechanicalDetails(); }
-			catch(FormatException)
-			{
-				MessageBox.Show("Please enter a number in every box.", Text, MessageBoxButtons.OK, MessageBoxIcon.Hand);
-				return;
-			}
+			PresetMechanicalDetails();
 			//Consdider calculated values
 			ComputePigassaMechanicalDesign();		
 			//Display them in label

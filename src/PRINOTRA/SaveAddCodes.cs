@@ -270,21 +270,10 @@ namespace PRINOTRA
 
         /// <summary>
         /// Closes the form after AddCode returns, whether or not the write succeeded. An exception
-        /// that AddCode does not catch skips Close and leaves the form open. Without a name and a
-        /// number in every factor box (the mechanical design tabs parse them) nothing is written
-        /// and the form stays open.
+        /// that AddCode does not catch skips Close and leaves the form open.
         /// </summary>
         public void BtSave_Click(object obj, EventArgs e)
         {
-            double factor;
-            foreach (TextBox tb in new TextBox[] { TbShellx1, TbShellx2, TbShellx3, TbShellx4, TbTepx1, TbTipx1, TbTipx2, TbTipx3, TbTipx4 })
-            {
-                if (TbCodeName.Text.Trim() == "" || !double.TryParse(tb.Text, out factor))
-                {
-                    MessageBox.Show("Please enter a code name and a number for every factor.", Text, MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                    return;
-                }
-            }
             AddCode();
             Close();
         }
