@@ -116,7 +116,8 @@ namespace PRINOTRA
         public double EconTubeLength;
         /// <summary>
         /// Fin dimensions for the economiser tubes; TubeHT and TubeHTWG pass them to InputData
-        /// rather than to the economiser object.
+        /// rather than to the economiser object. No tab has a fin tube OD box, so InputFinTubeOD
+        /// stays unread and InputData keeps the design's FinTubeOD.
         /// </summary>
         public double InputFinHeight;
         public double InputFinThk;
@@ -452,7 +453,6 @@ namespace PRINOTRA
             bj.FinThk = InputFinThk;
             bj.FinDensity = InputFinDensity;
             bj.FinRootOD = InputFinRootOD;
-            bj.FinTubeOD = InputFinTubeOD;
             bj.FinUnitArea = InputFinUnitArea;
             bj.FinSerrationWidth = InputFinSerrationWidth;
         }
@@ -730,7 +730,6 @@ namespace PRINOTRA
             bj.FinThk = InputFinThk;
             bj.FinDensity = InputFinDensity;
             bj.FinRootOD = InputFinRootOD;
-            bj.FinTubeOD = InputFinTubeOD;
             bj.FinUnitArea = InputFinUnitArea;
             bj.FinSerrationWidth = InputFinSerrationWidth;
         }
