@@ -158,9 +158,11 @@ namespace PRINOTRA
 
 
             Stm = new Steam();
-            // Steam properties are evaluated at the saved steam pressure before the Steam object
-            // is handed to HRFTB.
-            Stm.Properties(Input.StmPressure);
+            // Steam properties are evaluated at the saved steam pressure, or for a water boiler
+            // (whose StmPressure is 0) at the water pressure as NewProjectFormWG does, before the
+            // Steam object is handed to HRFTB.
+            double pressure = Input.BoilerType.ToUpper().Trim() == b.f.윊() ? Input.StmPressure : Input.WaterPressure;
+            Stm.Properties(pressure);
             Wtr = new Water();
             HeatTransfer HT = new HeatTransfer();
             HeatTransferEcon HTecon = new HeatTransferEcon(Input);
@@ -181,7 +183,7 @@ namespace PRINOTRA
             HRFTB.TubeOD = RO.TubeOD;
             HRFTB.TubeLength = RO.TubeLength;
             HRFTB.TubeThk = RO.TubeThk;
-            Stm.Properties(Input.StmPressure);
+            Stm.Properties(pressure);
 
             if (Input.HeatRecovery.ToUpper().Trim() == b.f.읯())
             {
