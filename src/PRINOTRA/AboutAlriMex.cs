@@ -110,7 +110,7 @@ namespace PRINOTRA
             this.BtOK.Name = "BtOK";
             this.BtOK.Size = new Size(78, 35);
             this.BtOK.TabIndex = 17;
-            this.BtOK.Text = "";
+            this.BtOK.Text = "OK";
             this.BtOK.UseVisualStyleBackColor = true;
             this.BtOK.Click += new EventHandler(this.BtOK_Click);
             // 

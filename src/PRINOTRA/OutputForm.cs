@@ -1483,7 +1483,7 @@ namespace PRINOTRA
 			// Detailed version: -PRINOTRA.rep suffix and Detail content, with the same viewer fallback
 			// chain as the short report.
 			if (OpenProjectFileName == "")
-				FileName = Application.StartupPath + "\\Reports\\Sample-PRINOTRA.rep";
+				FileName = Path.Combine(Application.StartupPath, "Reports", "Sample-PRINOTRA.rep");
 			else
 			{
 				Console.WriteLine("Output:6049 : " + OpenProjectFileName);
@@ -1776,7 +1776,7 @@ namespace PRINOTRA
 			string myfile;
 			// Opens the compiled help file with hh.exe. If that cannot start, Help.ShowHelp opens
 			// its table of contents, and only a failure there is reported.
-			myfile = Application.StartupPath + "\\PRINOTRA-Help\\PRINOTRA.chm";
+			myfile = Path.Combine(Application.StartupPath, "PRINOTRA-Help", "PRINOTRA.chm");
 			Console.WriteLine("Output:2337 : " + myfile);
 			try
 			{
