@@ -295,8 +295,8 @@ namespace PRINOTRA
 				radSTD.Checked = true;
 			}
 
-			// Only the exact text "no" unchecks the box; any other stored value leaves it checked.
-			if (StrTipOfTheDayStatus == "no") 
+			// Only the value OK stores for an unchecked box unchecks it; any other value leaves it checked.
+			if (StrTipOfTheDayStatus == b.f.읝읇()) 
 			{
 				cbTipOfTheDay.Checked = false;
 			} 
