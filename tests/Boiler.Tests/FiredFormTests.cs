@@ -9,10 +9,6 @@ namespace Boiler.Tests
     /// <summary>The fired-boiler job through its forms, as a user runs it.</summary>
     public class FiredFormTests
     {
-        static double Value(Control c)
-        {
-            return double.Parse(c.Text.Split(' ')[0]);
-        }
 
         static OutputForm Calculate(string fuel, int units, int heatRecovery, string capacity, string pressure, string feed)
         {
@@ -44,12 +40,12 @@ namespace Boiler.Tests
             Assert.Null(lpg.edf);
             Assert.Equal(b.f.읖(), lpg.Input.Units);
             Assert.InRange(lpg.Input.StmCapacity, 13600, 13620);
-            Assert.InRange(Value(gas.LblFurnExitTempVal), 800, 1400);
-            Assert.True(Value(gas.LblSecExitTempVal) < Value(gas.LblFurnExitTempVal));
-            Assert.InRange(Value(gas.LblEffGCVVal), 70, 95);
-            Assert.True(Value(gas.LblFuelConsVal) > 0);
+            Assert.InRange(Shown.Value(gas.LblFurnExitTempVal), 800, 1400);
+            Assert.True(Shown.Value(gas.LblSecExitTempVal) < Shown.Value(gas.LblFurnExitTempVal));
+            Assert.InRange(Shown.Value(gas.LblEffGCVVal), 70, 95);
+            Assert.True(Shown.Value(gas.LblFuelConsVal) > 0);
             // The same furnace exit shows in degrees Fahrenheit.
-            Assert.InRange(Value(lpg.LblFurnExitTempVal), 1500, 2600);
+            Assert.InRange(Shown.Value(lpg.LblFurnExitTempVal), 1500, 2600);
             Assert.True(gas.Input.GasOutletTemp < lpg.Input.GasOutletTemp);
         }
     }

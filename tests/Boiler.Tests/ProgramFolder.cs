@@ -28,4 +28,13 @@ namespace Boiler.Tests
             done = true;
         }
     }
+
+    /// <summary>Reads the number a result label or box shows (a unit suffix may follow it).</summary>
+    public static class Shown
+    {
+        public static double Value(Control c)
+        {
+            return double.Parse(c.Text.Split(' ')[0]);
+        }
+    }
 }

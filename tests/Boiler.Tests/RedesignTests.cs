@@ -9,11 +9,6 @@ namespace Boiler.Tests
     /// <summary>Redesign from the economiser tab, and a redesign in F.P.S units.</summary>
     public class RedesignTests
     {
-        static double Value(Control c)
-        {
-            return double.Parse(c.Text.Split(' ')[0]);
-        }
-
         [Fact]
         public void EconomiserTabRedesignWithMoreRowsCoolsTheGasFurther()
         {
@@ -25,16 +20,16 @@ namespace Boiler.Tests
             OutputForm o = new FiredChain(input).Show();
             o.Input.EnableAlerts = false;
             EconomiserDataForm e = o.edf;
-            double gasOut = Value(e.LblGasOutletTempActualVal);
-            double area = Value(e.LblTotalHSAVal);
+            double gasOut = Shown.Value(e.LblGasOutletTempActualVal);
+            double area = Shown.Value(e.LblTotalHSAVal);
             int rows = int.Parse(e.TbNoDeep.Text);
             o.Tabctrl.SelectedTab = o.TabEcon;
             e.TbNoDeep.Text = (rows + 2).ToString();
             e.BtRedesign.PerformClick();
 
             Assert.Equal(rows + 2, e.Econ.NoOfRowsDeep);
-            Assert.True(Value(e.LblTotalHSAVal) > area * 1.3);
-            Assert.True(Value(e.LblGasOutletTempActualVal) < gasOut - 5);
+            Assert.True(Shown.Value(e.LblTotalHSAVal) > area * 1.3);
+            Assert.True(Shown.Value(e.LblGasOutletTempActualVal) < gasOut - 5);
             // The tab has no fin tube OD box: the design's value stays.
             Assert.Equal(50.8, o.Input.FinTubeOD);
             Assert.True(Math.Abs(o.Input.BET - o.Input.GasOutletTemp) <= 2.0);

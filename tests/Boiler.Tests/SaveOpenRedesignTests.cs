@@ -10,11 +10,6 @@ namespace Boiler.Tests
     /// <summary>Redesign, Save and Open on the fired results window, on a design of 8000 kg/h (the lock's value).</summary>
     public class SaveOpenRedesignTests
     {
-        static double Value(Control c)
-        {
-            return double.Parse(c.Text.Split(' ')[0]);
-        }
-
         [Fact]
         public void SavedDesignOpensWithTheSameResultsAndItsReports()
         {
@@ -47,12 +42,12 @@ namespace Boiler.Tests
         {
             OutputForm o = new FiredChain(FiredChain.SteamOnNaturalGas()).Show();
             o.Input.EnableAlerts = false;
-            double exit = Value(o.LblSecExitTempVal);
+            double exit = Shown.Value(o.LblSecExitTempVal);
             double outlet = o.Input.GasOutletTemp;
             o.TbSecTubeNo.Text = (int.Parse(o.TbSecTubeNo.Text) + 60).ToString();
             o.Redesign();
 
-            Assert.True(Value(o.LblSecExitTempVal) < exit - 5);
+            Assert.True(Shown.Value(o.LblSecExitTempVal) < exit - 5);
             Assert.True(o.Input.GasOutletTemp < outlet);
             Assert.True(Math.Abs(o.Input.BET - o.Input.GasOutletTemp) <= 2.0);
         }

@@ -32,10 +32,6 @@ namespace Boiler.Tests
             return Application.OpenForms.OfType<OutputForm>().Last();
         }
 
-        static double Value(Control c)
-        {
-            return double.Parse(c.Text.Split(' ')[0]);
-        }
 
         [Fact]
         public void AddedGasIsListedAndItsDesignFollowsItsComposition()
@@ -60,13 +56,13 @@ namespace Boiler.Tests
                 OutputForm natural = Design("Natural gas");
 
                 Assert.Equal(60, user.Input.FuelCH4);
-                Assert.Equal(9900, Value(user.LblFuelGCVVal));
+                Assert.Equal(9900, Shown.Value(user.LblFuelGCVVal));
                 // Air per kg of fuel goes with the oxygen the fuel takes per kg (same excess air):
                 // mol O2 / g of fuel from the volume analyses (built-in natural gas: 92 CH4, 4 C2H6,
                 // 1 C3H8, 0.5 C4H10, 1 CO2, 1.5 N2).
                 double userO2 = (60 * 2 + 20 * 0.5 + 20 * 0.5) / (60 * 16.04 + 20 * 2.016 + 20 * 28.01);
                 double naturalO2 = (92 * 2 + 4 * 3.5 + 1 * 5 + 0.5 * 6.5) / (92 * 16.04 + 4 * 30.07 + 1 * 44.1 + 0.5 * 58.12 + 1 * 44.01 + 1.5 * 28.01);
-                Assert.InRange(Value(user.LblUnitWetAirVal) / Value(natural.LblUnitWetAirVal), 0.99 * userO2 / naturalO2, 1.01 * userO2 / naturalO2);
+                Assert.InRange(Shown.Value(user.LblUnitWetAirVal) / Shown.Value(natural.LblUnitWetAirVal), 0.99 * userO2 / naturalO2, 1.01 * userO2 / naturalO2);
             }
             finally
             {

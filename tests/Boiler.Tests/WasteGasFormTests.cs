@@ -19,10 +19,6 @@ namespace Boiler.Tests
             return Application.OpenForms.OfType<OutputFormWG>().Last();
         }
 
-        static double Value(Control c)
-        {
-            return double.Parse(c.Text.Split(' ')[0]);
-        }
 
         [Fact]
         public void DesignShowsResultsAndTheEconomiserTabOnlyWithHeatRecovery()
@@ -32,10 +28,10 @@ namespace Boiler.Tests
 
             Assert.NotNull(withEcon.edf);
             Assert.Null(plain.edf);
-            Assert.True(Value(withEcon.LblOPCapacityVal) > 0);
-            Assert.True(Value(withEcon.LblHeatOPVal) > 0);
-            Assert.True(Value(plain.LblOPCapacityVal) > 0);
-            Assert.True(Value(plain.LblftbTubeLenVal) > 0);
+            Assert.True(Shown.Value(withEcon.LblOPCapacityVal) > 0);
+            Assert.True(Shown.Value(withEcon.LblHeatOPVal) > 0);
+            Assert.True(Shown.Value(plain.LblOPCapacityVal) > 0);
+            Assert.True(Shown.Value(plain.LblftbTubeLenVal) > 0);
             // The tube count is chosen for 12 kg/m2 s, inside the limits 8 to 14.
             Assert.Equal(Color.DarkBlue, withEcon.LblGasMassVelocityVal.ForeColor);
         }
@@ -44,12 +40,12 @@ namespace Boiler.Tests
         public void RedesignWithFewerTubesRaisesTheMassVelocityPastItsLimit()
         {
             OutputFormWG o = Calculate(f => f.CbHeatRecovery.SelectedItem = "NO");
-            double velocity = Value(o.LblGasMassVelocityVal);
+            double velocity = Shown.Value(o.LblGasMassVelocityVal);
             o.Input.EnableAlerts = false;
             o.TbftbTubeNo.Text = ((int)(double.Parse(o.TbftbTubeNo.Text) * 0.6)).ToString();
             o.Redesign();
 
-            Assert.True(Value(o.LblGasMassVelocityVal) > velocity * 1.5);
+            Assert.True(Shown.Value(o.LblGasMassVelocityVal) > velocity * 1.5);
             Assert.Equal(Color.Red, o.LblGasMassVelocityVal.ForeColor);
         }
     }
