@@ -356,15 +356,9 @@ namespace PRINOTRA
 			LblGasPassesDesc.Text = i >= 0 && i < desc.Length ? desc[i] : "";
 		}
 
-		private static bool IsNumericKey(char ch)
-		{
-			int ascii = (int)ch;
-			return (ascii >= 48 && ascii <= 57) || ascii == 44 || ascii == 46 || ascii == 8;
-		}
-
 		private void OnNumberKeyPress(object sender, KeyPressEventArgs e)
 		{
-			if (!IsNumericKey(e.KeyChar))
+			if (!NewProjectForm.IsNumericKey(e.KeyChar))
 			{
 				e.Handled = true;
 			}

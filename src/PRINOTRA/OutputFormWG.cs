@@ -585,15 +585,9 @@ namespace PRINOTRA
 			value.Tag = unit;
 		}
 
-		private static bool IsValid(char ch)
-		{
-			int ascii = (int)ch;
-			return (ascii >= 48 && ascii <= 57) || ascii == 44 || ascii == 46 || ascii == 8;
-		}
-
 		private void Textbox_KeyPress(object sender, KeyPressEventArgs e)
 		{
-			if (!IsValid(e.KeyChar))
+			if (!NewProjectForm.IsNumericKey(e.KeyChar))
 			{
 				e.Handled = true;
 			}
