@@ -21,7 +21,7 @@ namespace PRINOTRA
         System.ComponentModel.IContainer components = null;
 
         System.Windows.Forms.Button bCancel;
-        System.Windows.Forms.CheckBox cbTipOfTheDay;
+        public System.Windows.Forms.CheckBox cbTipOfTheDay;
         System.Windows.Forms.Button bOk;
         public System.Windows.Forms.GroupBox GbUnits;
         System.Windows.Forms.RadioButton radMKS;

@@ -1079,7 +1079,7 @@ private void InitializeComponent(){
 			this.CbFinType.FormattingEnabled = true;
 			this.CbFinType.Items.AddRange(new object[] {
             "SERRATED FIN",
-            "LL FIN"});
+            b.f.윲()});
 			this.CbFinType.Location = new System.Drawing.Point(143, 196);
 			this.CbFinType.Margin = new System.Windows.Forms.Padding(4);
 			this.CbFinType.Name = "CbFinType";

@@ -100,8 +100,8 @@ namespace PRINOTRA
         public bool IsSteaming;
 
         /// <summary>
-        /// Stores the shared calculation objects, then sizes the geometry once and runs the first
-        /// full rating.
+        /// Stores the shared calculation objects, sets the water flow, then sizes the geometry once
+        /// and runs the first full rating.
         /// </summary>
         public EconomiserWG(InputData Input, HRFTB prinotra, Gas gas, HeatTransferEcon HT, Combustion Comb, Water Wat)
         {
@@ -113,6 +113,7 @@ namespace PRINOTRA
             HTCEcon = HT;
             CombData = Comb;
             WaterData = Wat;
+            InitializePerformance();
             Initialize();
             RunInitial();
         }

@@ -96,8 +96,9 @@ namespace PRINOTRA
 
 		public static bool FileIsNotExisting = true;
 		/// <summary>
-		/// Static, so every OutputForm in the process shares it. Redesign clears it, Save and Save
-		/// As set it after writing, and the exit paths read it to decide whether to ask.
+		/// Static, so every OutputForm in the process shares it. A new results window and Redesign
+		/// clear it, Save and Save As set it after writing, and the exit paths read it to decide
+		/// whether to ask.
 		/// </summary>
 		public static bool IsSaved = false;
 
@@ -309,6 +310,7 @@ namespace PRINOTRA
 			this.HL = HL;
 			this.Stm = Stm;
 			this.Wat = Wat;
+			IsSaved = false;
 
 			InitializeComponent();
 
@@ -937,20 +939,17 @@ namespace PRINOTRA
 
 		public void BtExit_Click(object obj, EventArgs e )
 		{
-			// Exit ends the whole process with code 1, not just this form, and only when IsSaved
-			// is true after the prompt; answering No leaves the application running.
+			// Exit ends the whole process with code 1, not just this form; as on closing the window,
+			// a Yes answer first saves through BtSave.PerformClick.
 			if (!IsSaved)
 			{
 				DialogResult result1 = MessageBox.Show("Do you wish to save before closing?", "Save", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 				if (result1 == DialogResult.Yes)
 				{
-					IsSaved = true;
+					BtSave.PerformClick();
 				}
 			}
-			if (IsSaved)
-			{
-				Environment.Exit(1);
-			}
+			Environment.Exit(1);
 		}	
 
 		public void BtNewProj_Click(object obj, EventArgs e )
@@ -1111,6 +1110,7 @@ namespace PRINOTRA
 			LblFurnExitTempVal.Text = Math.Round(CO.FurnExitGasTemp,2).ToString();
 			LblSecExitTempVal.Text = Math.Round(CO.SecExitGasTemp,2).ToString();
 			LblThirdExitTempVal.Text = Math.Round(CO.ThirdExitGasTemp,2).ToString();
+			LblFourthExitTempVal.Text = Math.Round(CO.FourthExitGasTemp,2).ToString();
 			LblBlrExitTempVal.Text = Math.Round(CO.ThirdExitGasTemp,2).ToString();
 			LblTotalHSAVal.Text = Math.Round(CO.TotalHSA,2).ToString();
 			// The final boiler exit value follows the pass count in the same way as in MSteam.
@@ -1799,17 +1799,17 @@ namespace PRINOTRA
 		
 		public   void License_Clicked(object obj, EventArgs e )
 		{
+			Process p = new Process();
 			try
 			{
 				// Starting a web address through Process with default shell execution opens it in
 				// the default browser; if that throws, a message box appears instead.
-				Process p = new Process();
 				p.StartInfo.FileName = "http://www.kestrelthermal.example/license.php";
 				p.Start();
 			}
 			catch (Exception ex1)
 			{
-				MessageBox.Show("We regret the inconvenience caused.\n Please visit the following URL through your Internet Browser for License Agreement",
+				MessageBox.Show("We regret the inconvenience caused.\n Please visit the following URL through your Internet Browser for License Agreement\n" + p.StartInfo.FileName,
 					"We regret the inconvenience caused.\n Please visit the following URL through your Internet Browser for License Agreement", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 			}
 		}
@@ -1921,6 +1921,12 @@ namespace PRINOTRA
 			float topMargin = e.MarginBounds.Top;
 			int port1 = 0;
 			string line = null ;
+			// Mono's print Graphics draws one unit as a point (1/72 in), while the margins and line
+			// positions are in hundredths of an inch: scale the drawing to them.
+			if (Type.GetType("Mono.Runtime") != null)
+			{
+				e.Graphics.ScaleTransform(0.72f, 0.72f);
+			}
 			
 			// Calculate the number of lines per page.
 			

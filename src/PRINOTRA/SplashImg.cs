@@ -1,7 +1,8 @@
 /*
  * Start-up window: a plain panel with the program's caption, shown for 1.5 s. The timer then opens
- * the project chooser and hides this form. The splash stays the message-loop form of
- * Application.Run, so it is hidden, not closed; ChoosePrjFrm ends the process when it closes.
+ * the project chooser, hides this form and opens the tip of the day when Config's tip box comes up
+ * ticked from the stored setting. The splash stays the message-loop form of Application.Run, so it
+ * is hidden, not closed; ChoosePrjFrm ends the process when it closes.
  */
 using System;
 using System.Drawing;
@@ -43,6 +44,13 @@ namespace PRINOTRA
             ChoosePrjFrm chooser = new ChoosePrjFrm();
             chooser.Show();
             Hide();
+            using (Config config = new Config(null))
+            {
+                if (config.cbTipOfTheDay.Checked)
+                {
+                    new TipOfTheDay().ShowDialog(chooser);
+                }
+            }
         }
 
         protected override void Dispose(bool disposing)

@@ -1,7 +1,7 @@
 /*
  * Modal dialog with a short usage tip and a Close button; each opening shows the next tip.
- * OutputForm and NewProjectForm open it only on demand (menu or toolbar), so it does not read the
- * tip setting Config stores: that setting is about a tip at start-up, and nothing opens one.
+ * OutputForm and NewProjectForm open it on demand (menu or toolbar); SplashImg opens it at start-up
+ * unless the tip setting Config stores is off.
  */
 using System;
 using System.Drawing;

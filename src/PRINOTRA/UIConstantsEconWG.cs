@@ -1,7 +1,7 @@
 /*
- * Captions and values of the waste-gas economiser form (EconomiserDataFormWG). LF is the fin type
- * whose serration width is entered, the serrated fin: decisions.md gives FinType serrated =
- * b.f.윲(), which HeatTransferEcon compares with. BT is the bare-tube economiser type
+ * Captions and values of the waste-gas economiser form (EconomiserDataFormWG). LF is the LL fin,
+ * the fin type whose serration width is entered: the fin-type combo's second item, b.f.윲(), which
+ * HeatTransferEcon compares with. BT is the bare-tube economiser type
  * (InputData.EconomiserType "Bare Tube").
  */
 namespace PRINOTRA

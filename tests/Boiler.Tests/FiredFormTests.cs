@@ -10,13 +10,14 @@ namespace Boiler.Tests
     public class FiredFormTests
     {
 
-        static OutputForm Calculate(string fuel, int units, int heatRecovery, string capacity, string pressure, string feed)
+        static OutputForm Calculate(string fuel, int units, int heatRecovery, string capacity, string pressure, string feed, int gasPasses = 1)
         {
             ProgramFolder.Prepare();
             NewProjectForm input = new NewProjectForm();
             input.Show();
             input.CbUnits.SelectedIndex = units;
             input.CbBoilerType.SelectedIndex = 0;
+            input.CbGasPasses.SelectedIndex = gasPasses;
             input.ahb.SelectedItem = fuel;
             input.ahd.SelectedIndex = heatRecovery;
             input.ahf.Text = "Test";
@@ -47,6 +48,16 @@ namespace Boiler.Tests
             // The same furnace exit shows in degrees Fahrenheit.
             Assert.InRange(Shown.Value(lpg.LblFurnExitTempVal), 1500, 2600);
             Assert.True(gas.Input.GasOutletTemp < lpg.Input.GasOutletTemp);
+        }
+
+        [Fact]
+        public void FourGasPassesRunTheFourthPassToTheBoilerExit()
+        {
+            OutputForm four = Calculate("Natural gas", 0, 1, "30000", "10", "105", 2);
+
+            Assert.True(Shown.Value(four.TbFourthTubeNo) > 0);
+            Assert.True(Shown.Value(four.LblFourthExitTempVal) < Shown.Value(four.LblThirdExitTempVal));
+            Assert.Equal(four.LblFourthExitTempVal.Text, four.LblBlrExitTempVal.Text);
         }
     }
 }

@@ -45,17 +45,26 @@ namespace Boiler.Tests
             Assert.True(bank.TubeLength > 1000 && bank.PressureDrop > 0);
         }
 
-        [Fact]
-        public void HeatRecoverySplitsTheDutyAtTheBackEndTemperature()
+        static EconomiserWG BareTubeEconomiser(double gasFlow, out InputData input, out HRFTB bank)
         {
-            InputData input = ExhaustGas(b.f.읯());
+            input = ExhaustGas(b.f.읯());
+            input.GasFlowValue = input.GasFlow = gasFlow;
             input.EconomiserType = "BARE TUBE";
             Steam stm = new Steam();
             stm.Properties(input.StmPressure);
             Combustion comb = new Combustion(input);
             Gas gas = new Gas(comb);
-            HRFTB bank = new HRFTB(input, gas, new HeatTransfer(), stm);
-            EconomiserWG econ = new EconomiserWG(input, bank, gas, new HeatTransferEcon(input), comb, new Water());
+            bank = new HRFTB(input, gas, new HeatTransfer(), stm);
+            return new EconomiserWG(input, bank, gas, new HeatTransferEcon(input), comb, new Water());
+        }
+
+        [Fact]
+        public void HeatRecoverySplitsTheDutyAtTheBackEndTemperature()
+        {
+            InputData input;
+            HRFTB bank;
+            EconomiserWG econ = BareTubeEconomiser(80000, out input, out bank);
+            EconomiserWG twice = BareTubeEconomiser(160000, out _, out _);
 
             Assert.True(bank.HeatLoadEcon > 0);
             // Each share takes the specific heat at its own mean temperature.
@@ -63,6 +72,9 @@ namespace Boiler.Tests
             Assert.True(econ.WaterOutletTemp > input.WaterInletTemp);
             Assert.True(econ.WaterOutletTemp <= input.SatTemp);
             Assert.InRange(econ.GasOutletTempActual, 140, 250);
+            // The bank is sized for the feed water the boiler raises, so it widens with the gas flow.
+            Assert.True(twice.NoOfTubesWide > econ.NoOfTubesWide);
+            Assert.True(twice.DuctWidth > econ.DuctWidth);
         }
 
         [Fact]
