@@ -83,9 +83,10 @@ namespace ConversionFunction
 
 		public void SavePreference()
 		{
-XmlTextWriter writer = new XmlTextWriter(System.Windows.Forms.Application.StartupPath + b.옩엿() , null);
+XmlTextWriter writer = null;
 try
 			{
+				writer = new XmlTextWriter(System.Windows.Forms.Application.StartupPath + b.옩엿() , null);
 				writer.Formatting = Formatting.Indented;
 				writer.WriteStartDocument();
 				writer.WriteStartElement(b.옩옦());
@@ -114,7 +115,7 @@ try
 			}
 			finally 
 			{
-				writer.Close();	
+				if (writer != null) writer.Close();	
 			}
 		}
 
@@ -128,6 +129,8 @@ try
 			{
 				XmlTextReader xml = new XmlTextReader(path);
 				xml.XmlResolver = null;
+				try
+				{
 
 				while (xml.Read())
 				{    
@@ -143,7 +146,15 @@ try
 						System.Console.WriteLine(b.옩왅() + bitmap);
 					}
 				}
-				xml.Close();
+				}
+				catch (XmlException ex)
+				{
+					System.Console.WriteLine(ex.Message);
+				}
+				finally
+				{
+					xml.Close();
+				}
 			}
 			
 			if( unit == b.옩옩() )	radioButton2.Checked	= true; 
