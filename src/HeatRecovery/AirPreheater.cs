@@ -182,7 +182,7 @@ namespace HeatRecovery
             this.requiredTubeFlowArea = this.TubeFlow / this.designTubeMassVelocity;
             this.tubeCount = (int)(this.requiredTubeFlowArea * 1000000 / this.tubeCrossSection);
             Console.WriteLine(Messages.TubeCountLabel() + this.tubeCount.ToString());
-            this.rowCount = (int)Math.Pow(this.tubeCount * 0.22, 0.5);
+            this.rowCount = Math.Max(1, (int)Math.Pow(this.tubeCount * 0.22, 0.5));
             this.tubesAcross = this.tubeCount / this.RowCount;
             this.tubeCount = this.tubesAcross * this.rowCount;
             this.CalculateDuctWidth();
@@ -202,15 +202,26 @@ namespace HeatRecovery
             else
             {
                 this.shellOutletTemperature = this.preheaterInput.GasOutletTemperature;
+                this.tubeInletTemperature = this.preheaterInput.AirInletTemperature;
             }
 
+            double flueGasTemperature;
             if (this.preheaterInput.HeatSourceType.ToUpper().Trim() == Messages.Furnace())
             {
-                this.tubeInletTemperature = this.furnaceResult.FlueGasTemperature;
+                flueGasTemperature = this.furnaceResult.FlueGasTemperature;
             }
             else
             {
-                this.tubeInletTemperature = this.boilerResult.FlueGasTemperature;
+                flueGasTemperature = this.boilerResult.FlueGasTemperature;
+            }
+
+            if (this.shellFluid.Trim().ToUpper() == Messages.Air())
+            {
+                this.tubeInletTemperature = flueGasTemperature;
+            }
+            else
+            {
+                this.shellInletTemperature = flueGasTemperature;
             }
         }
 
