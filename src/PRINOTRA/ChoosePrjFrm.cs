@@ -23,9 +23,9 @@ namespace PRINOTRA
 			InitializeComponent();
 
 			this.FormBorderStyle = FormBorderStyle.Fixed3D;
-			// Runs after InitializeComponent, so this 350 by 220 client size replaces the
+			// Runs after InitializeComponent, so this client size must stay at the
 			// designer's 479 by 335.
-			this.ClientSize = new Size(350,220);
+			this.ClientSize = new Size(479,335);
 
 			this.StartPosition=FormStartPosition.CenterScreen;
 			this.Text=b.f.읢윓();
