@@ -213,9 +213,10 @@ namespace PRINOTRA
         public void SaveConfiguration() 
 		{
 			string FilePath = System.IO.Path.Combine(Application.StartupPath, b.f.읝윅());
-			XmlTextWriter writer = new XmlTextWriter(FilePath, null);
+			XmlTextWriter writer = null;
 			try 
 			{
+				writer = new XmlTextWriter(FilePath, null);
 				writer.Formatting = Formatting.Indented;
 				writer.WriteStartDocument();
 
@@ -239,7 +240,8 @@ namespace PRINOTRA
 			} 
 			finally 
 			{
-				writer.Close();
+				if (writer != null)
+					writer.Close();
 			}
 		}
 
@@ -258,6 +260,8 @@ namespace PRINOTRA
 			{
 
                 XmlTextReader textReader = new XmlTextReader(CfgFile);
+                try
+                {
                 // With no resolver, the reader does not fetch external resources referenced by the
                 // file.
                 textReader.XmlResolver = null;
@@ -265,21 +269,29 @@ namespace PRINOTRA
 				while (textReader.Read()) 
 				{
 					string name = textReader.Name;
-					// ReadElementString returns the element's text and moves the reader past it. A
+					// ReadString returns the element's text and leaves the reader on its end tag. A
 					// later element with the same name overwrites the earlier value.
 					if (name == b.f.읝윜())
 					{
-                        StrUnits = textReader.ReadElementString();
+                        StrUnits = textReader.ReadString();
                         Console.WriteLine(b.f.읝윾() + StrUnits);
 					}
 					else if (name == b.f.읝육())
 					{
-                        StrTipOfTheDayStatus = textReader.ReadElementString();
+                        StrTipOfTheDayStatus = textReader.ReadString();
                         Console.WriteLine(b.f.읝읉() + StrTipOfTheDayStatus);
 					}
 				}
-
+                }
+                catch (XmlException)
+                {
+                    StrUnits = "STD";
+                    StrTipOfTheDayStatus = "yes";
+                }
+                finally
+                {
 				textReader.Close();
+                }
 			}
 
 			if (StrUnits == "SI") 
