@@ -291,6 +291,8 @@ namespace PRINOTRA
               Double.Parse(NewPrjFrmWG.TbBackEndTemp.Text);
             FerruleThk =
               Double.Parse(NewPrjFrmWG.TbFerruleThk.Text);
+            BlowDownLoss =
+              Double.Parse(NewPrjFrmWG.TbBlowDownLoss.Text);
             FinHeight =
               Double.Parse(NewPrjFrmWG.TbFinHeight.Text);
             FinThk =
