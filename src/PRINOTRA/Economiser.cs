@@ -522,8 +522,8 @@ namespace PRINOTRA
 
             Console.WriteLine("HotterClaceProvided: " + HeatingSurfaceArea.ToString() + " noofrowsdeep: " + noofrowsdeep.ToString() + " WaterOutletTemp: " + WaterOutletTemp.ToString());
 
-            // With heat recovery on and the water still below saturation, rows are added one at a
-            // time, at least once and at most 100 times. Each addition re-rates through
+            // With heat recovery on and the water still below saturation, the initial rows are
+            // rated first, then rows are added one at a time, at most 100 times. Each addition re-rates through
             // HSARedesign and Performance until the achieved gas outlet is within BET + 2. Each
             // Performance call also rewrites HeatLoad and InputData.GasOutletTemp.
             if (inputData.HeatRecovery.ToUpper().Trim() == b.f.읯() && WaterOutletTemp < heatLoadData.SatTemp)
@@ -532,7 +532,9 @@ namespace PRINOTRA
                 Console.WriteLine("GasOutletTempActual:" + GasOutletTempActual.ToString() + " bn.BET:" + inputData.BET.ToString() + " noofrowsdeep:" + noofrowsdeep.ToString());
                 Console.WriteLine("WaterOutletTemp=" + WaterOutletTemp.ToString() + " " + heatLoadData.SatTemp.ToString());
 
-                do
+                this.HSARedesign();
+                Performance();
+                while (GasOutletTempActual > (inputData.BET + 2) && tem < 100)
                 {
                     noofrowsdeep++; //increment No. of Rows & Re-Calculate Perfomance
                     this.HSARedesign();
@@ -541,12 +543,12 @@ namespace PRINOTRA
                     tem = tem + 1;
                     Console.WriteLine(" GasOutletTempActual:" + GasOutletTempActual.ToString() + " bn.BET:" + inputData.BET.ToString() + " noofrowsdeep:" + noofrowsdeep.ToString());
 
-                } while (GasOutletTempActual > (inputData.BET + 2) && tem < 100);
+                }
 
                 if (Flag != 1)
                 //incase of fins & no. of rows increased to max but still above BET
                 {
-                    do
+                    while (GasOutletTempActual < (inputData.BET - 2) && MinusFlag < 100 && noofrowsdeep > 1)
                     {
                         //incase of no fins & BET greater than Plus Range, means over heating
                         noofrowsdeep--;
@@ -557,7 +559,7 @@ namespace PRINOTRA
 
                         Console.WriteLine("GasOutletTempActual:" + GasOutletTempActual.ToString() + " bn.BET:" + inputData.BET.ToString() + " noofrowsdeep:" + noofrowsdeep.ToString());
 
-                    } while (GasOutletTempActual < (inputData.BET - 2) && MinusFlag < 100);
+                    }
                 }
             }
         }
