@@ -152,6 +152,7 @@ namespace PRINOTRA
             GbInputDetails_ini();
             GbFinDetails_ini();
             GbPerformanceDetails_ini();
+            LblSteaming.Text=CheckSteaming();
 
             // Runs after GbFinDetails_ini, so the zeros NoFins writes replace the fin values
             // loaded from dco.
@@ -498,6 +499,7 @@ namespace PRINOTRA
 
         private void BtRedesign_ini()
         {
+            BtRedesign.Click -=new System.EventHandler (Redesign);
             BtRedesign.Click +=new System.EventHandler (Redesign);
             Out.TabEcon.Controls.Add(BtRedesign);
         }
