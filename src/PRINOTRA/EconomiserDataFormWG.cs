@@ -343,7 +343,7 @@ namespace PRINOTRA{
 			return UIConstantsEconWG.SteamingText;
 			}
 		else{
-			return UIConstantsEconWG.SteamingText;
+			return String.Empty;
 		}
 	}
 		
