@@ -111,7 +111,7 @@ namespace PRINOTRA
                 AssumedExitGasTemp = 450;
                 gas_vel = 12;
             }
-            else if (Input.BoilerType.ToUpper().Trim() != ConstVars.VBoilerType && HLoss.NetHeatInput > 2.0e+6)
+            else if (Input.BoilerType.ToUpper().Trim() != ConstVars.VBoilerType && HLoss.NetHeatInput >= 2.0e+6)
             {
                 tubeod = 76.2;
                 tubethk = 3.25;
