@@ -133,7 +133,7 @@ namespace PRINOTRA
             // Default of one furnace, raised only when the heat input exceeds the per-furnace
             // limit for the fuel.
             furnaceQty = 1;
-            if (objInput.FuelType.Trim().Equals("W"))
+            if (objInput.FuelType.Trim().ToUpper().Equals("W"))
             {
                 if (objHl.NetHeatInput > 0.605E+7)
                 {
@@ -587,10 +587,10 @@ namespace PRINOTRA
                 }
                 if (ReM >= 2300)
                 {
-                    // Turbulent friction-based term. Since any value to the power 0.0 is 1, the
-                    // next line works out to 2·St·(ReM − 1000)·KINVIS1.
+                    // Turbulent friction-based term, with Prandtl and entry-length corrections at
+                    // exponent 2/3.
                     St = Math.Pow((1.82 * Math.Log10(ReM) - 1.64), (-2.0)) / 8.0;
-                    Thr_H = St * (ReM - 1000.0) * KINVIS1 / (1.0 + 12.7 * Math.Pow(St, 0.5) * (Math.Pow(KINVIS1, (0.0)) - 1)) * (1 + Math.Pow(NUSCO1, (0.0)));
+                    Thr_H = St * (ReM - 1000.0) * KINVIS1 / (1.0 + 12.7 * Math.Pow(St, 0.5) * (Math.Pow(KINVIS1, (2.0 / 3.0)) - 1)) * (1 + Math.Pow(NUSCO1, (2.0 / 3.0)));
                     // Between 2300 and 10000, with D/L strictly between 0.1 and 1, the
                     // laminar-style maximum replaces the turbulent value.
                     if (ReM >= 2300 && ReM < 10000)
