@@ -172,9 +172,9 @@ namespace PRINOTRA
             Console.WriteLine(Texts.SurfaceSummaryStart());
             furnaceGrossVolume = FurnaceWidth * FurnaceHeight * MeanLength;
             furnaceVolume = (FurnaceWidth - 25.4) * (FurnaceHeight - 12.5) * furnaceLength;
-            totalEffectiveArea = roofEffectiveArea + sideWallEffectiveArea + floorEffectiveArea + rearEffectiveArea + partitionEffectiveArea + screenEffectiveArea;
-            totalHeatingSurface = roofHeatingSurface + sideWallHeatingSurface + floorHeatingSurface + rearHeatingSurface + partitionHeatingSurface;
-            totalTubeSurface = roofTubeSurface + sideWallTubeSurface + floorTubeSurface + rearTubeSurface + partitionTubeSurface;
+            totalEffectiveArea = roofEffectiveArea + sideWallEffectiveArea + floorEffectiveArea + rearEffectiveArea + frontEffectiveArea + partitionEffectiveArea + screenEffectiveArea;
+            totalHeatingSurface = roofHeatingSurface + sideWallHeatingSurface + floorHeatingSurface + rearHeatingSurface + frontHeatingSurface + partitionHeatingSurface;
+            totalTubeSurface = roofTubeSurface + sideWallTubeSurface + floorTubeSurface + rearTubeSurface + frontTubeSurface + partitionTubeSurface;
             Console.WriteLine(Texts.SurfaceTotalsLabel() + totalEffectiveArea.ToString() + Texts.Separator() + totalHeatingSurface.ToString() + Texts.Separator() + totalTubeSurface.ToString());
         }
 
