@@ -634,7 +634,7 @@ namespace PRINOTRA
             n2ConductivityTable[4] = 0.0436;
             n2ConductivityTable[5] = 0.0480;
             n2ConductivityTable[6] = 0.0519;
-            n2ConductivityTable[7] = 0.0522;
+            n2ConductivityTable[7] = 0.0552;
             n2ConductivityTable[8] = 0.0580;
             n2ConductivityTable[9] = 0.0603;
             n2ConductivityTable[10] = 0.0622;
@@ -704,7 +704,7 @@ namespace PRINOTRA
             co2KinViscosityTable[6] = 0.0000583;
             co2KinViscosityTable[7] = 0.0000714;
             co2KinViscosityTable[8] = 0.0000853;
-            co2KinViscosityTable[9] = 0.000011;
+            co2KinViscosityTable[9] = 0.00011;
             co2KinViscosityTable[10] = 0.000116;
             co2KinViscosityTable[11] = 0.000116;
             co2KinViscosityTable[12] = 0.000116;
@@ -740,7 +740,7 @@ namespace PRINOTRA
             coConductivityTable[8] = 0.0603;
             coConductivityTable[9] = 0.0649;
             coConductivityTable[10] = 0.0693;
-            coConductivityTable[11] = 0.00007198;
+            coConductivityTable[11] = 0.07198;
             coConductivityTable[12] = 0.0731;
             coConductivityTable[13] = 0.0725;
             coConductivityTable[14] = 0.07026;
@@ -750,7 +750,7 @@ namespace PRINOTRA
             coKinViscosityTable[1] = 0.0000226;
             coKinViscosityTable[2] = 0.0000339;
             coKinViscosityTable[3] = 0.0000470;
-            coKinViscosityTable[4] = 0.0000688;
+            coKinViscosityTable[4] = 0.0000618;
             coKinViscosityTable[5] = 0.0000780;
             coKinViscosityTable[6] = 0.0000950;
             coKinViscosityTable[7] = 0.000115;
