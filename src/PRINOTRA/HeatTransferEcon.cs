@@ -440,6 +440,7 @@ namespace PRINOTRA
          this.gasDensity = Rho;
          this.waterDensity = Rhow;
          this.waterMassVelocity = WMV;
+         this.Section = Section;
          this.gasInletTemp = tgi;
          this.gasOutletTemp = tgo;
          this.gasFlow = GasFlow;
@@ -636,7 +637,7 @@ namespace PRINOTRA
                // Row-count and pitch-ratio correction; for many rows with equal pitches, 1.1 -
                // 0.75 * exp(-2) gives about 0.999.
                factorC5 = 1.1 - (0.75 - 1.5 * Math.Exp(-0.7 * rowNumber)) * Math.Exp(-2 * (longitudinalPitch / transversePitch));
-               factorC6 = 1.6 - (0.75 - 1.5 * Math.Exp(-0.7 * rowNumber)) * Math.Exp(Math.Pow(-0.2 * longitudinalPitch / transversePitch, 2));
+               factorC6 = 1.6 - (0.75 - 1.5 * Math.Exp(-0.7 * rowNumber)) * Math.Exp(-0.2 * Math.Pow(longitudinalPitch / transversePitch, 2));
             }
             else
             {
@@ -656,7 +657,7 @@ namespace PRINOTRA
                factorC3 = 0.35 + 0.5 * Math.Exp(-0.35 * (finHeight / finSpacing));
                factorC4 = 0.08 * (Math.Pow(0.15 * transversePitch / odInch, -1.1 * Math.Pow(finHeight / finSpacing, 0.2)));
                factorC5 = 1.1 - (0.75 - 1.5 * Math.Exp(-0.7 * rowNumber)) * Math.Exp(-2 * longitudinalPitch / transversePitch);
-               factorC6 = 1.6 - (0.75 - 1.5 * Math.Exp(-0.7 * rowNumber)) * Math.Exp(Math.Pow(-0.2 * longitudinalPitch / transversePitch, 2));
+               factorC6 = 1.6 - (0.75 - 1.5 * Math.Exp(-0.7 * rowNumber)) * Math.Exp(-0.2 * Math.Pow(longitudinalPitch / transversePitch, 2));
             }
             else
             {
@@ -725,6 +726,8 @@ namespace PRINOTRA
          this.ko = ko;
          this.Pro = Pro;
          this.gillReynolds = Ree;
+         this.Ro = Ro;
+         this.Section = Section;
          this.km = km;
          this.Tg = Tg;
          this.Ts = Ts;
@@ -799,7 +802,7 @@ namespace PRINOTRA
       public void CalculateGillHc()
       {
          //Finside Kph
-         convectiveHtc = 0.448 * Math.Pow(gillReynolds, -0.415) * Math.Pow(Pro, 0.667) * heatCapacity * gillMassVelocity;
+         convectiveHtc = 0.448 * Math.Pow(gillReynolds, -0.415) * Math.Pow(Pro, -0.667) * heatCapacity * gillMassVelocity;
          convectiveHtc /= 4.883;
          System.Console.WriteLine(b.f.읜읜() + Reo.ToString() + b.f.읠() + Pro.ToString() + b.f.읠() + Nuo.ToString() + b.f.읠() + outsideHtc.ToString() + b.f.읠() + convectiveHtc.ToString());
       }
