@@ -17,15 +17,21 @@ namespace PRINOTRA
             string XMLFilePath = Application.StartupPath + @"\BoilerCodeProperties.xml";
 
             XmlTextReader textReader = new XmlTextReader(XMLFilePath);
-            // No resolver, so external references in the file are not fetched.
-            textReader.XmlResolver = null;
-
-            while (textReader.Read())
+            try
             {
-                System.Console.WriteLine("Name" + textReader.Name);
-                System.Console.WriteLine("Has Att" + textReader.HasAttributes.ToString());
+                // No resolver, so external references in the file are not fetched.
+                textReader.XmlResolver = null;
+
+                while (textReader.Read())
+                {
+                    System.Console.WriteLine("Name" + textReader.Name);
+                    System.Console.WriteLine("Has Att" + textReader.HasAttributes.ToString());
+                }
             }
-            textReader.Close();
+            finally
+            {
+                textReader.Close();
+            }
         }
     }
 }
