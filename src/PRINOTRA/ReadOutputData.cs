@@ -315,6 +315,8 @@ namespace PRINOTRA
 			// Read visits every node, including end tags, text and whitespace. An element with a
 			// separate closing tag matches its branch twice. On the end tag HasAttributes is
 			// false, so no field changes and only the console line repeats.
+			try
+			{
 			while (xmlTextReader.Read())
 			{
 				// Only the element name chooses the branch, so nesting is ignored and a matching
@@ -322,30 +324,30 @@ namespace PRINOTRA
 				string text = xmlTextReader.Name;
 				if (text == b.f.읜읫())
 				{
-					// ReadElementString returns the element's text and leaves the reader on the
-					// node after the end tag. The loop's next Read then moves on from that node.
-					// It throws XmlException if the element contains child elements.
-					Title = xmlTextReader.ReadElementString();
+					// ReadString returns the element's text and leaves the reader on the end tag.
+					// The loop's next Read then moves on from that end tag.
+					// The text stops at the first child markup inside the element.
+					Title = xmlTextReader.ReadString();
 					Console.WriteLine(b.f.읜윻() + Title);
 				}
 				else if (text == b.f.읜읭())
 				{
-					DesignedBy = xmlTextReader.ReadElementString();
+					DesignedBy = xmlTextReader.ReadString();
 					Console.WriteLine(b.f.읜윚() + DesignedBy);
 				}
 				else if (text == b.f.읜윈())
 				{
-					CustomerName = xmlTextReader.ReadElementString();
+					CustomerName = xmlTextReader.ReadString();
 					Console.WriteLine(b.f.읜윷() + CustomerName);
 				}
 				else if (text == b.f.읜읰())
 				{
-					Units = xmlTextReader.ReadElementString();
+					Units = xmlTextReader.ReadString();
 					Console.WriteLine(b.f.읜윮() + Units);
 				}
 				else if (text == b.f.읜읏())
 				{
-					BoilerType = xmlTextReader.ReadElementString();
+					BoilerType = xmlTextReader.ReadString();
 					Console.WriteLine(b.f.읜윶() + BoilerType);
 				}
 				else if (text == b.f.읜읁())
@@ -398,7 +400,7 @@ namespace PRINOTRA
 				{
 					// The full-load steam value comes from element text, not attributes.
 					// Non-numeric text throws FormatException.
-					StmCapacityFullLoad = double.Parse(xmlTextReader.ReadElementString());
+					StmCapacityFullLoad = double.Parse(xmlTextReader.ReadString());
 					Console.WriteLine(b.f.읜읬() + StmCapacityFullLoad.ToString());
 				}
 				else if (text == b.f.읧을())
@@ -428,7 +430,7 @@ namespace PRINOTRA
 				}
 				else if (text == b.f.읜윬())
 				{
-					WaterFlowFullLoad = double.Parse(xmlTextReader.ReadElementString());
+					WaterFlowFullLoad = double.Parse(xmlTextReader.ReadString());
 					Console.WriteLine(b.f.읜윺() + WaterFlowFullLoad.ToString());
 				}
 				else if (text == b.f.읜읟())
@@ -469,16 +471,16 @@ namespace PRINOTRA
 							RelativeHumidity = double.Parse(xmlTextReader[2]);
 						}
 					}
-					Console.WriteLine(b.f.읜윑() + AmbientTemp.ToString() + b.f.읠() + BET.ToString());
+					Console.WriteLine(b.f.읜윑() + AmbientTemp.ToString() + b.f.읠() + BlowDownLoss.ToString() + b.f.읠() + RelativeHumidity.ToString());
 				}
 				else if (text == b.f.읜읶())
 				{
-					FuelName = xmlTextReader.ReadElementString();
+					FuelName = xmlTextReader.ReadString();
 					Console.WriteLine(b.f.읜윜() + FuelName);
 				}
 				else if (text == b.f.읜읍())
 				{
-					FuelType = xmlTextReader.ReadElementString();
+					FuelType = xmlTextReader.ReadString();
 					Console.WriteLine(b.f.읜윜() + FuelType);
 				}
 				else if (text == b.f.읜웿())
@@ -504,7 +506,7 @@ namespace PRINOTRA
 					// When the trimmed type differs from the HeaderStrings.s_45() result, the gas value
 					// SaveOutputData also tests, nine attributes fill the C, H, N, O, S, ash and H2O
 					// fields, then ExcessAir, then FuelComposition.
-					if (FuelType.Trim() != HeaderStrings.s_45())
+					if (FuelType == null || FuelType.Trim() != HeaderStrings.s_45())
 					{
 						if (xmlTextReader.HasAttributes)
 						{
@@ -630,7 +632,7 @@ namespace PRINOTRA
 				}
 				else if (text == b.f.읜읡())
 				{
-					BackEnd = xmlTextReader.ReadElementString();
+					BackEnd = xmlTextReader.ReadString();
 					Console.WriteLine(b.f.읜읉() + BackEnd);
 				}
 				else if (text == b.f.읜윯())
@@ -859,7 +861,7 @@ namespace PRINOTRA
 				}
 				else if (text == b.f.읜읥())
 				{
-					CodeName = xmlTextReader.ReadElementString();
+					CodeName = xmlTextReader.ReadString();
 					Console.WriteLine(b.f.읜웼() + CodeName);
 				}
 				else if (text == b.f.읜윗())
@@ -893,7 +895,7 @@ namespace PRINOTRA
 							ShellLigament = double.Parse(xmlTextReader[5]);
 						}
 					}
-					Console.WriteLine(b.f.읜육() + GCV.ToString());
+					Console.WriteLine(ShellMaxWP.ToString() + b.f.읠() + ShellPermissibleStress.ToString() + b.f.읠() + ShellThickness.ToString() + b.f.읠() + ShellCorrosionAllowance.ToString() + b.f.읠() + ShellIR.ToString() + b.f.읠() + ShellLigament.ToString());
 				}
 				else if (text == b.f.읜윒())
 				{
@@ -922,7 +924,7 @@ namespace PRINOTRA
 							TepOD = double.Parse(xmlTextReader[4]);
 						}
 					}
-					Console.WriteLine(b.f.읜육() + GCV.ToString());
+					Console.WriteLine(TepMaxWP.ToString() + b.f.읠() + TepPermissibleStress.ToString() + b.f.읠() + TepThickness.ToString() + b.f.읠() + TepCorrosionAllowance.ToString() + b.f.읠() + TepOD.ToString());
 				}
 				else if (text == b.f.읜읦())
 				{
@@ -951,7 +953,7 @@ namespace PRINOTRA
 							TipOR = double.Parse(xmlTextReader[4]);
 						}
 					}
-					Console.WriteLine(b.f.읜육() + GCV.ToString());
+					Console.WriteLine(TipMaxWP.ToString() + b.f.읠() + TipPermissibleStress.ToString() + b.f.읠() + TipThickness.ToString() + b.f.읠() + TipCorrosionAllowance.ToString() + b.f.읠() + TipOR.ToString());
 				}
 				else if (text == b.f.읜윸())
 				{
@@ -1015,9 +1017,13 @@ namespace PRINOTRA
 					}
 				}
 			}
-			// Closing the reader also closes the file it opened. Every field holds its final value
-			// by this point.
+			}
+			finally
+			{
+			// Closing the reader also closes the file it opened, whether or not reading
+			// completed.
 			xmlTextReader.Close();
+			}
 		}
 	}
 }
