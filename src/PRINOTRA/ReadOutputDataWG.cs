@@ -221,32 +221,39 @@ namespace PRINOTRA
             // matches a case enters that case with no attributes, so for attribute-based elements
             // it only repeats the console line.
             XmlTextReader xR = new XmlTextReader(InputFile);
-            while (xR.Read())
+            bool readAhead = false;
+            try
             {
+            while (readAhead || xR.Read())
+            {
+                readAhead = false;
                 switch (xR.Name)
                 {
                     case "Title":
-                        // ReadElementString leaves the reader on the node after the end tag, and
-                        // the loop's Read then steps past that node. This relies on a whitespace
-                        // node following each text element, as in an indented file; an element
-                        // written directly after it would not be seen.
+                        // ReadElementString leaves the reader on the node after the end tag, so
+                        // readAhead makes the loop handle that node instead of reading past it.
                         Title = xR.ReadElementString();
+                        readAhead = true;
                         Console.WriteLine(" Title " + Title);
                         break;
                     case "DesignedBy":
                         DesignedBy = xR.ReadElementString();
+                        readAhead = true;
                         Console.WriteLine("  DesignedBy " + DesignedBy);
                         break;
                     case "CustomerName":
                         CustomerName = xR.ReadElementString();
+                        readAhead = true;
                         Console.WriteLine(" CustomerName " + CustomerName);
                         break;
                     case "Units":
                         Units = xR.ReadElementString();
+                        readAhead = true;
                         Console.WriteLine(" Units " + Units);
                         break;
                     case "BoilerType":
                         BoilerType = xR.ReadElementString();
+                        readAhead = true;
                         Console.WriteLine(" BoilerType " + BoilerType);
                         break;
                     case "Steam":
@@ -299,6 +306,7 @@ namespace PRINOTRA
                         break;
                     case "GasSource":
                         GasSource = xR.ReadElementString();
+                        readAhead = true;
                         Console.WriteLine(" GasSource " + GasSource);
                         break;
                     // For example, an empty attribute 1 with attribute 3 set to 21 leaves GasSO2
@@ -438,6 +446,7 @@ namespace PRINOTRA
                         break;
                     case "CodeName":
                         CodeName = xR.ReadElementString();
+                        readAhead = true;
                         Console.WriteLine(" CodeName " + CodeName);
                         break;
                     // Pressure-part elements print nothing; their values are only stored.
@@ -534,8 +543,12 @@ namespace PRINOTRA
                         break;
                 }
             }
-            // Closing releases the file handle once the whole document has been read.
+            }
+            finally
+            {
+            // Closing releases the file handle once reading ends, whether or not it succeeded.
             xR.Close();
+            }
         }
     }
 }
