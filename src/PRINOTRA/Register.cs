@@ -241,10 +241,12 @@ namespace PRINOTRA
             Pen pen = new Pen(Color.DarkBlue, 1f);
             pen.DashStyle = DashStyle.Solid;
             graphics.DrawLine(pen, 0, 5, 500, 5);
-            graphics.DrawLine(pen, 20, 390, 450, 390);
+            graphics.DrawLine(pen, 20, ClientSize.Height - 5, 450, ClientSize.Height - 5);
             Brush brush = Brushes.DarkBlue;
             Font font = new Font("", 14f, FontStyle.Regular);
             graphics.DrawString("", font, brush, new Point(100, 25));
+            font.Dispose();
+            pen.Dispose();
             // Calling the base after custom drawing still raises the Paint event for any
             // subscribers.
             base.OnPaint(e);
