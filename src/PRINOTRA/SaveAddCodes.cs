@@ -377,8 +377,6 @@ namespace PRINOTRA
             {
                 case ',':
                 case '.':
-                case ':':
-                case ';':
                     return true;
             }
             // Code 8 is backspace, so typed characters can still be deleted; every other key code
@@ -628,6 +626,7 @@ namespace PRINOTRA
         {
             components = new System.ComponentModel.Container();
             this.AutoScaleMode = AutoScaleMode.Font;
+            this.KeyPreview = true;
             this.Text = "";
         }
 
