@@ -29,12 +29,13 @@ namespace PRINOTRA
         {
             Console.WriteLine("Writing to Output File...");
             // A null encoding makes XmlTextWriter write UTF-8 and leave the encoding attribute out
-            // of the XML declaration. The file is created here, overwriting any existing file at
-            // the path, before the try block starts.
-            XmlTextWriter xTextW = new XmlTextWriter(InputFile, null);
+            // of the XML declaration. The file is created at the start of the try block,
+            // overwriting any existing file at the path.
+            XmlTextWriter xTextW = null;
 
             try
             {
+                xTextW = new XmlTextWriter(InputFile, null);
                 // Indented output puts each element on its own line without changing the data.
                 xTextW.Formatting = Formatting.Indented;
 
@@ -318,7 +319,8 @@ namespace PRINOTRA
             {
                 // Runs on every path so the file handle is released after an error too; on success
                 // it follows the Close already made in the try block.
-                xTextW.Close();
+                if (xTextW != null)
+                    xTextW.Close();
             }
         }
     }
