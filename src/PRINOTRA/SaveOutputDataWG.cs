@@ -28,11 +28,12 @@ namespace PRINOTRA
         {
             Console.WriteLine("Writing to Output File...");
             // As in the PRINOTRABoiler writer, a null encoding gives UTF-8 with no encoding attribute
-            // in the declaration. The file is created or overwritten here, before the try block.
-            XmlTextWriter xTextW = new XmlTextWriter(InputFile, null);
+            // in the declaration. The file is created or overwritten at the start of the try block.
+            XmlTextWriter xTextW = null;
 
             try
             {
+                xTextW = new XmlTextWriter(InputFile, null);
                 xTextW.Formatting = Formatting.Indented;
 
                 xTextW.WriteStartDocument();
@@ -258,7 +259,8 @@ namespace PRINOTRA
             finally
             {
                 // Releases the file on every path, including after an error.
-                xTextW.Close();
+                if (xTextW != null)
+                    xTextW.Close();
             }
         }
     }
