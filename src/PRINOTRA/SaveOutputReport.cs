@@ -65,12 +65,11 @@ namespace PRINOTRA
 		public void RunHtml(string InputFile)
 		{
 			// The StreamWriter(string) constructor creates the file or overwrites an existing one
-			// and writes UTF-8. Opening happens before the try, so an exception thrown while
-			// opening goes to the caller. Because of that order, the finally block can rely on
-			// sw_output not being null.
-			sw_output = new StreamWriter(InputFile);
+			// and writes UTF-8. Opening happens inside the try, so a missing folder reaches the
+			// "Directory not found" message.
 			try
 			{
+				sw_output = new StreamWriter(InputFile);
 				// The pre element keeps the space padding and line breaks of every following line.
 				// The report's columns are laid out with spaces and embedded \r\n rather than with
 				// HTML layout, so this matters.
@@ -116,7 +115,7 @@ namespace PRINOTRA
 				sw_output.WriteLine(temparatureUnits);
 				sw_output.WriteLine("<hr></font>");
 				sw_output.WriteLine("</h2>");
-				sw_output.WriteLine(String.Format("<h3><b>Boiler Input Data  ( {0} Pass - {1}) </b></h3>", input.BoilerType, input.GasPasses, input.BackEnd));
+				sw_output.WriteLine(String.Format("<h3><b>Boiler Input Data  ( {1} Pass - {2}) </b></h3>", input.BoilerType, input.GasPasses, input.BackEnd));
 
 				// Trim and ToUpper let a padded value choose the hot water block or, for the second
 				// water type, the next block. Any other value, including an empty string, falls
@@ -198,7 +197,8 @@ namespace PRINOTRA
 				// Close flushes the writer's buffered text to disk and releases the file. It runs
 				// on both the success path and the failure path, so a partial report is still
 				// saved and the file is not left locked.
-				sw_output.Close();
+				if (sw_output != null)
+					sw_output.Close();
 			}
 		}
 
@@ -209,11 +209,11 @@ namespace PRINOTRA
 		/// </summary>
 		public void Run(string InputFile)
 		{
-			// As in RunHtml, the file is opened before the try, so an opening failure reaches the
-			// caller, while failures during writing are shown in a message box.
-			sw_output = new StreamWriter(InputFile);
+			// As in RunHtml, the file is opened inside the try, so failures in opening and in
+			// writing are shown in a message box.
 			try
 			{
+				sw_output = new StreamWriter(InputFile);
 				sw_output.WriteLine("<font size=3>");
 				sw_output.WriteLine("SYVIBEX LIMITED");
 				sw_output.WriteLine("Sample Road, Example City - 000 000");   
@@ -249,7 +249,7 @@ namespace PRINOTRA
 				sw_output.WriteLine(pressureUnits);
 				sw_output.WriteLine(temparatureUnits);
 				sw_output.WriteLine("-----------------------------------------------------------------------------------");
-				sw_output.WriteLine(String.Format("Boiler Input Data  ( {0} Pass - {1})  ", input.BoilerType, input.GasPasses, input.BackEnd));
+				sw_output.WriteLine(String.Format("Boiler Input Data  ( {1} Pass - {2})  ", input.BoilerType, input.GasPasses, input.BackEnd));
 
 				// Boiler type is chosen as in RunHtml: trimmed and case-insensitive. Anything
 				// other than the two water types is treated as a steam boiler.
@@ -321,7 +321,8 @@ namespace PRINOTRA
 			}
 			finally
 			{
-				sw_output.Close();
+				if (sw_output != null)
+					sw_output.Close();
 			}
 		}
 
@@ -692,10 +693,10 @@ namespace PRINOTRA
 			sw_output.WriteLine("\r\n<h4><b>Combustion Details \r\n---------------------</b></h4>");
 			// The two string pieces are joined before formatting, so the input tag is complete
 			// when String.Format fills {0}.
-			sw_output.WriteLine(String.Format("Combustion Chamber Outlet (Theoretical) Temp = <input NAME=\"TheortTemp\" SIZE=12 " +
+			sw_output.WriteLine(String.Format("Ambient air temperature                      = <input NAME=\"TheortTemp\" SIZE=12 " +
 				"VALUE=\"{0}\">deg C", dco.InputAmbientTemp));
-			sw_output.WriteLine(String.Format("Ambient air temperature                      = <input NAME=\"TheortTemp\" SIZE=12" +
-				" VALUE=\"{0}\">deg C", dco.InputRelativeHumidity));
+			sw_output.WriteLine(String.Format("Relative Humidity                            = <input NAME=\"TheortTemp\" SIZE=12" +
+				" VALUE=\"{0}\">%", dco.InputRelativeHumidity));
 			sw_output.WriteLine("Heat Loss Break Up");
 			sw_output.WriteLine(String.Format("Heat Loss due to Dry Gas                     = <input NAME=\"DryGas\" SIZE=12 VALUE=" +
 				"\"{0}\">%", dco.CombDryGasLoss));
@@ -720,7 +721,7 @@ namespace PRINOTRA
 			sw_output.WriteLine(String.Format("Combustion Gas Flow ( Wet)  at 2 pass at    " +
 				" Normal temperature = 273.15 deg.K      = <input NAME=\"V4Gas\" SIZE=12" +
 				" VALUE=\"{0}\">Nm3/Hr", dco.SecGasNormalFlow));
-			sw_output.WriteLine(String.Format("Actual Air Qty                               = <input NAME=\"CombWetAir\" SIZE=12" +
+			sw_output.WriteLine(String.Format("Wet Gas Qty                                  = <input NAME=\"CombWetAir\" SIZE=12" +
 				" VALUE=\"{0}\">kg/Hr", dco.CombUnitWetGas));
 			sw_output.WriteLine(String.Format("Actual Air Qty                               = <input NAME=\"CombWetGas\"  SIZE=12" +
 				" VALUE=\"{0}\">kg/Hr", dco.CombUnitWetActAir));
