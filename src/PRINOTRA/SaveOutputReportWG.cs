@@ -74,12 +74,12 @@ namespace PRINOTRA
         }
         public void RunHtml(string InputFile)
         {
-            // The writer is created before the try, so a failure to create the file, for example a
-            // missing folder, goes to the caller and not to the message boxes below. A
-            // StreamWriter built from a path alone overwrites any existing file.
-            stw = new StreamWriter(InputFile);
+            // The writer is created inside the try, so a failure to create the file, for example a
+            // missing folder, goes to the message boxes below. A StreamWriter built from a path
+            // alone overwrites any existing file.
             try
             {
+                stw = new StreamWriter(InputFile);
                 stw.WriteLine("<html>");
                 stw.WriteLine("<HTML>");
                 stw.WriteLine("<head>");
@@ -207,7 +207,7 @@ namespace PRINOTRA
             }
             catch (DirectoryNotFoundException t) { MessageBox.Show(t.Message, "Directory Not Found!", MessageBoxButtons.OK, MessageBoxIcon.Error); }
             catch (Exception e) { MessageBox.Show(e.Message, "File Error!", MessageBoxButtons.OK, MessageBoxIcon.Error); }
-            finally { stw.Close(); }//Helps to free the system resources
+            finally { if (stw != null) stw.Close(); }//Helps to free the system resources
         }
 
         /// <summary>
@@ -263,13 +263,13 @@ namespace PRINOTRA
         {
             stw.WriteLine();
             stw.WriteLine("<b> The MARINE WHR PERFORMANCE:</b>");
-            stw.WriteLine("Econ. outlet hot gas temperature tg2 = {0}", dataConversion.EconGasInletTemp);
-            stw.WriteLine("Surface required = {0}", dataConversion.EconGasOutletTempActual);
-            stw.WriteLine("Heat recoverable = {0}", dataConversion.InputWaterInletTemp);
-            stw.WriteLine("Heat capacity of water = {0}", dataConversion.EconWaterOutletTempActual);
-            stw.WriteLine("Heat capacity of air = {0}", dataConversion.EconHSARedesigned);
+            stw.WriteLine("Econ. inlet hot gas temperature = {0}", dataConversion.EconGasInletTemp);
+            stw.WriteLine("Econ. outlet hot gas temperature tg2 = {0}", dataConversion.EconGasOutletTempActual);
+            stw.WriteLine("Water inlet temperature = {0}", dataConversion.InputWaterInletTemp);
+            stw.WriteLine("Water outlet temperature = {0}", dataConversion.EconWaterOutletTempActual);
+            stw.WriteLine("Surface required = {0}", dataConversion.EconHSARedesigned);
             stw.WriteLine("Draught loss = {0}", dataConversion.EconDraftLoss);
-            stw.WriteLine("Exit gas temperature = {0}", dataConversion.EconPressureDrop);
+            stw.WriteLine("Pressure drop = {0}", dataConversion.EconPressureDrop);
             stw.WriteLine("Overall heat transfer coefficient = {0}", dataConversion.EconU);
         }
         /// <summary>
@@ -398,11 +398,11 @@ namespace PRINOTRA
         ///////////////////////////////////Normal file which can be read by users
         public void Run(string InputFile)
         {
-            // As in RunHtml, the file is opened before the try, so an error creating it goes to
-            // the caller. Any existing file at the path is overwritten.
-            stw = new StreamWriter(InputFile);
+            // As in RunHtml, the file is opened inside the try, so an error creating it goes to
+            // the message boxes. Any existing file at the path is overwritten.
             try
             {
+                stw = new StreamWriter(InputFile);
                 stw.WriteLine(" FIRE TUBE DESIGN CALCULATION");
                 stw.WriteLine(" SAVED OUTPUT");
                 // This tag line is written into the plain-text report as literal text.
@@ -518,7 +518,7 @@ namespace PRINOTRA
             }
             catch (DirectoryNotFoundException t) { MessageBox.Show(t.Message, "Directory Not Found!", MessageBoxButtons.OK, MessageBoxIcon.Error); }
             catch (Exception e) { MessageBox.Show(e.Message, "File Error!", MessageBoxButtons.OK, MessageBoxIcon.Error); }
-            finally { stw.Close(); }
+            finally { if (stw != null) stw.Close(); }
         }
 
         /// <summary>
@@ -590,13 +590,13 @@ namespace PRINOTRA
             stw.WriteLine();
             stw.WriteLine(" The MARINE WHR PERFORMANCE SHEET IS:");
             stw.WriteLine("");
-            stw.WriteLine(" Econ. outlet hot gas temperature tg2 = {0}", dataConversion.EconGasInletTemp);
-            stw.WriteLine(" Surface required = {0}", dataConversion.EconGasOutletTempActual);
-            stw.WriteLine(" Heat recoverable = {0}", dataConversion.InputWaterInletTemp);
-            stw.WriteLine(" Heat capacity of water = {0}", dataConversion.EconWaterOutletTempActual);
-            stw.WriteLine(" Heat capacity of air = {0}", dataConversion.EconHSARedesigned);
+            stw.WriteLine(" Econ. inlet hot gas temperature = {0}", dataConversion.EconGasInletTemp);
+            stw.WriteLine(" Econ. outlet hot gas temperature tg2 = {0}", dataConversion.EconGasOutletTempActual);
+            stw.WriteLine(" Water inlet temperature = {0}", dataConversion.InputWaterInletTemp);
+            stw.WriteLine(" Water outlet temperature = {0}", dataConversion.EconWaterOutletTempActual);
+            stw.WriteLine(" Surface required = {0}", dataConversion.EconHSARedesigned);
             stw.WriteLine(" Draught loss = {0}", dataConversion.EconDraftLoss);
-            stw.WriteLine(" Exit gas temperature = {0}", dataConversion.EconPressureDrop);
+            stw.WriteLine(" Pressure drop = {0}", dataConversion.EconPressureDrop);
             stw.WriteLine(" Overall heat transfer coefficient = {0}", dataConversion.EconU);
         }
 
