@@ -106,9 +106,11 @@ namespace PRINOTRA
 			System.Drawing.Pen pen = new System.Drawing.Pen(System.Drawing.Color.DarkBlue, 1f);
 			graphics.DrawLine(pen, 0, 5, 500, 5);
 			graphics.DrawLine(pen, 20, 390, 450, 390);
+			pen.Dispose();
 			System.Drawing.Brush darkBlue = System.Drawing.Brushes.DarkBlue;
 			System.Drawing.Font font = new System.Drawing.Font(a.b.엽옕(), 14f, System.Drawing.FontStyle.Regular);
 			graphics.DrawString(a.b.엩옑(), font, darkBlue, new System.Drawing.Point(100, 25));
+			font.Dispose();
 			base.OnPaint(e);
 		}
 
