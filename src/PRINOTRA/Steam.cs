@@ -237,7 +237,7 @@ namespace PRINOTRA
 				double KV = Math.Log(KR);
 
 				H = (d10 * KR + D9) * KR + D8 + d11 * KV;
-				double CP = d0 + 3 * d1 / Math.Pow(KR, 2) + 3 * d2 / Math.Pow(KR - d12, 2) + 2 * d2 * d12 * Math.Pow(KR - d12, 3);
+				double CP = d0 + 3 * d1 / Math.Pow(KR, 2) + 3 * d2 / Math.Pow(KR - d12, 2) + 2 * d2 * d12 / Math.Pow(KR - d12, 3);
 				double CAL = d3 + (d6 + 1) * d4 / Math.Pow(KR, d6) + (D7 + 1) * d5 / Math.Pow(KR, D7);
 
 				H = H + (CP + CAL * P / 2) * (P * 1000);
