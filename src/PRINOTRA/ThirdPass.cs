@@ -92,8 +92,7 @@ namespace PRINOTRA
 
             // For boiler types other than the compared string, tube OD is chosen by net heat
             // input: below 1,200,000 it is 2 inches (×25.4 = 50.8 mm), below 2,000,000 it is 2.5
-            // inches, and above 2,000,000 it is 3 inches. A net heat input of exactly 2,000,000
-            // matches none of these and falls to the last branch.
+            // inches, and at or above 2,000,000 it is 3 inches.
             if (Input.BoilerType.ToUpper().Trim() != b.f.윊() && HeatLoad.NetHeatInput < 1200000)
             {
                 TubeOD = 2.0 * 25.4;
@@ -108,7 +107,7 @@ namespace PRINOTRA
                 AssumedExitGasTemp = 450.0;
                 GasVelocity = 12;
             }
-            else if (Input.BoilerType.ToUpper().Trim() != b.f.윊() && HeatLoad.NetHeatInput > 2000000)
+            else if (Input.BoilerType.ToUpper().Trim() != b.f.윊() && HeatLoad.NetHeatInput >= 2000000)
             {
                 TubeOD = 3.0 * 25.4;
                 TubeThk = 3.25;
