@@ -78,7 +78,11 @@ namespace PRINOTRA
                         Console.WriteLine(b.f.읝읦() + k + b.f.읠() + d[i]);
                     }
 
-                    if ((p==1) && (k>=1))
+                    if (d[i] > d[0])
+                    {
+                        rowTubes[i] = 0;
+                    }
+                    else if ((p==1) && (k>=1))
                     {
                         rowTubes[i] = k;
                     }
