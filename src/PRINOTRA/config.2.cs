@@ -330,7 +330,7 @@ namespace PRINOTRA {
                     C3 = 0.2 + 0.65 * Math.Exp(-0.25 * FinHeight / FinSpace);
                     C4 = 0.08 * Math.Pow(0.15 * Pt / Do, -1.1 * Math.Pow(FinHeight / FinSpace, 0.15));
                     C5 = 1.1 - (0.75 - 1.5 * Math.Exp(-0.7 * Rows)) * Math.Exp(-2 * Pl / Pt);
-                    C6 = 1.6 - (0.75 - 1.5 * Math.Exp(-0.7 * Rows)) * Math.Exp(Math.Pow(-0.2 * Pl / Pt, 2));
+                    C6 = 1.6 - (0.75 - 1.5 * Math.Exp(-0.7 * Rows)) * Math.Exp(-0.2 * Math.Pow(Pl / Pt, 2));
                 } else {
                     C3 = 0.35 + 0.65 * Math.Exp(-0.25 * FinHeight / FinSpace);
                     C4 = 0.11 * Math.Pow(0.05 * Pt / Do, -0.7 * Math.Pow(FinHeight / FinSpace, 0.2));
@@ -341,7 +341,7 @@ namespace PRINOTRA {
                 C3 = 0.35 + 0.5 * Math.Exp(-0.35 * FinHeight / FinSpace);
                 C4 = 0.08 * Math.Pow(0.15 * Pt / Do, -1.1 * Math.Pow(FinHeight / FinSpace, 0.2));
                 C5 = 1.1 - (0.75 - 1.5 * Math.Exp(-0.7 * Rows)) * Math.Exp(-2 * Pl / Pt);
-                C6 = 1.6 - (0.75 - 1.5 * Math.Exp(-0.7 * Rows)) * Math.Exp(Math.Pow(-0.2 * Pl / Pt, 2));
+                C6 = 1.6 - (0.75 - 1.5 * Math.Exp(-0.7 * Rows)) * Math.Exp(-0.2 * Math.Pow(Pl / Pt, 2));
             } else {
                 C3 = 0.55 + 0.45 * Math.Exp(-0.35 * FinHeight / FinSpace);
                 C4 = 0.11 * Math.Pow(0.05 * Pt / Do, -0.7 * Math.Pow(FinHeight / FinSpace, 0.23));
@@ -411,7 +411,7 @@ namespace PRINOTRA {
         }
 
         public void CalcHcSerrated() {
-            Hc = 0.448 * Math.Pow(ReSplit, -0.415) * Math.Pow(Pr_a, 0.667) * Cp * G2;
+            Hc = 0.448 * Math.Pow(ReSplit, -0.415) * Math.Pow(Pr_a, -0.667) * Cp * G2;
             Hc /= 4.883;
             Console.WriteLine(f.Get("config_fin_017") + Re_a + f.Get("config_PL") + Pr_a + f.Get("config_PL") + Re_fj + f.Get("config_PL") + Ho + f.Get("config_PL") + Hc);
         }
