@@ -65,6 +65,7 @@ namespace PRINOTRA
 			InitializeComponent();  // 디자이너가 생성한 컴포넌트 초기화
 			StartPosition = FormStartPosition.CenterScreen;
 			this.AutoScroll = true;
+			this.KeyPreview = true;
 
 			Icon = new Icon(System.Windows.Forms.Application.StartupPath +  a.b.엩());
 			this.Text = a.b.엽옝();
@@ -185,6 +186,8 @@ namespace PRINOTRA
 		public void btnOk_Click(object sender, EventArgs e)
 		{
 			double total;
+			try
+			{
 			if (cboStaffType.Text.ToUpper().Trim() != a.b.옉())
 			{
 				total = double.Parse(txtItemA1.Text) +double.Parse(txtItemA2.Text) +double.Parse(txtItemA3.Text) +double.Parse(txtItemA4.Text) +double.Parse(txtItemA5.Text) +double.Parse(txtItemA6.Text) +double.Parse(txtItemA7.Text);
@@ -195,6 +198,12 @@ namespace PRINOTRA
 				+double.Parse(txtItemB6.Text) +double.Parse(txtItemB7.Text) +double.Parse(txtItemB8.Text) +double.Parse(txtItemB9.Text) +double.Parse(txtItemB10.Text)
 				+double.Parse(txtItemB11.Text) +double.Parse(txtItemB12.Text) +double.Parse(txtItemB13.Text) +double.Parse(txtItemB14.Text) +double.Parse(txtItemB15.Text)
 				+double.Parse(txtItemB16.Text);
+			}
+			}
+			catch (FormatException)
+			{
+				System.Windows.Forms.MessageBox.Show(a.b.엽옵(), a.b.엽옫(), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				return;
 			}
 
 			if (total > 100.1 || total < 99.9)
@@ -293,7 +302,7 @@ namespace PRINOTRA
 				element.InnerText = txtAmount.Text;
 				element.SetAttribute(a.b.왘옸(), cboStaffType.Text);
 
-				if (cboStaffType.Text.Trim() != a.b.옉()) 
+				if (cboStaffType.Text.ToUpper().Trim() != a.b.옉()) 
 				{
 					element.SetAttribute(a.b.왜왜(), txtItemA1.Text);
 					element.SetAttribute(a.b.왜엿(), txtItemA2.Text);
@@ -359,8 +368,6 @@ namespace PRINOTRA
 				case '9':
 				case ',':
 				case '.':
-				case ':':
-				case ';':
 				case '\b':
 					return true;
 				default:
@@ -378,6 +385,7 @@ namespace PRINOTRA
 		// ESC 키 이벤트
 		protected override void OnKeyPress(KeyPressEventArgs e)
 		{
+			base.OnKeyPress(e);
 			int tempKeyValue = e.KeyChar;
 			System.Console.WriteLine(a.b.엽엧()+tempKeyValue.ToString());
 
