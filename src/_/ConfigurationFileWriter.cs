@@ -8,9 +8,10 @@ namespace 옭{
         public ConfigurationFileWriter(string filePath, 옽 configuration, 옲 ranges, 옡 measurement, 엽 firstModule, 옟 secondModule)
         {
             Console.WriteLine(a.b.엩옗());
-            XmlTextWriter writer = new XmlTextWriter(filePath, null);
+            XmlTextWriter writer = null;
             try
             {
+                writer = new XmlTextWriter(filePath, null);
                 writer.Formatting = Formatting.Indented;
                 writer.WriteStartDocument();
                 writer.WriteStartElement(a.b.왘옂());
@@ -232,7 +233,8 @@ namespace 옭{
             }
             finally
             {
-                writer.Close();
+                if (writer != null)
+                    writer.Close();
             }
         }
     }
