@@ -195,18 +195,20 @@ namespace 옭
             XmlTextReader reader = new XmlTextReader( path );
             reader.XmlResolver = null;
 
+            try
+            {
             while ( reader.Read())
             {
                 string name = reader.Name;
 
                 if (name == a.b.왘왡())
                 {
-                    title = reader.ReadElementString();
+                    title = reader.ReadString();
                     Console.WriteLine(a.b.왘왠() + title);
                 }
                 else if (name == a.b.왘올())
                 {
-                    unitName = reader.ReadElementString();
+                    unitName = reader.ReadString();
                     Console.WriteLine(a.b.왘옄() + unitName);
                 }
                 else if (name == a.b.왘예())
@@ -277,12 +279,12 @@ namespace 옭
                 }
                 else if (name == a.b.왘옗())
                 {
-                    fileName = reader.ReadElementString();
+                    fileName = reader.ReadString();
                     Console.WriteLine(a.b.왘엯() + fileName);
                 }
                 else if (name == a.b.왘옍())
                 {
-                    chartType = reader.ReadElementString();
+                    chartType = reader.ReadString();
                     Console.WriteLine(a.b.왘엯() + chartType);
                 }
                 else if (name == a.b.왘왤())
@@ -302,7 +304,7 @@ namespace 옭
                 }
                 else if (name == a.b.왘옃())
                 {
-                    if (chartType.Trim() != a.b.옉())
+                    if (chartType == null || chartType.Trim() != a.b.옉())
                     {
                         if (reader.HasAttributes)
                         {
@@ -633,7 +635,7 @@ namespace 옭
                             legendSpacing = double.Parse(reader[8]);
                         }
                     }
-                    Console.WriteLine(a.b.왘왒() + firstBoxX + a.b.왡() + firstBoxY);
+                    Console.WriteLine(a.b.왘왒() + legendX + a.b.왡() + legendY);
                 }
                 else if (name == a.b.엩옩())
                 {
@@ -923,7 +925,11 @@ namespace 옭
                     Console.WriteLine(a.b.왘옱() + scaleFactor);
                 }
             }
-            reader.Close();
+            }
+            finally
+            {
+                reader.Close();
+            }
         }
     }
 }
