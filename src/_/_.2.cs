@@ -472,7 +472,7 @@ namespace 옭
 			timePanel = new StatusBarPanel();
 			timePanel.AutoSize = StatusBarPanelAutoSize.Contents;
 			statusBar.Panels.AddRange(new StatusBarPanel[]{messagePanel,datePanel,timePanel});
-			Timer clock = new Timer();
+			Timer clock = new Timer(dy);
 			clock.Tick += new EventHandler(OnClockTick);
 			clock.Interval = 1000;
 			clock.Start();
