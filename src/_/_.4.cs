@@ -1017,7 +1017,7 @@ namespace 옭
 
 			tu.Panels.AddRange(new StatusBarPanel[] { tt, tr, ts});
 
-			Timer						mmt	= new Timer();
+			Timer						mmt	= new Timer(tw);
 			mmt.Tick					+= new EventHandler(this.OnTimerTick);
 			mmt.Interval				= 1000;
 			mmt.Start();
