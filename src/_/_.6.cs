@@ -449,13 +449,20 @@ namespace 옭
             double effectiveLength;
             double reducedLength;
             double effectiveWidth;
-            double length = double.Parse(this.acg.Text);
-            double width = double.Parse(this.acf.Text);
-            double widthSpacing = double.Parse(this.acz.Text);
-            double lengthSpacing = double.Parse(this.ada.Text);
-            double secondWidthSpacing = double.Parse(this.adb.Text);
-            double reducedSpacing = double.Parse(this.adc.Text);
-            double edgeSpacing = double.Parse(this.ade.Text);
+            double length;
+            double width;
+            double widthSpacing;
+            double lengthSpacing;
+            double secondWidthSpacing;
+            double reducedSpacing;
+            double edgeSpacing;
+            if (!TryParseNumber(this.acg.Text, out length) || !TryParseNumber(this.acf.Text, out width)
+                || !TryParseNumber(this.acz.Text, out widthSpacing) || !TryParseNumber(this.ada.Text, out lengthSpacing)
+                || !TryParseNumber(this.adb.Text, out secondWidthSpacing) || !TryParseNumber(this.adc.Text, out reducedSpacing)
+                || !TryParseNumber(this.ade.Text, out edgeSpacing))
+            {
+                return;
+            }
             effectiveLength = length;
             int lengthCount;
             if (this.abm.tx.옟() < 14100000.0)
@@ -567,6 +574,11 @@ namespace 옭
             this.mainForm.aof.Controls.Add(글박스);
         }
 
+        private static bool TryParseNumber(string text, out double value)
+        {
+            return double.TryParse(text, out value);
+        }
+
         private static bool IsNumericKey(char key)
         {
             int code = key;
@@ -622,7 +634,7 @@ namespace 옭
             this.timeStatusPanel = new StatusBarPanel();
             this.timeStatusPanel.AutoSize = StatusBarPanelAutoSize.Contents;
             this.statusBar.Panels.AddRange(new StatusBarPanel[] { this.messageStatusPanel, this.dateStatusPanel, this.timeStatusPanel });
-            Timer timer = new Timer();
+            Timer timer = new Timer(this.aef);
             timer.Tick += new EventHandler(this.OnClockTick);
             timer.Interval = 0x3e8;
             timer.Start();
