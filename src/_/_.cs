@@ -641,7 +641,7 @@ namespace 옭 {
 			br.Panels.AddRange(new StatusBarPanel[] { bq,
 				    bo,
 				    bp});
-			System.Windows.Forms.Timer timer1 = new System.Windows.Forms.Timer();
+			System.Windows.Forms.Timer timer1 = new System.Windows.Forms.Timer(components);
 			timer1.Tick += new EventHandler(OnTimerTick);
 			timer1.Interval = 1000;
 			timer1.Start();
