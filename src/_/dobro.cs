@@ -1173,6 +1173,10 @@ namespace 옭
 				try
 				{
 					Console.WriteLine(a.b.엾옼());
+					if (aln != null)
+					{
+						aln.Dispose();
+					}
 					aln = new Font(a.b.엾옶(), 10f);
 					Console.WriteLine(a.b.엾옪());
 					System.Drawing.Printing.PrintDocument printDocument = new System.Drawing.Printing.PrintDocument();
@@ -1327,7 +1331,7 @@ namespace 옭
 			}
 			if (flag)
 			{
-				anu.PerformClick();
+				this.옟(anu, EventArgs.Empty);
 			}
 			Environment.Exit(1);
 		}
@@ -1339,6 +1343,7 @@ namespace 옭
 			pen.Width = 1f;
 			pen.DashStyle = System.Drawing.Drawing2D.DashStyle.Solid;
 			graphics.DrawLine(pen, 0, 5, 750, 5);
+			pen.Dispose();
 			base.OnPaint(e);
 		}
 
