@@ -701,6 +701,7 @@ namespace 옭
             this.옫 = this.housing.옅();
             this.여 = this.housing.옋();
             this.lr = this.housing.영();
+            this.왣 = this.geometry.옽();
             this.옉 = this.housing.옔();
             this.옉 = this.housing.옔();
             this.옿 = this.housing.옽();
