@@ -116,7 +116,7 @@ namespace PRINOTRA
                 AssumedExitGasTemp = 450;
                 GasVel = 10;
             }
-            else if (Input.BoilerType.ToUpper().Trim() != b.f.윊() && HL.NetHeatInput > 2000000)
+            else if (Input.BoilerType.ToUpper().Trim() != b.f.윊() && HL.NetHeatInput >= 2000000)
             {
                 tubeOD = 76.2;
                 tubethk = 3.25; // SWG 10
@@ -379,7 +379,7 @@ namespace PRINOTRA
                 // Turbulent branch; between Re 2300 and 10000 with P between 0.1 and 1, the
                 // laminar-style pair overrides it.
                 Nuf = Math.Pow((1.82 * Math.Log10(Re) - 1.64), -2) / 8;
-                NuGas = Nuf * (Re - 1000) * Pr / (1 + 12.7 * Math.Pow(Nuf, 0.5) * (Math.Pow(Pr, 0.0) - 1)) * (1 + Math.Pow(P, 0.0));
+                NuGas = Nuf * (Re - 1000) * Pr / (1 + 12.7 * Math.Pow(Nuf, 0.5) * (Math.Pow(Pr, 2.0 / 3.0) - 1)) * (1 + Math.Pow(P, 2.0 / 3.0));
                 if (Re >= 2300 && Re < 10000)
                 {
                     if (P > 0.1 && P < 1)
