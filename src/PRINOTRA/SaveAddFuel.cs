@@ -408,7 +408,7 @@ namespace PRINOTRA
         }
 
         /// <summary>
-        /// Accepts the digits 0 to 9, comma, period, colon, semicolon and backspace. Backspace is
+        /// Accepts the digits 0 to 9, comma, period and backspace. Backspace is
         /// included so the user can still delete characters. For example, '5' and ',' pass, while
         /// 'a' or '-' is rejected.
         /// </summary>
@@ -417,7 +417,6 @@ namespace PRINOTRA
             int key = c;
             return (key >= '0' && key <= '9') ||
                 key == ',' || key == '.' ||
-                key == ':' || key == ';' ||
                 key == '\b';
         }
 
@@ -874,6 +873,7 @@ namespace PRINOTRA
             lbPercent.Text = "(must total 100%)";
             AutoScaleDimensions = new Drawing.SizeF(8F, 16F);
             AutoScaleMode = AutoScaleMode.Font;
+            KeyPreview = true;
             ClientSize = new Drawing.Size(484, 436);
             Controls.Add(lbPercent);
             Controls.Add(tb_F);
