@@ -940,13 +940,13 @@ namespace PRINOTRA
 		public void BtExit_Click(object obj, EventArgs e )
 		{
 			// Exit ends the whole process with code 1, not just this form; as on closing the window,
-			// a Yes answer first saves through BtSave.PerformClick.
+			// a Yes answer first saves through Save_Clicked, whichever tab is shown.
 			if (!IsSaved)
 			{
 				DialogResult result1 = MessageBox.Show("Do you wish to save before closing?", "Save", MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 				if (result1 == DialogResult.Yes)
 				{
-					BtSave.PerformClick();
+					Save_Clicked(BtSave, EventArgs.Empty);
 				}
 			}
 			Environment.Exit(1);
@@ -1596,7 +1596,7 @@ namespace PRINOTRA
 		protected override void OnClosed(System.EventArgs e)
 		{
 			// Closing the window always ends the process with code 1. A Yes answer first saves
-			// through BtSave.PerformClick, which raises the Save_Clicked handler attached in Run.
+			// through Save_Clicked, called directly because a hidden button ignores PerformClick.
 			bool result2 = false;
 			if (!IsSaved)
 			{
@@ -1608,7 +1608,7 @@ namespace PRINOTRA
 			}
 			if (result2)
 			{
-				BtSave.PerformClick();  
+				Save_Clicked(BtSave, EventArgs.Empty);  
 			}
 			Environment.Exit(1);			
 		}
@@ -1621,6 +1621,7 @@ namespace PRINOTRA
 			Pen LinePen = new Pen(Color.DarkBlue, 1);
 			LinePen.DashStyle = System.Drawing.Drawing2D.DashStyle.Solid;
 			g.DrawLine(LinePen, 0, 5, 750, 5);
+			LinePen.Dispose();
 			base.OnPaint(e);
 		}
 		      
@@ -1844,6 +1845,8 @@ namespace PRINOTRA
 					try 
 					{  
 						Console.WriteLine("Output;5427");
+						if (printFont != null)
+							printFont.Dispose();
 						printFont = new Font("Arial", 10);
 						Console.WriteLine("Output;5429");
 						PrintDocument pd = new PrintDocument();
@@ -1884,6 +1887,8 @@ namespace PRINOTRA
 					try 
 					{  
 						Console.WriteLine("Output;5427");
+						if (printFont != null)
+							printFont.Dispose();
 						printFont = new Font("Arial", 10);
 						Console.WriteLine("Output;5429");
 						PrintDocument pd = new PrintDocument();
