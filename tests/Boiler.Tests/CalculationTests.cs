@@ -15,6 +15,8 @@ namespace Boiler.Tests
             Assert.True(Math.Abs(c.Input.BET - c.Input.GasOutletTemp) <= 2.0);
             // Saturation at 10 kg/cm2 g is about 183 C.
             Assert.InRange(c.HLoss.SatTemp, 180, 187);
+            // Saturated steam there holds about 2780 kJ/kg, 664 kcal/kg.
+            Assert.InRange(c.HLoss.HSuperStm, 662.5, 665.5);
             // Gas cools pass by pass and leaves above saturation.
             Assert.InRange(c.Furnace.ExitGasTemp, 800, 1200);
             Assert.True(c.SecondPass.ExitGasTemp < c.Furnace.ExitGasTemp);

@@ -25,6 +25,7 @@ namespace Boiler.Tests
 
             string report = File.ReadAllText(Path.Combine(dir, "Design-PRINOTRA.rep"));
             Assert.Contains("8000", report);
+            Assert.Contains("( " + input.GasPasses + " Pass - " + input.BackEnd + ")", report);
             Assert.True(File.Exists(Path.Combine(dir, "Design-PRINOTRA.html")));
 
             ExistPrjForm opened = new ExistPrjForm(path);
