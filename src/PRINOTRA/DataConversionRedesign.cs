@@ -22,7 +22,7 @@ namespace PRINOTRA
         /// Form read by the fired-boiler path. Only the first constructor sets it, so it stays null
         /// on the waste-gas path, whose methods read OutfrmWG instead.
         /// </summary>
-        private OutputForm bi;
+        private OutputForm Outfrm;
         /// <summary>
         /// Form read by the waste-gas path; set only by the second constructor.
         /// </summary>
@@ -32,15 +32,15 @@ namespace PRINOTRA
         /// GasNormalDensity, and receives the twisted-tape factors, water inlet temperature, fin
         /// type and fin dimensions.
         /// </summary>
-        private InputData bj;
+        private InputData Input;
         /// <summary>
         /// Economiser that TubeHT fills on the fired-boiler path; null on the waste-gas path.
         /// </summary>
-        private Economiser bk;
+        private Economiser Econ;
         /// <summary>
         /// EconomiserWG that TubeHTWG fills on the waste-gas path; null on the fired-boiler path.
         /// </summary>
-        private EconomiserWG bl;
+        private EconomiserWG EconWG;
         /// <summary>
         /// Counts such as furnace quantity and tube numbers are parsed as int and never scaled,
         /// whatever the unit system; text with a decimal point or an out-of-range number makes
@@ -147,21 +147,21 @@ namespace PRINOTRA
         /// </summary>
         public DataConversionRedesign(OutputForm Outfrm, InputData Input, Economiser Econ)
         {
-            bk = Econ;
-            bi = Outfrm;
-            bj = Input;
+            this.Econ = Econ;
+            this.Outfrm = Outfrm;
+            this.Input = Input;
             Run();
         }
 
         /// <summary>
-        /// Builds the waste-gas converter and runs RunWG at once; bi and bk stay null, so the
+        /// Builds the waste-gas converter and runs RunWG at once; Outfrm and Econ stay null, so the
         /// fired-boiler methods must not be called on this instance.
         /// </summary>
         public DataConversionRedesign(OutputFormWG OutfrmWG, InputData Input, EconomiserWG EconWG)
         {
             this.OutfrmWG = OutfrmWG;
-            bj = Input;
-            bl = EconWG;
+            this.Input = Input;
+            this.EconWG = EconWG;
             RunWG();
         }
         
@@ -186,21 +186,21 @@ namespace PRINOTRA
                     ConvertMKStoMKS();
                     // HeatRecovery is upper-cased and trimmed before the compare, so " yes " also
                     // counts; an empty value simply fails the test.
-                    if (bj.HeatRecovery.ToUpper().Trim() == b.f.읯())
+                    if (Input.HeatRecovery.ToUpper().Trim() == b.f.읯())
                     {
                         EconConvertMKStoMKS();
                     }
                     break;
                 case "SI":
                     ConvertSItoMKS();
-                    if (bj.HeatRecovery.ToUpper().Trim() == b.f.읯())
+                    if (Input.HeatRecovery.ToUpper().Trim() == b.f.읯())
                     {
                         EconConvertSItoMKS();
                     }
                     break;
                 case "FPS":
                     ConvertFPStoMKS();
-                    if (bj.HeatRecovery.ToUpper().Trim() == b.f.읯())
+                    if (Input.HeatRecovery.ToUpper().Trim() == b.f.읯())
                     {
                         EconConvertFPStoMKS();
                     }
@@ -208,7 +208,7 @@ namespace PRINOTRA
             }
             // TubeHT must run after the economiser conversion above, because it only copies fields
             // that conversion filled; without it they would still be zero on a fresh instance.
-            if (bj.HeatRecovery.ToUpper().Trim() == b.f.읯())
+            if (Input.HeatRecovery.ToUpper().Trim() == b.f.읯())
             {
                 TubeHT();
             }
@@ -223,14 +223,14 @@ namespace PRINOTRA
         /// </summary>
         public void GeneralInput()
         {
-            bj.TwistedTapeHTFactor1p = double.Parse(bi.TbTwistedTapeHTFactor1p.Text);
-            bj.TwistedTapeHTFactor2p = double.Parse(bi.TbTwistedTapeHTFactor2p.Text);
-            bj.TwistedTapeHTFactor3p = double.Parse(bi.TbTwistedTapeHTFactor3p.Text);
-            bj.TwistedTapeHTFactor4p = double.Parse(bi.TbTwistedTapeHTFactor4p.Text);
-            bj.TwistedTapeDLFactor1p = double.Parse(bi.TbTwistedTapeDLFactor1p.Text);
-            bj.TwistedTapeDLFactor2p = double.Parse(bi.TbTwistedTapeDLFactor2p.Text);
-            bj.TwistedTapeDLFactor3p = double.Parse(bi.TbTwistedTapeDLFactor3p.Text);
-            bj.TwistedTapeDLFactor4p = double.Parse(bi.TbTwistedTapeDLFactor4p.Text);
+            Input.TwistedTapeHTFactor1p = double.Parse(Outfrm.TbTwistedTapeHTFactor1p.Text);
+            Input.TwistedTapeHTFactor2p = double.Parse(Outfrm.TbTwistedTapeHTFactor2p.Text);
+            Input.TwistedTapeHTFactor3p = double.Parse(Outfrm.TbTwistedTapeHTFactor3p.Text);
+            Input.TwistedTapeHTFactor4p = double.Parse(Outfrm.TbTwistedTapeHTFactor4p.Text);
+            Input.TwistedTapeDLFactor1p = double.Parse(Outfrm.TbTwistedTapeDLFactor1p.Text);
+            Input.TwistedTapeDLFactor2p = double.Parse(Outfrm.TbTwistedTapeDLFactor2p.Text);
+            Input.TwistedTapeDLFactor3p = double.Parse(Outfrm.TbTwistedTapeDLFactor3p.Text);
+            Input.TwistedTapeDLFactor4p = double.Parse(Outfrm.TbTwistedTapeDLFactor4p.Text);
         }
 
         /// <summary>
@@ -240,33 +240,33 @@ namespace PRINOTRA
         {
             // Any boiler type other than FIRETUBE, after upper-casing and trimming, is treated as
             // a water-flow boiler.
-            if (bj.BoilerType.ToUpper().Trim() != b.f.윊())
+            if (Input.BoilerType.ToUpper().Trim() != b.f.윊())
             {
-                InputWaterFlow = double.Parse(bi.TbWaterFlow.Text);
+                InputWaterFlow = double.Parse(Outfrm.TbWaterFlow.Text);
             }
             else
             {
-                InputStmCapacity = double.Parse(bi.TbCapacity.Text);
-                InputStmPressure = double.Parse(bi.TbPressure.Text);
+                InputStmCapacity = double.Parse(Outfrm.TbCapacity.Text);
+                InputStmPressure = double.Parse(Outfrm.TbPressure.Text);
             }
-            FurnQty = int.Parse(bi.TbFurnQty.Text);
-            FurnID = double.Parse(bi.TbFurnID.Text);
-            FurnLength = double.Parse(bi.TbFurnLen.Text);
-            SecNoOfTubes = int.Parse(bi.TbSecTubeNo.Text);
-            SecTubeOD = double.Parse(bi.TbSecTubeOD.Text);
-            SecTubeLength = double.Parse(bi.TbSecTubeLen.Text);
-            SecTubeThk = double.Parse(bi.TbSecTubeThk.Text);
-            ThirdNoOfTubes = int.Parse(bi.TbThirdTubeNo.Text);
-            ThirdTubeOD = double.Parse(bi.TbThirdTubeOD.Text);
-            ThirdTubeLength = double.Parse(bi.TbThirdTubeLen.Text);
-            ThirdTubeThk = double.Parse(bi.TbThirdTubeThk.Text);
-            FourthNoOfTubes = int.Parse(bi.TbFourthTubeNo.Text);
-            FourthTubeOD = double.Parse(bi.TbFourthTubeOD.Text);
-            FourthTubeLength = double.Parse(bi.TbFourthTubeLen.Text);
-            FourthTubeThk = double.Parse(bi.TbFourthTubeThk.Text);
-            FurnRCQty = int.Parse(bi.TbFurnRCQty.Text);
-            FurnRCID = double.Parse(bi.TbFurnRCID.Text);
-            FurnRCLength = double.Parse(bi.TbFurnRCLength.Text);
+            FurnQty = int.Parse(Outfrm.TbFurnQty.Text);
+            FurnID = double.Parse(Outfrm.TbFurnID.Text);
+            FurnLength = double.Parse(Outfrm.TbFurnLen.Text);
+            SecNoOfTubes = int.Parse(Outfrm.TbSecTubeNo.Text);
+            SecTubeOD = double.Parse(Outfrm.TbSecTubeOD.Text);
+            SecTubeLength = double.Parse(Outfrm.TbSecTubeLen.Text);
+            SecTubeThk = double.Parse(Outfrm.TbSecTubeThk.Text);
+            ThirdNoOfTubes = int.Parse(Outfrm.TbThirdTubeNo.Text);
+            ThirdTubeOD = double.Parse(Outfrm.TbThirdTubeOD.Text);
+            ThirdTubeLength = double.Parse(Outfrm.TbThirdTubeLen.Text);
+            ThirdTubeThk = double.Parse(Outfrm.TbThirdTubeThk.Text);
+            FourthNoOfTubes = int.Parse(Outfrm.TbFourthTubeNo.Text);
+            FourthTubeOD = double.Parse(Outfrm.TbFourthTubeOD.Text);
+            FourthTubeLength = double.Parse(Outfrm.TbFourthTubeLen.Text);
+            FourthTubeThk = double.Parse(Outfrm.TbFourthTubeThk.Text);
+            FurnRCQty = int.Parse(Outfrm.TbFurnRCQty.Text);
+            FurnRCID = double.Parse(Outfrm.TbFurnRCID.Text);
+            FurnRCLength = double.Parse(Outfrm.TbFurnRCLength.Text);
         }
 
         /// <summary>
@@ -275,34 +275,34 @@ namespace PRINOTRA
         /// </summary>
         public void ConvertSItoMKS()
         {
-            if (bj.BoilerType.ToUpper().Trim() != b.f.윊())
+            if (Input.BoilerType.ToUpper().Trim() != b.f.윊())
             {
-                InputWaterFlow = double.Parse(bi.TbWaterFlow.Text);
+                InputWaterFlow = double.Parse(Outfrm.TbWaterFlow.Text);
             }
             else
             {
-                InputStmCapacity = double.Parse(bi.TbCapacity.Text);
+                InputStmCapacity = double.Parse(Outfrm.TbCapacity.Text);
                 // Bar to kg/cm²: 10 bar / 0.9807 gives about 10.197.
-                InputStmPressure = double.Parse(bi.TbPressure.Text) / 0.9807;
+                InputStmPressure = double.Parse(Outfrm.TbPressure.Text) / 0.9807;
             }
-            FurnQty = int.Parse(bi.TbFurnQty.Text);
-            FurnID = double.Parse(bi.TbFurnID.Text);
-            FurnLength = double.Parse(bi.TbFurnLen.Text);
-            SecNoOfTubes = int.Parse(bi.TbSecTubeNo.Text);
-            SecTubeOD = double.Parse(bi.TbSecTubeOD.Text);
-            SecTubeLength = double.Parse(bi.TbSecTubeLen.Text);
-            SecTubeThk = double.Parse(bi.TbSecTubeThk.Text);
-            ThirdNoOfTubes = int.Parse(bi.TbThirdTubeNo.Text);
-            ThirdTubeOD = double.Parse(bi.TbThirdTubeOD.Text);
-            ThirdTubeLength = double.Parse(bi.TbThirdTubeLen.Text);
-            ThirdTubeThk = double.Parse(bi.TbThirdTubeThk.Text);
-            FourthNoOfTubes = int.Parse(bi.TbFourthTubeNo.Text);
-            FourthTubeOD = double.Parse(bi.TbFourthTubeOD.Text);
-            FourthTubeLength = double.Parse(bi.TbFourthTubeLen.Text);
-            FourthTubeThk = double.Parse(bi.TbFourthTubeThk.Text);
-            FurnRCQty = int.Parse(bi.TbFurnRCQty.Text);
-            FurnRCID = double.Parse(bi.TbFurnRCID.Text);
-            FurnRCLength = double.Parse(bi.TbFurnRCLength.Text);
+            FurnQty = int.Parse(Outfrm.TbFurnQty.Text);
+            FurnID = double.Parse(Outfrm.TbFurnID.Text);
+            FurnLength = double.Parse(Outfrm.TbFurnLen.Text);
+            SecNoOfTubes = int.Parse(Outfrm.TbSecTubeNo.Text);
+            SecTubeOD = double.Parse(Outfrm.TbSecTubeOD.Text);
+            SecTubeLength = double.Parse(Outfrm.TbSecTubeLen.Text);
+            SecTubeThk = double.Parse(Outfrm.TbSecTubeThk.Text);
+            ThirdNoOfTubes = int.Parse(Outfrm.TbThirdTubeNo.Text);
+            ThirdTubeOD = double.Parse(Outfrm.TbThirdTubeOD.Text);
+            ThirdTubeLength = double.Parse(Outfrm.TbThirdTubeLen.Text);
+            ThirdTubeThk = double.Parse(Outfrm.TbThirdTubeThk.Text);
+            FourthNoOfTubes = int.Parse(Outfrm.TbFourthTubeNo.Text);
+            FourthTubeOD = double.Parse(Outfrm.TbFourthTubeOD.Text);
+            FourthTubeLength = double.Parse(Outfrm.TbFourthTubeLen.Text);
+            FourthTubeThk = double.Parse(Outfrm.TbFourthTubeThk.Text);
+            FurnRCQty = int.Parse(Outfrm.TbFurnRCQty.Text);
+            FurnRCID = double.Parse(Outfrm.TbFurnRCID.Text);
+            FurnRCLength = double.Parse(Outfrm.TbFurnRCLength.Text);
         }
 
         /// <summary>
@@ -310,63 +310,63 @@ namespace PRINOTRA
         /// </summary>
         public void ConvertFPStoMKS()
         {
-            if (bj.BoilerType.ToUpper().Trim() != b.f.윊())
+            if (Input.BoilerType.ToUpper().Trim() != b.f.윊())
             {
                 // Pounds to kilograms: 22040 / 2.204 gives 10000.
-                InputWaterFlow = double.Parse(bi.TbWaterFlow.Text) / 2.204;
+                InputWaterFlow = double.Parse(Outfrm.TbWaterFlow.Text) / 2.204;
             }
             else
             {
-                InputStmCapacity = double.Parse(bi.TbCapacity.Text) / 2.204;
+                InputStmCapacity = double.Parse(Outfrm.TbCapacity.Text) / 2.204;
                 // psi to kg/cm²: 150 psi / 14.223 gives about 10.55.
-                InputStmPressure = double.Parse(bi.TbPressure.Text) / 14.223;
+                InputStmPressure = double.Parse(Outfrm.TbPressure.Text) / 14.223;
             }
-            FurnQty = int.Parse(bi.TbFurnQty.Text);
+            FurnQty = int.Parse(Outfrm.TbFurnQty.Text);
             // Diameter in inches to millimetres: 40 in × 25.4 gives 1016 mm.
-            FurnID = double.Parse(bi.TbFurnID.Text) * 25.4;
+            FurnID = double.Parse(Outfrm.TbFurnID.Text) * 25.4;
             // Length in feet to millimetres: 20 ft × 304.8 gives 6096 mm.
-            FurnLength = double.Parse(bi.TbFurnLen.Text) * 304.8;
-            SecNoOfTubes = int.Parse(bi.TbSecTubeNo.Text);
-            SecTubeOD = double.Parse(bi.TbSecTubeOD.Text) * 25.4;
-            SecTubeLength = double.Parse(bi.TbSecTubeLen.Text) * 304.8;
-            SecTubeThk = double.Parse(bi.TbSecTubeThk.Text) * 25.4;
-            ThirdNoOfTubes = int.Parse(bi.TbThirdTubeNo.Text);
-            ThirdTubeOD = double.Parse(bi.TbThirdTubeOD.Text) * 25.4;
-            ThirdTubeLength = double.Parse(bi.TbThirdTubeLen.Text) * 304.8;
-            ThirdTubeThk = double.Parse(bi.TbThirdTubeThk.Text) * 25.4;
-            FourthNoOfTubes = int.Parse(bi.TbFourthTubeNo.Text);
-            FourthTubeOD = double.Parse(bi.TbFourthTubeOD.Text) * 25.4;
-            FourthTubeLength = double.Parse(bi.TbFourthTubeLen.Text) * 304.8;
-            FourthTubeThk = double.Parse(bi.TbFourthTubeThk.Text) * 25.4;
-            FurnRCQty = int.Parse(bi.TbFurnRCQty.Text);
-            FurnRCID = double.Parse(bi.TbFurnRCID.Text) * 25.4;
-            FurnRCLength = double.Parse(bi.TbFurnRCLength.Text) * 304.8;
+            FurnLength = double.Parse(Outfrm.TbFurnLen.Text) * 304.8;
+            SecNoOfTubes = int.Parse(Outfrm.TbSecTubeNo.Text);
+            SecTubeOD = double.Parse(Outfrm.TbSecTubeOD.Text) * 25.4;
+            SecTubeLength = double.Parse(Outfrm.TbSecTubeLen.Text) * 304.8;
+            SecTubeThk = double.Parse(Outfrm.TbSecTubeThk.Text) * 25.4;
+            ThirdNoOfTubes = int.Parse(Outfrm.TbThirdTubeNo.Text);
+            ThirdTubeOD = double.Parse(Outfrm.TbThirdTubeOD.Text) * 25.4;
+            ThirdTubeLength = double.Parse(Outfrm.TbThirdTubeLen.Text) * 304.8;
+            ThirdTubeThk = double.Parse(Outfrm.TbThirdTubeThk.Text) * 25.4;
+            FourthNoOfTubes = int.Parse(Outfrm.TbFourthTubeNo.Text);
+            FourthTubeOD = double.Parse(Outfrm.TbFourthTubeOD.Text) * 25.4;
+            FourthTubeLength = double.Parse(Outfrm.TbFourthTubeLen.Text) * 304.8;
+            FourthTubeThk = double.Parse(Outfrm.TbFourthTubeThk.Text) * 25.4;
+            FurnRCQty = int.Parse(Outfrm.TbFurnRCQty.Text);
+            FurnRCID = double.Parse(Outfrm.TbFurnRCID.Text) * 25.4;
+            FurnRCLength = double.Parse(Outfrm.TbFurnRCLength.Text) * 304.8;
         }
 
         /// <summary>
-        /// Parses the economiser and fin text boxes from bi.edf unchanged; the results stay in this
+        /// Parses the economiser and fin text boxes from Outfrm.edf unchanged; the results stay in this
         /// object's fields until TubeHT copies them.
         /// </summary>
         public void EconConvertMKStoMKS()
         {
-            InputWaterInletTemp = double.Parse(bi.edf.TbWaterInletTemp.Text);
-            EconTubeOD = double.Parse(bi.edf.TbTubeOD.Text);
-            EconTubeThk = double.Parse(bi.edf.TbTubeThk.Text);
-            EconSt = double.Parse(bi.edf.TbSt.Text);
-            EconSl = double.Parse(bi.edf.TbSl.Text);
-            EconTubeLength = double.Parse(bi.edf.TbTubeLength.Text);
-            EconNoOfTubesWide = int.Parse(bi.edf.TbNoWide.Text);
-            EconNoOfRowsDeep = int.Parse(bi.edf.TbNoDeep.Text);
-            EconNoOfWaterPassesCounter = int.Parse(bi.edf.TbNoOfWaterPassesCounter.Text);
-            EconNoOfWaterPassesParallel = int.Parse(bi.edf.TbNoOfWaterPassesParallel.Text);
-            EconDuctWidth = double.Parse(bi.edf.TbDuctWidth.Text);
-            EconDuctLength = double.Parse(bi.edf.TbDuctLength.Text);
-            InputFinHeight = double.Parse(bi.edf.TbFinHeight.Text);
-            InputFinThk = double.Parse(bi.edf.TbFinThk.Text);
-            InputFinDensity = double.Parse(bi.edf.TbFinDensity.Text);
-            InputFinRootOD = double.Parse(bi.edf.TbFinRootOD.Text);
-            InputFinUnitArea = double.Parse(bi.edf.TbFinUnitArea.Text);
-            InputFinSerrationWidth = double.Parse(bi.edf.TbSerrationWidth.Text);
+            InputWaterInletTemp = double.Parse(Outfrm.edf.TbWaterInletTemp.Text);
+            EconTubeOD = double.Parse(Outfrm.edf.TbTubeOD.Text);
+            EconTubeThk = double.Parse(Outfrm.edf.TbTubeThk.Text);
+            EconSt = double.Parse(Outfrm.edf.TbSt.Text);
+            EconSl = double.Parse(Outfrm.edf.TbSl.Text);
+            EconTubeLength = double.Parse(Outfrm.edf.TbTubeLength.Text);
+            EconNoOfTubesWide = int.Parse(Outfrm.edf.TbNoWide.Text);
+            EconNoOfRowsDeep = int.Parse(Outfrm.edf.TbNoDeep.Text);
+            EconNoOfWaterPassesCounter = int.Parse(Outfrm.edf.TbNoOfWaterPassesCounter.Text);
+            EconNoOfWaterPassesParallel = int.Parse(Outfrm.edf.TbNoOfWaterPassesParallel.Text);
+            EconDuctWidth = double.Parse(Outfrm.edf.TbDuctWidth.Text);
+            EconDuctLength = double.Parse(Outfrm.edf.TbDuctLength.Text);
+            InputFinHeight = double.Parse(Outfrm.edf.TbFinHeight.Text);
+            InputFinThk = double.Parse(Outfrm.edf.TbFinThk.Text);
+            InputFinDensity = double.Parse(Outfrm.edf.TbFinDensity.Text);
+            InputFinRootOD = double.Parse(Outfrm.edf.TbFinRootOD.Text);
+            InputFinUnitArea = double.Parse(Outfrm.edf.TbFinUnitArea.Text);
+            InputFinSerrationWidth = double.Parse(Outfrm.edf.TbSerrationWidth.Text);
         }
 
         /// <summary>
@@ -375,24 +375,24 @@ namespace PRINOTRA
         /// </summary>
         public void EconConvertSItoMKS()
         {
-            InputWaterInletTemp = double.Parse(bi.edf.TbWaterInletTemp.Text);
-            EconTubeOD = double.Parse(bi.edf.TbTubeOD.Text);
-            EconTubeThk = double.Parse(bi.edf.TbTubeThk.Text);
-            EconSt = double.Parse(bi.edf.TbSt.Text);
-            EconSl = double.Parse(bi.edf.TbSl.Text);
-            EconTubeLength = double.Parse(bi.edf.TbTubeLength.Text);
-            EconNoOfTubesWide = int.Parse(bi.edf.TbNoWide.Text);
-            EconNoOfRowsDeep = int.Parse(bi.edf.TbNoDeep.Text);
-            EconNoOfWaterPassesCounter = int.Parse(bi.edf.TbNoOfWaterPassesCounter.Text);
-            EconNoOfWaterPassesParallel = int.Parse(bi.edf.TbNoOfWaterPassesParallel.Text);
-            EconDuctWidth = double.Parse(bi.edf.TbDuctWidth.Text);
-            EconDuctLength = double.Parse(bi.edf.TbDuctLength.Text);
-            InputFinHeight = double.Parse(bi.edf.TbFinHeight.Text);
-            InputFinThk = double.Parse(bi.edf.TbFinThk.Text);
-            InputFinDensity = double.Parse(bi.edf.TbFinDensity.Text);
-            InputFinRootOD = double.Parse(bi.edf.TbFinRootOD.Text);
-            InputFinUnitArea = double.Parse(bi.edf.TbFinUnitArea.Text);
-            InputFinSerrationWidth = double.Parse(bi.edf.TbSerrationWidth.Text);
+            InputWaterInletTemp = double.Parse(Outfrm.edf.TbWaterInletTemp.Text);
+            EconTubeOD = double.Parse(Outfrm.edf.TbTubeOD.Text);
+            EconTubeThk = double.Parse(Outfrm.edf.TbTubeThk.Text);
+            EconSt = double.Parse(Outfrm.edf.TbSt.Text);
+            EconSl = double.Parse(Outfrm.edf.TbSl.Text);
+            EconTubeLength = double.Parse(Outfrm.edf.TbTubeLength.Text);
+            EconNoOfTubesWide = int.Parse(Outfrm.edf.TbNoWide.Text);
+            EconNoOfRowsDeep = int.Parse(Outfrm.edf.TbNoDeep.Text);
+            EconNoOfWaterPassesCounter = int.Parse(Outfrm.edf.TbNoOfWaterPassesCounter.Text);
+            EconNoOfWaterPassesParallel = int.Parse(Outfrm.edf.TbNoOfWaterPassesParallel.Text);
+            EconDuctWidth = double.Parse(Outfrm.edf.TbDuctWidth.Text);
+            EconDuctLength = double.Parse(Outfrm.edf.TbDuctLength.Text);
+            InputFinHeight = double.Parse(Outfrm.edf.TbFinHeight.Text);
+            InputFinThk = double.Parse(Outfrm.edf.TbFinThk.Text);
+            InputFinDensity = double.Parse(Outfrm.edf.TbFinDensity.Text);
+            InputFinRootOD = double.Parse(Outfrm.edf.TbFinRootOD.Text);
+            InputFinUnitArea = double.Parse(Outfrm.edf.TbFinUnitArea.Text);
+            InputFinSerrationWidth = double.Parse(Outfrm.edf.TbSerrationWidth.Text);
         }
 
         /// <summary>
@@ -402,59 +402,59 @@ namespace PRINOTRA
         public void EconConvertFPStoMKS()
         {
             // °F to °C: (212 − 32) / 1.8 gives 100.
-            InputWaterInletTemp = (double.Parse(bi.edf.TbWaterInletTemp.Text) - 32) / 1.8;
-            EconTubeOD = double.Parse(bi.edf.TbTubeOD.Text) * 25.4;
-            EconTubeThk = double.Parse(bi.edf.TbTubeThk.Text) * 25.4;
+            InputWaterInletTemp = (double.Parse(Outfrm.edf.TbWaterInletTemp.Text) - 32) / 1.8;
+            EconTubeOD = double.Parse(Outfrm.edf.TbTubeOD.Text) * 25.4;
+            EconTubeThk = double.Parse(Outfrm.edf.TbTubeThk.Text) * 25.4;
             // St and Sl come in inches like the tube sizes, while tube length and duct sizes below
             // come in feet.
-            EconSt = double.Parse(bi.edf.TbSt.Text) * 25.4;
-            EconSl = double.Parse(bi.edf.TbSl.Text) * 25.4;
-            EconTubeLength = double.Parse(bi.edf.TbTubeLength.Text) * 304.8;
-            EconNoOfTubesWide = int.Parse(bi.edf.TbNoWide.Text);
-            EconNoOfRowsDeep = int.Parse(bi.edf.TbNoDeep.Text);
-            EconNoOfWaterPassesCounter = int.Parse(bi.edf.TbNoOfWaterPassesCounter.Text);
-            EconNoOfWaterPassesParallel = int.Parse(bi.edf.TbNoOfWaterPassesParallel.Text);
-            EconDuctWidth = double.Parse(bi.edf.TbDuctWidth.Text) * 304.8;
-            EconDuctLength = double.Parse(bi.edf.TbDuctLength.Text) * 304.8;
-            InputFinHeight = double.Parse(bi.edf.TbFinHeight.Text) * 25.4;
-            InputFinThk = double.Parse(bi.edf.TbFinThk.Text) * 25.4;
+            EconSt = double.Parse(Outfrm.edf.TbSt.Text) * 25.4;
+            EconSl = double.Parse(Outfrm.edf.TbSl.Text) * 25.4;
+            EconTubeLength = double.Parse(Outfrm.edf.TbTubeLength.Text) * 304.8;
+            EconNoOfTubesWide = int.Parse(Outfrm.edf.TbNoWide.Text);
+            EconNoOfRowsDeep = int.Parse(Outfrm.edf.TbNoDeep.Text);
+            EconNoOfWaterPassesCounter = int.Parse(Outfrm.edf.TbNoOfWaterPassesCounter.Text);
+            EconNoOfWaterPassesParallel = int.Parse(Outfrm.edf.TbNoOfWaterPassesParallel.Text);
+            EconDuctWidth = double.Parse(Outfrm.edf.TbDuctWidth.Text) * 304.8;
+            EconDuctLength = double.Parse(Outfrm.edf.TbDuctLength.Text) * 304.8;
+            InputFinHeight = double.Parse(Outfrm.edf.TbFinHeight.Text) * 25.4;
+            InputFinThk = double.Parse(Outfrm.edf.TbFinThk.Text) * 25.4;
             // Fins per inch to fins per metre: 5 / 0.0254 gives about 196.9.
-            InputFinDensity = double.Parse(bi.edf.TbFinDensity.Text) / 0.0254;
-            InputFinRootOD = double.Parse(bi.edf.TbFinRootOD.Text) * 25.4;
+            InputFinDensity = double.Parse(Outfrm.edf.TbFinDensity.Text) / 0.0254;
+            InputFinRootOD = double.Parse(Outfrm.edf.TbFinRootOD.Text) * 25.4;
             // Divides by 3.281, the number of feet in a metre; for example 10 becomes about 3.05.
-            InputFinUnitArea = double.Parse(bi.edf.TbFinUnitArea.Text) / 3.281;
-            InputFinSerrationWidth = double.Parse(bi.edf.TbSerrationWidth.Text) * 25.4;
+            InputFinUnitArea = double.Parse(Outfrm.edf.TbFinUnitArea.Text) / 3.281;
+            InputFinSerrationWidth = double.Parse(Outfrm.edf.TbSerrationWidth.Text) * 25.4;
         }
 
         /// <summary>
-        /// Pushes the converted economiser values into the Economiser (bk), and the water
+        /// Pushes the converted economiser values into the Economiser (Econ), and the water
         /// temperature, fin type and fin sizes into InputData; it runs only when HeatRecovery is
         /// YES and only after an Econ conversion.
         /// </summary>
         private void TubeHT()
         {
             System.Console.WriteLine("TubeHT");
-            bj.WaterInletTemp = InputWaterInletTemp;
+            Input.WaterInletTemp = InputWaterInletTemp;
             // Fin type is copied as typed, while the pitch type below is upper-cased.
-            bj.FinType = bi.edf.CbFinType.Text;
-            bk.TubeOD = EconTubeOD;
-            bk.TubeThk = EconTubeThk;
-            bk.St = EconSt;
-            bk.Sl = EconSl;
-            bk.TubeLength = EconTubeLength;
-            bk.NoOfTubesWide = EconNoOfTubesWide;
-            bk.NoOfRowsDeep = EconNoOfRowsDeep;
-            bk.NoOfWaterPassesCounter = EconNoOfWaterPassesCounter;
-            bk.NoOfWaterPassesParallel = EconNoOfWaterPassesParallel;
-            bk.DuctWidth = EconDuctWidth;
-            bk.DuctLength = EconDuctLength;
-            bk.PitchType = bi.edf.CbPitchType.Text.ToUpper();
-            bj.FinHeight = InputFinHeight;
-            bj.FinThk = InputFinThk;
-            bj.FinDensity = InputFinDensity;
-            bj.FinRootOD = InputFinRootOD;
-            bj.FinUnitArea = InputFinUnitArea;
-            bj.FinSerrationWidth = InputFinSerrationWidth;
+            Input.FinType = Outfrm.edf.CbFinType.Text;
+            Econ.TubeOD = EconTubeOD;
+            Econ.TubeThk = EconTubeThk;
+            Econ.St = EconSt;
+            Econ.Sl = EconSl;
+            Econ.TubeLength = EconTubeLength;
+            Econ.NoOfTubesWide = EconNoOfTubesWide;
+            Econ.NoOfRowsDeep = EconNoOfRowsDeep;
+            Econ.NoOfWaterPassesCounter = EconNoOfWaterPassesCounter;
+            Econ.NoOfWaterPassesParallel = EconNoOfWaterPassesParallel;
+            Econ.DuctWidth = EconDuctWidth;
+            Econ.DuctLength = EconDuctLength;
+            Econ.PitchType = Outfrm.edf.CbPitchType.Text.ToUpper();
+            Input.FinHeight = InputFinHeight;
+            Input.FinThk = InputFinThk;
+            Input.FinDensity = InputFinDensity;
+            Input.FinRootOD = InputFinRootOD;
+            Input.FinUnitArea = InputFinUnitArea;
+            Input.FinSerrationWidth = InputFinSerrationWidth;
         }
 
         #endregion
@@ -466,7 +466,7 @@ namespace PRINOTRA
         /// </summary>
         private string UnitsCase()
         {
-            return bj.Units == b.f.읉() ? "METRIC-MKS" : bj.Units == b.f.윓() ? "SI" : bj.Units == b.f.읖() ? "FPS" : bj.Units;
+            return Input.Units == b.f.읉() ? "METRIC-MKS" : Input.Units == b.f.윓() ? "SI" : Input.Units == b.f.읖() ? "FPS" : Input.Units;
         }
 
         /// <summary>
@@ -481,27 +481,27 @@ namespace PRINOTRA
             {
                 case "METRIC-MKS":
                     ConvertMKStoMKSWG();
-                    if (bj.HeatRecovery.ToUpper().Trim() == b.f.읯())
+                    if (Input.HeatRecovery.ToUpper().Trim() == b.f.읯())
                     {
                         EconConvertMKStoMKSWG();
                     }
                     break;
                 case "SI":
                     ConvertSItoMKSWG();
-                    if (bj.HeatRecovery.ToUpper().Trim() == b.f.읯())
+                    if (Input.HeatRecovery.ToUpper().Trim() == b.f.읯())
                     {
                         EconConvertSItoMKSWG();
                     }
                     break;
                 case "FPS":
                     ConvertFPStoMKSWG();
-                    if (bj.HeatRecovery.ToUpper().Trim() == b.f.읯())
+                    if (Input.HeatRecovery.ToUpper().Trim() == b.f.읯())
                     {
                         EconConvertFPStoMKSWG();
                     }
                     break;
             }
-            if (bj.HeatRecovery.ToUpper().Trim() == b.f.읯())
+            if (Input.HeatRecovery.ToUpper().Trim() == b.f.읯())
             {
                 TubeHTWG();
             }
@@ -514,8 +514,8 @@ namespace PRINOTRA
         /// </summary>
         public void GeneralInputWG()
         {
-            bj.TwistedTapeHTFactorHRFTB = double.Parse(OutfrmWG.TbTwistedTapeHTFactorHRFTB.Text);
-            bj.TwistedTapeDLFactorHRFTB = double.Parse(OutfrmWG.TbTwistedTapeDLFactorHRFTB.Text);
+            Input.TwistedTapeHTFactorHRFTB = double.Parse(OutfrmWG.TbTwistedTapeHTFactorHRFTB.Text);
+            Input.TwistedTapeDLFactorHRFTB = double.Parse(OutfrmWG.TbTwistedTapeDLFactorHRFTB.Text);
         }
 
         /// <summary>
@@ -524,7 +524,7 @@ namespace PRINOTRA
         /// </summary>
         public void ConvertMKStoMKSWG()
         {
-            if (bj.BoilerType.ToUpper().Trim() != b.f.윊())
+            if (Input.BoilerType.ToUpper().Trim() != b.f.윊())
             {
                 InputWaterOutletTemp = double.Parse(OutfrmWG.TbWaterOutletTemp.Text);
             }
@@ -545,7 +545,7 @@ namespace PRINOTRA
         /// </summary>
         public void ConvertSItoMKSWG()
         {
-            if (bj.BoilerType.ToUpper().Trim() != b.f.윊())
+            if (Input.BoilerType.ToUpper().Trim() != b.f.윊())
             {
                 InputWaterOutletTemp = double.Parse(OutfrmWG.TbWaterOutletTemp.Text);
             }
@@ -567,7 +567,7 @@ namespace PRINOTRA
         /// </summary>
         public void ConvertFPStoMKSWG()
         {
-            if (bj.BoilerType.ToUpper().Trim() != b.f.윊())
+            if (Input.BoilerType.ToUpper().Trim() != b.f.윊())
             {
                 InputWaterOutletTemp = (double.Parse(OutfrmWG.TbWaterOutletTemp.Text) - 32) / 1.8;
             }
@@ -591,19 +591,19 @@ namespace PRINOTRA
         /// </summary>
         public void GetGasFlow()
         {
-            System.Console.WriteLine("GasNormalDensity: " + bj.GasNormalDensity.ToString());
+            System.Console.WriteLine("GasNormalDensity: " + Input.GasNormalDensity.ToString());
             System.Console.WriteLine("InputGasFlow         : " + OutfrmWG.TbGasFlow.Text);
-            System.Console.WriteLine("Units                : " + bj.Units);
-            System.Console.WriteLine("GasFlowUnitsIndex    : " + bj.GasFlowUnitsIndex.ToString());
+            System.Console.WriteLine("Units                : " + Input.Units);
+            System.Console.WriteLine("GasFlowUnitsIndex    : " + Input.GasFlowUnitsIndex.ToString());
 
             // Here Units is trimmed and upper-cased before the compare, and MKS and SI share one
             // branch.
-            if (bj.Units.Trim().ToUpper() == b.f.읉() || bj.Units.Trim().ToUpper() == b.f.윓())
+            if (Input.Units.Trim().ToUpper() == b.f.읉() || Input.Units.Trim().ToUpper() == b.f.윓())
             {
-                if (bj.GasFlowUnitsIndex == 0)
+                if (Input.GasFlowUnitsIndex == 0)
                 {
                     // Normal volume times normal density: 1000 × 1.3 gives 1300.
-                    InputGasFlow = double.Parse(OutfrmWG.TbGasFlow.Text) * bj.GasNormalDensity;
+                    InputGasFlow = double.Parse(OutfrmWG.TbGasFlow.Text) * Input.GasNormalDensity;
                 }
                 else
                 {
@@ -612,12 +612,12 @@ namespace PRINOTRA
             }
             else
             {
-                if (bj.GasFlowUnitsIndex == 0)
+                if (Input.GasFlowUnitsIndex == 0)
                 {
                     // Dividing by 35.3 turns cubic feet into cubic metres and ×60 scales a
                     // per-minute rate to per hour, with the 1.056 divisor in between; 10000 gives
                     // about 16096 before the density factor.
-                    InputGasFlow = double.Parse(OutfrmWG.TbGasFlow.Text) / 35.3 / 1.056 * 60.0 * bj.GasNormalDensity;
+                    InputGasFlow = double.Parse(OutfrmWG.TbGasFlow.Text) / 35.3 / 1.056 * 60.0 * Input.GasNormalDensity;
                 }
                 else
                 {
@@ -706,32 +706,32 @@ namespace PRINOTRA
         }
 
         /// <summary>
-        /// Copies the converted economiser values into EconomiserWG (bl) and the fin and water data
+        /// Copies the converted economiser values into EconomiserWG (EconWG) and the fin and water data
         /// into InputData; it runs only after an Econ WG conversion when HeatRecovery is YES.
         /// </summary>
         private void TubeHTWG()
         {
             System.Console.WriteLine("TubeHT");
-            bj.WaterInletTemp = InputWaterInletTemp;
-            bj.FinType = OutfrmWG.edf.CbFinType.Text;
-            bl.TubeOD = EconTubeOD;
-            bl.TubeThk = EconTubeThk;
-            bl.St = EconSt;
-            bl.Sl = EconSl;
-            bl.TubeLength = EconTubeLength;
-            bl.NoOfTubesWide = EconNoOfTubesWide;
-            bl.NoOfRowsDeep = EconNoOfRowsDeep;
-            bl.NoOfWaterPassesCounter = EconNoOfWaterPassesCounter;
-            bl.NoOfWaterPassesParallel = EconNoOfWaterPassesParallel;
-            bl.DuctWidth = EconDuctWidth;
-            bl.DuctLength = EconDuctLength;
-            bl.PitchType = OutfrmWG.edf.CbPitchType.Text.ToUpper();
-            bj.FinHeight = InputFinHeight;
-            bj.FinThk = InputFinThk;
-            bj.FinDensity = InputFinDensity;
-            bj.FinRootOD = InputFinRootOD;
-            bj.FinUnitArea = InputFinUnitArea;
-            bj.FinSerrationWidth = InputFinSerrationWidth;
+            Input.WaterInletTemp = InputWaterInletTemp;
+            Input.FinType = OutfrmWG.edf.CbFinType.Text;
+            EconWG.TubeOD = EconTubeOD;
+            EconWG.TubeThk = EconTubeThk;
+            EconWG.St = EconSt;
+            EconWG.Sl = EconSl;
+            EconWG.TubeLength = EconTubeLength;
+            EconWG.NoOfTubesWide = EconNoOfTubesWide;
+            EconWG.NoOfRowsDeep = EconNoOfRowsDeep;
+            EconWG.NoOfWaterPassesCounter = EconNoOfWaterPassesCounter;
+            EconWG.NoOfWaterPassesParallel = EconNoOfWaterPassesParallel;
+            EconWG.DuctWidth = EconDuctWidth;
+            EconWG.DuctLength = EconDuctLength;
+            EconWG.PitchType = OutfrmWG.edf.CbPitchType.Text.ToUpper();
+            Input.FinHeight = InputFinHeight;
+            Input.FinThk = InputFinThk;
+            Input.FinDensity = InputFinDensity;
+            Input.FinRootOD = InputFinRootOD;
+            Input.FinUnitArea = InputFinUnitArea;
+            Input.FinSerrationWidth = InputFinSerrationWidth;
         }
 
         #endregion
