@@ -1033,11 +1033,11 @@ namespace PRINOTRA
 				//To Write Console
 				Console.WriteLine("GetBoilerCodeData: Primary : " + root.Name);
 				//Get Child Node Count
-				int I = root.ChildNodes.Count;
+				int RtRowsCount = root.ChildNodes.Count;
 				//To Write Console
-				Console.WriteLine("GetBoilerCodeData: Count : " + I.ToString());
+				Console.WriteLine("GetBoilerCodeData: Count : " + RtRowsCount.ToString());
 				//Declare BoilerCodeData
-				BoilerCodeData1 = new string[I,6] ;
+				BoilerCodeData1 = new string[RtRowsCount,6] ;
 				
 				// One row per root child node, in document order.
 				int iCount = 0;
@@ -1074,7 +1074,7 @@ namespace PRINOTRA
 					//Increment i for 
 					iCount = iCount+1;
 				}
-				if(I > 2) Console.WriteLine("GetBoilerCodeData: Read values Shell x3: " + BoilerCodeData1[2,3]);
+				if(RtRowsCount > 2) Console.WriteLine("GetBoilerCodeData: Read values Shell x3: " + BoilerCodeData1[2,3]);
 			}
 			catch(XmlException caught)
 			{
