@@ -394,13 +394,12 @@ namespace PRINOTRA
             h = NuGas * gas.Conductivity / (TubeID / 1000);
             
             double tss = 3.14 * TubeID * TubeLength * NoOfTubes / 1000000.0;
-            double sl = tss;
             
             double qc = h * tss * (Tgm - TubeSkinTemp);
             
             // Radiant flux from the CO2 and H2O terms over the same bore surface as the convective
             // flux.
-            double qrad = (Ql + qr) * 0.86 * sl;
+            double qrad = (Ql + qr) * 0.86 * tss;
             
             TubeClean = qrad + qc;
             
@@ -413,14 +412,13 @@ namespace PRINOTRA
             double pc = HL.Comb.CO2ByVol / 100;
             double pw1 = HL.Comb.H2OByVol / 100;
             double Ts = Tg2;
-            double psk = TubeSkinTemp;
             double M1 = (0.8 + 1.6 * pw1) * (1 - 0.38 * (Ts + 273) / 1000) * (pw1 + pc) / Math.Pow((pw1 + pc) * tp, 0.5);
 
             double vareps = 0.9 * (1 - Math.Exp(-M1 * tp));
             
             // Celsius to Rankine, for the radiation coefficient below.
             double TsR = Ts * 1.8 + 32 + 460;
-            double TskR = psk * 1.8 + 32 + 460;
+            double TskR = TubeSkinTemp * 1.8 + 32 + 460;
             double CR;
             // CR divides the fourth-power difference by the linear one; equal gas and skin
             // temperatures would make this zero over zero.
