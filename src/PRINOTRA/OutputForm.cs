@@ -376,7 +376,7 @@ namespace PRINOTRA
 			for (int i = 0; i <  lblList.Count; i++)	//to display values of the labels on the form
 			{
 				double LVValue;
-				bool resu =  Double.TryParse(lblList[i].Text.ToString(),out LVValue) ;
+				bool resu =  Double.TryParse(lblList[i].Text,out LVValue) ;
 				string LbName = lblList[i].Name;
 				lblList[i].ForeColor = Color.DarkBlue;
 
@@ -975,7 +975,7 @@ namespace PRINOTRA
 		      	 // Accepts digits (ASCII 48 to 57), comma 44, period 46, colon 58, semicolon 59
 		      	 // and backspace 8; every other key, minus sign included, is rejected. For example
 		      	 // '7' (55) passes and 'e' (101) does not.
-		      	 int ascii = (int)ch;  //Get the ASCII code for the character
+		      	 int ascii = ch;  //Get the ASCII code for the character
 				if ((ascii < 48 || ascii > 57) && ascii != 44 && ascii != 46 && ascii != 58 && ascii != 59 && ascii != 8)
 		        	return false;
 		    else
