@@ -250,17 +250,17 @@ namespace PRINOTRA
     /// </summary>
     private void GBSelectCodeGUI()
     {
-      Int32 globalx = 10, globaly = 20, x = 0, yset = 0, xsize1 = 70, xsize2 = 60, ysize1 = 20;
+      Int32 globalx = 10, globaly = 20, yoffset = 0, xoffset = 0, xsize1 = 70, xsize2 = 60, ysize1 = 20;
       GbSelectCode = new GroupBox();
       GbSelectCode.Location = new System.Drawing.Point(220, 10);
       GbSelectCode.Size = new System.Drawing.Size(250, 50);
       GbSelectCode.TabStop = false;
-      AddGBLabel(LblSelectCode, new System.Drawing.Point(globalx + yset , globaly + x), new System.Drawing.Size(xsize1, ysize1), GbSelectCode, PRINOTRAConst.MechDesignFormLblSelectCode);
+      AddGBLabel(LblSelectCode, new System.Drawing.Point(globalx + xoffset , globaly + yoffset), new System.Drawing.Size(xsize1, ysize1), GbSelectCode, PRINOTRAConst.MechDesignFormLblSelectCode);
       // The combo box starts empty. The selection handler attached below must be in place before
       // GetBoilerCodeData sets SelectedIndex to 0, or the first code's coefficients would never be
       // loaded.
-      AddGBComboBoxEmpty(CbSelectCode, new System.Drawing.Point(globalx + yset + 80, globaly + x), new System.Drawing.Size(xsize2, ysize1), 0, GbSelectCode, PRINOTRAConst.BlankName);
-      AddGbButton(BtAddCode, new System.Drawing.Point(globalx + yset + 150, globaly + x), new System.Drawing.Size(xsize1, ysize1), GbSelectCode, PRINOTRAConst.BtEditBoilerCodeDetails);
+      AddGBComboBoxEmpty(CbSelectCode, new System.Drawing.Point(globalx + xoffset + 80, globaly + yoffset), new System.Drawing.Size(xsize2, ysize1), 0, GbSelectCode, PRINOTRAConst.BlankName);
+      AddGbButton(BtAddCode, new System.Drawing.Point(globalx + xoffset + 150, globaly + yoffset), new System.Drawing.Size(xsize1, ysize1), GbSelectCode, PRINOTRAConst.BtEditBoilerCodeDetails);
 
       // When an item is selected in the Input form's combobox this event indexChange occurs
       CbSelectCode.SelectedIndexChanged += new EventHandler(this.PublishBoilerCodeValues);
@@ -273,10 +273,10 @@ namespace PRINOTRA
     // Create Group Box for Shell Thickness Computations
     private void GBShellThickGUI()
     {
-      // Rows are placed at y = n × globaly + x. With globaly 20 and x = −35, row 5 lands at 65 and
+      // Rows are placed at y = n × globaly + yoffset. With globaly 20 and yoffset = −35, row 5 lands at 65 and
       // the result row 15 at 275 after its extra 10 pixels. Captions sit at x 10 and values at x
       // 125.
-      Int32 globalx = 10, globaly = 20, x = 0, yset = 0, xsize1 = 100, xsize2 = 50, ysize1 = 20;
+      Int32 globalx = 10, globaly = 20, yoffset = 0, xoffset = 0, xsize1 = 100, xsize2 = 50, ysize1 = 20;
       GbShellThick = new GroupBox();
       GbShellThick.Location = new System.Drawing.Point(10, 90);
       GbShellThick.Size = new System.Drawing.Size(195, 305);
@@ -284,48 +284,48 @@ namespace PRINOTRA
       GbShellThick.Text = PRINOTRAConst.FormMechDesigShellExIntPressure;
       oLocal.TabMechDesign.Controls.Add(GbShellThick);
 
-      x = -35;
-      AddGBLabel(LblShellx1, new System.Drawing.Point(globalx + yset, 5 * globaly + x), new System.Drawing.Size(xsize1, ysize1), GbShellThick, PRINOTRAConst.LblLimaConst);
-      AddGBLabel(LblShellx2, new System.Drawing.Point(globalx + yset, 6 * globaly + x), new System.Drawing.Size(xsize1, ysize1), GbShellThick, PRINOTRAConst.LblLimbConst);
-      AddGBLabel(LblShellx3, new System.Drawing.Point(globalx + yset, 7 * globaly + x), new System.Drawing.Size(xsize1, ysize1), GbShellThick, PRINOTRAConst.LblLimcConst);
-      AddGBLabel(LblShellx4, new System.Drawing.Point(globalx + yset, 8 * globaly + x), new System.Drawing.Size(xsize1, ysize1), GbShellThick, PRINOTRAConst.LblLimdConst);
+      yoffset = -35;
+      AddGBLabel(LblShellx1, new System.Drawing.Point(globalx + xoffset, 5 * globaly + yoffset), new System.Drawing.Size(xsize1, ysize1), GbShellThick, PRINOTRAConst.LblLimaConst);
+      AddGBLabel(LblShellx2, new System.Drawing.Point(globalx + xoffset, 6 * globaly + yoffset), new System.Drawing.Size(xsize1, ysize1), GbShellThick, PRINOTRAConst.LblLimbConst);
+      AddGBLabel(LblShellx3, new System.Drawing.Point(globalx + xoffset, 7 * globaly + yoffset), new System.Drawing.Size(xsize1, ysize1), GbShellThick, PRINOTRAConst.LblLimcConst);
+      AddGBLabel(LblShellx4, new System.Drawing.Point(globalx + xoffset, 8 * globaly + yoffset), new System.Drawing.Size(xsize1, ysize1), GbShellThick, PRINOTRAConst.LblLimdConst);
 
-      AddGBLabel(LblShellIR, new System.Drawing.Point(globalx + yset, 10 * globaly + x), new System.Drawing.Size(xsize1, ysize1), GbShellThick, PRINOTRAConst.LblLimR);
-      AddGBLabel(LblShellThickness, new System.Drawing.Point(globalx + yset, 11 * globaly + x), new System.Drawing.Size(xsize1, ysize1), GbShellThick, PRINOTRAConst.LblLimt);
-      AddGBLabel(LblShellCorrosionAllowance, new System.Drawing.Point(globalx + yset, 12 * globaly + x), new System.Drawing.Size(xsize1, ysize1), GbShellThick, PRINOTRAConst.LblLimc);
-      AddGBLabel(LblShellPermissibleStress, new System.Drawing.Point(globalx + yset, 13 * globaly + x), new System.Drawing.Size(xsize1, ysize1), GbShellThick, PRINOTRAConst.MechDesignFormLblShellPermissibleStress);
-      AddGBLabel(LblShellLigament, new System.Drawing.Point(globalx + yset, 14 * globaly + x), new System.Drawing.Size(xsize1, ysize1), GbShellThick, PRINOTRAConst.MechDesignFormLblShellLigament);
-      AddGBLabel(LblShellMaxWP, new System.Drawing.Point(globalx + yset, 15 * globaly + x + 10), new System.Drawing.Size(xsize1 + 10, ysize1), GbShellThick, PRINOTRAConst.MechDesignFormShellMaxWP);
+      AddGBLabel(LblShellIR, new System.Drawing.Point(globalx + xoffset, 10 * globaly + yoffset), new System.Drawing.Size(xsize1, ysize1), GbShellThick, PRINOTRAConst.LblLimR);
+      AddGBLabel(LblShellThickness, new System.Drawing.Point(globalx + xoffset, 11 * globaly + yoffset), new System.Drawing.Size(xsize1, ysize1), GbShellThick, PRINOTRAConst.LblLimt);
+      AddGBLabel(LblShellCorrosionAllowance, new System.Drawing.Point(globalx + xoffset, 12 * globaly + yoffset), new System.Drawing.Size(xsize1, ysize1), GbShellThick, PRINOTRAConst.LblLimc);
+      AddGBLabel(LblShellPermissibleStress, new System.Drawing.Point(globalx + xoffset, 13 * globaly + yoffset), new System.Drawing.Size(xsize1, ysize1), GbShellThick, PRINOTRAConst.MechDesignFormLblShellPermissibleStress);
+      AddGBLabel(LblShellLigament, new System.Drawing.Point(globalx + xoffset, 14 * globaly + yoffset), new System.Drawing.Size(xsize1, ysize1), GbShellThick, PRINOTRAConst.MechDesignFormLblShellLigament);
+      AddGBLabel(LblShellMaxWP, new System.Drawing.Point(globalx + xoffset, 15 * globaly + yoffset + 10), new System.Drawing.Size(xsize1 + 10, ysize1), GbShellThick, PRINOTRAConst.MechDesignFormShellMaxWP);
 
       globalx = 125;
       // The coefficient fields already hold the first code's values here, so AddGBLabelVal formats
       // them on first display.
-      AddGBLabelVal(LblShellx1Val, new System.Drawing.Point(globalx + yset, 5 * globaly + x), new System.Drawing.Size(xsize2, ysize1), GbShellThick, Shellx1);
-      AddGBLabelVal(LblShellx2Val, new System.Drawing.Point(globalx + yset, 6 * globaly + x), new System.Drawing.Size(xsize2, ysize1), GbShellThick, Shellx2);
-      AddGBLabelVal(LblShellx3Val, new System.Drawing.Point(globalx + yset, 7 * globaly + x), new System.Drawing.Size(xsize2, ysize1), GbShellThick, Shellx3);
-      AddGBLabelVal(LblShellx4Val, new System.Drawing.Point(globalx + yset, 8 * globaly + x), new System.Drawing.Size(xsize2, ysize1), GbShellThick, Shellx4);
+      AddGBLabelVal(LblShellx1Val, new System.Drawing.Point(globalx + xoffset, 5 * globaly + yoffset), new System.Drawing.Size(xsize2, ysize1), GbShellThick, Shellx1);
+      AddGBLabelVal(LblShellx2Val, new System.Drawing.Point(globalx + xoffset, 6 * globaly + yoffset), new System.Drawing.Size(xsize2, ysize1), GbShellThick, Shellx2);
+      AddGBLabelVal(LblShellx3Val, new System.Drawing.Point(globalx + xoffset, 7 * globaly + yoffset), new System.Drawing.Size(xsize2, ysize1), GbShellThick, Shellx3);
+      AddGBLabelVal(LblShellx4Val, new System.Drawing.Point(globalx + xoffset, 8 * globaly + yoffset), new System.Drawing.Size(xsize2, ysize1), GbShellThick, Shellx4);
 
       // The shell input fields are still 0 during construction, so these boxes show "0" until
       // GetMechanicalDetails or the user fills them.
-      AddGBTextBox(TbShellIR, new System.Drawing.Point(globalx + yset, 10 * globaly + x), new System.Drawing.Size(xsize2, ysize1), GbShellThick, ShellIR);
-      AddGBTextBox(TbShellThickness, new System.Drawing.Point(globalx + yset, 11 * globaly + x), new System.Drawing.Size(xsize2, ysize1), GbShellThick, ShellThickness);
-      AddGBTextBox(TbShellCorrosionAllowance, new System.Drawing.Point(globalx + yset, 12 * globaly + x), new System.Drawing.Size(xsize2, ysize1), GbShellThick, ShellCorrosionAllowance);
-      AddGBTextBox(TbShellPermissibleStress, new System.Drawing.Point(globalx + yset, 13 * globaly + x), new System.Drawing.Size(xsize2, ysize1), GbShellThick, ShellPermissibleStress);
-      AddGBTextBox(TbShellLigament, new System.Drawing.Point(globalx + yset, 14 * globaly + x), new System.Drawing.Size(xsize2, ysize1), GbShellThick, ShellLigament);
+      AddGBTextBox(TbShellIR, new System.Drawing.Point(globalx + xoffset, 10 * globaly + yoffset), new System.Drawing.Size(xsize2, ysize1), GbShellThick, ShellIR);
+      AddGBTextBox(TbShellThickness, new System.Drawing.Point(globalx + xoffset, 11 * globaly + yoffset), new System.Drawing.Size(xsize2, ysize1), GbShellThick, ShellThickness);
+      AddGBTextBox(TbShellCorrosionAllowance, new System.Drawing.Point(globalx + xoffset, 12 * globaly + yoffset), new System.Drawing.Size(xsize2, ysize1), GbShellThick, ShellCorrosionAllowance);
+      AddGBTextBox(TbShellPermissibleStress, new System.Drawing.Point(globalx + xoffset, 13 * globaly + yoffset), new System.Drawing.Size(xsize2, ysize1), GbShellThick, ShellPermissibleStress);
+      AddGBTextBox(TbShellLigament, new System.Drawing.Point(globalx + xoffset, 14 * globaly + yoffset), new System.Drawing.Size(xsize2, ysize1), GbShellThick, ShellLigament);
       // This label shows the raw ShellMaxWP, 0 at this point; the tube boxes show a hyphen in the
       // same place instead.
-      AddGBLabel(LblShellMaxWPVal, new System.Drawing.Point(globalx + yset, 15 * globaly + x + 10), new System.Drawing.Size(xsize2, ysize1), GbShellThick, ShellMaxWP.ToString());
+      AddGBLabel(LblShellMaxWPVal, new System.Drawing.Point(globalx + xoffset, 15 * globaly + yoffset + 10), new System.Drawing.Size(xsize2, ysize1), GbShellThick, ShellMaxWP.ToString());
 
       System.Windows.Forms.Label LblPressure = new System.Windows.Forms.Label(), LblInteralPrs = new System.Windows.Forms.Label(), LblExternal = new System.Windows.Forms.Label(), LblPrs = new System.Windows.Forms.Label();
-      // With globalx now 125, yset −40 and globaly 15, the heading labels land at x 85, 70 and 25
+      // With globalx now 125, xoffset −40 and globaly 15, the heading labels land at x 85, 70 and 25
       // and at y 15, 30 and 45.
-      x = 0;
-      yset = -40;
+      yoffset = 0;
+      xoffset = -40;
       globaly = 15;
-      AddGBLabel(LblPressure, new System.Drawing.Point(globalx + yset, globaly + x), new System.Drawing.Size(xsize1, ysize1), GbShellThick, PRINOTRAConst.LblPressure);
-      AddGBLabel(LblInteralPrs, new System.Drawing.Point(globalx + yset - 15, 2 * globaly + x), new System.Drawing.Size(xsize1, ysize1 - 10), GbShellThick, PRINOTRAConst.LblInternal);
-      AddGBLabel(LblExternal, new System.Drawing.Point(globalx + yset - 15, 3 * globaly + x), new System.Drawing.Size(xsize1 + 10, ysize1), GbShellThick, PRINOTRAConst.LblExternal);
-      AddGBLabel(LblPrs, new System.Drawing.Point(globalx + yset - 60, 2 * globaly + x), new System.Drawing.Size(xsize1, ysize1), GbShellThick, "kg / cm sq");
+      AddGBLabel(LblPressure, new System.Drawing.Point(globalx + xoffset, globaly + yoffset), new System.Drawing.Size(xsize1, ysize1), GbShellThick, PRINOTRAConst.LblPressure);
+      AddGBLabel(LblInteralPrs, new System.Drawing.Point(globalx + xoffset - 15, 2 * globaly + yoffset), new System.Drawing.Size(xsize1, ysize1 - 10), GbShellThick, PRINOTRAConst.LblInternal);
+      AddGBLabel(LblExternal, new System.Drawing.Point(globalx + xoffset - 15, 3 * globaly + yoffset), new System.Drawing.Size(xsize1 + 10, ysize1), GbShellThick, PRINOTRAConst.LblExternal);
+      AddGBLabel(LblPrs, new System.Drawing.Point(globalx + xoffset - 60, 2 * globaly + yoffset), new System.Drawing.Size(xsize1, ysize1), GbShellThick, "kg / cm sq");
     }
 
     // Create Group Box for Tubes under External Pressure Computations
@@ -334,7 +334,7 @@ namespace PRINOTRA
       // Builds the external-pressure tube box at x 220, on the same row grid as the shell box.
       // Only one coefficient row is used, because the formula needs a single coefficient.
       Console.WriteLine(PRINOTRAConst.MechDesignFormGBTubesExternalPressure);
-      Int32 globalx = 10, globaly = 20, x = 0, yset = 0, xsize1 = 100, xsize2 = 50, ysize1 = 20;
+      Int32 globalx = 10, globaly = 20, yoffset = 0, xoffset = 0, xsize1 = 100, xsize2 = 50, ysize1 = 20;
       GbTubesExternalPressure = new GroupBox();
       GbTubesExternalPressure.Location = new System.Drawing.Point(220, 90);
       GbTubesExternalPressure.Size = new System.Drawing.Size(195, 305);
@@ -342,34 +342,34 @@ namespace PRINOTRA
       GbTubesExternalPressure.Text = PRINOTRAConst.FormMechDesignTubesExPressure;
       oLocal.TabMechDesign.Controls.Add(GbTubesExternalPressure);
 
-      x = -35;
-      AddGBLabel(LblTepx1, new System.Drawing.Point(globalx + yset, 5 * globaly + x), new System.Drawing.Size(xsize1, ysize1), GbTubesExternalPressure, PRINOTRAConst.LblLimaConst);
-      AddGBLabel(LblTepOD, new System.Drawing.Point(globalx + yset, 10 * globaly + x), new System.Drawing.Size(xsize1, ysize1), GbTubesExternalPressure, PRINOTRAConst.LblLimOD);
-      AddGBLabel(LblTepThickness, new System.Drawing.Point(globalx + yset, 11 * globaly + x), new System.Drawing.Size(xsize1, ysize1), GbTubesExternalPressure, PRINOTRAConst.LblLimt);
-      AddGBLabel(LblTepCorrosionAllowance, new System.Drawing.Point(globalx + yset, 12 * globaly + x), new System.Drawing.Size(xsize1, ysize1), GbTubesExternalPressure, PRINOTRAConst.LblLimc);
-      AddGBLabel(LblTepPermissibleStress, new System.Drawing.Point(globalx + yset, 13 * globaly + x), new System.Drawing.Size(xsize1, ysize1), GbTubesExternalPressure, PRINOTRAConst.MechDesignFormLblShellPermissibleStress);
-      AddGBLabel(LblTepMaxWP, new System.Drawing.Point(globalx + yset, 15 * globaly + x + 10), new System.Drawing.Size(xsize1 + 10, ysize1), GbTubesExternalPressure, PRINOTRAConst.MechDesignFormShellMaxWP);
+      yoffset = -35;
+      AddGBLabel(LblTepx1, new System.Drawing.Point(globalx + xoffset, 5 * globaly + yoffset), new System.Drawing.Size(xsize1, ysize1), GbTubesExternalPressure, PRINOTRAConst.LblLimaConst);
+      AddGBLabel(LblTepOD, new System.Drawing.Point(globalx + xoffset, 10 * globaly + yoffset), new System.Drawing.Size(xsize1, ysize1), GbTubesExternalPressure, PRINOTRAConst.LblLimOD);
+      AddGBLabel(LblTepThickness, new System.Drawing.Point(globalx + xoffset, 11 * globaly + yoffset), new System.Drawing.Size(xsize1, ysize1), GbTubesExternalPressure, PRINOTRAConst.LblLimt);
+      AddGBLabel(LblTepCorrosionAllowance, new System.Drawing.Point(globalx + xoffset, 12 * globaly + yoffset), new System.Drawing.Size(xsize1, ysize1), GbTubesExternalPressure, PRINOTRAConst.LblLimc);
+      AddGBLabel(LblTepPermissibleStress, new System.Drawing.Point(globalx + xoffset, 13 * globaly + yoffset), new System.Drawing.Size(xsize1, ysize1), GbTubesExternalPressure, PRINOTRAConst.MechDesignFormLblShellPermissibleStress);
+      AddGBLabel(LblTepMaxWP, new System.Drawing.Point(globalx + xoffset, 15 * globaly + yoffset + 10), new System.Drawing.Size(xsize1 + 10, ysize1), GbTubesExternalPressure, PRINOTRAConst.MechDesignFormShellMaxWP);
 
       globalx = 125;
-      AddGBLabelVal(LblTepx1Val, new System.Drawing.Point(globalx + yset, 5 * globaly + x), new System.Drawing.Size(xsize2, ysize1), GbTubesExternalPressure, Tepx1);
+      AddGBLabelVal(LblTepx1Val, new System.Drawing.Point(globalx + xoffset, 5 * globaly + yoffset), new System.Drawing.Size(xsize2, ysize1), GbTubesExternalPressure, Tepx1);
       // These boxes start at a literal 0 rather than a field value.
-      AddGBTextBox(TbTepOD, new System.Drawing.Point(globalx + yset, 10 * globaly + x), new System.Drawing.Size(xsize2, ysize1), GbTubesExternalPressure, 0);
-      AddGBTextBox(TbTepThickness, new System.Drawing.Point(globalx + yset, 11 * globaly + x), new System.Drawing.Size(xsize2, ysize1), GbTubesExternalPressure, 0);
-      AddGBTextBox(TbTepCorrosionAllowance, new System.Drawing.Point(globalx + yset, 12 * globaly + x), new System.Drawing.Size(xsize2, ysize1), GbTubesExternalPressure, 0);
-      AddGBTextBox(TbTepPermissibleStress, new System.Drawing.Point(globalx + yset, 13 * globaly + x), new System.Drawing.Size(xsize2, ysize1), GbTubesExternalPressure, 0);
+      AddGBTextBox(TbTepOD, new System.Drawing.Point(globalx + xoffset, 10 * globaly + yoffset), new System.Drawing.Size(xsize2, ysize1), GbTubesExternalPressure, 0);
+      AddGBTextBox(TbTepThickness, new System.Drawing.Point(globalx + xoffset, 11 * globaly + yoffset), new System.Drawing.Size(xsize2, ysize1), GbTubesExternalPressure, 0);
+      AddGBTextBox(TbTepCorrosionAllowance, new System.Drawing.Point(globalx + xoffset, 12 * globaly + yoffset), new System.Drawing.Size(xsize2, ysize1), GbTubesExternalPressure, 0);
+      AddGBTextBox(TbTepPermissibleStress, new System.Drawing.Point(globalx + xoffset, 13 * globaly + yoffset), new System.Drawing.Size(xsize2, ysize1), GbTubesExternalPressure, 0);
       // The result shows a hyphen until Calculate writes a rounded value.
-      AddGBLabel(LblTepMaxWPVal, new System.Drawing.Point(globalx + yset, 15 * globaly + x + 10), new System.Drawing.Size(xsize2, ysize1), GbTubesExternalPressure, PRINOTRAConst.Hyphen);
+      AddGBLabel(LblTepMaxWPVal, new System.Drawing.Point(globalx + xoffset, 15 * globaly + yoffset + 10), new System.Drawing.Size(xsize2, ysize1), GbTubesExternalPressure, PRINOTRAConst.Hyphen);
 
       System.Windows.Forms.Label LblTubes = new System.Windows.Forms.Label(), LblTubesPrs = new System.Windows.Forms.Label(), LblExternal = new System.Windows.Forms.Label(), LblPrs = new System.Windows.Forms.Label();
-      x = 0;
-      yset = -40;
+      yoffset = 0;
+      xoffset = -40;
       globaly = 15;
       // These heading labels use the same offsets as the shell box, shifted by −10 instead of −15
       // on the second and third lines.
-      AddGBLabel(LblTubes, new System.Drawing.Point(globalx + yset, globaly + x), new System.Drawing.Size(xsize1, ysize1), GbTubesExternalPressure, PRINOTRAConst.LblTepTubes);
-      AddGBLabel(LblTubesPrs, new System.Drawing.Point(globalx + yset - 10, 2 * globaly + x), new System.Drawing.Size(xsize1 + 10, ysize1 - 10), GbTubesExternalPressure, PRINOTRAConst.LblTepUnder);
-      AddGBLabel(LblExternal, new System.Drawing.Point(globalx + yset - 10, 3 * globaly + x), new System.Drawing.Size(xsize1 + 10, ysize1), GbTubesExternalPressure, PRINOTRAConst.LblTepExternal);
-      AddGBLabel(LblPrs, new System.Drawing.Point(globalx + yset - 60, 2 * globaly + x), new System.Drawing.Size(xsize1, ysize1), GbTubesExternalPressure, "kg / cm sq");
+      AddGBLabel(LblTubes, new System.Drawing.Point(globalx + xoffset, globaly + yoffset), new System.Drawing.Size(xsize1, ysize1), GbTubesExternalPressure, PRINOTRAConst.LblTepTubes);
+      AddGBLabel(LblTubesPrs, new System.Drawing.Point(globalx + xoffset - 10, 2 * globaly + yoffset), new System.Drawing.Size(xsize1 + 10, ysize1 - 10), GbTubesExternalPressure, PRINOTRAConst.LblTepUnder);
+      AddGBLabel(LblExternal, new System.Drawing.Point(globalx + xoffset - 10, 3 * globaly + yoffset), new System.Drawing.Size(xsize1 + 10, ysize1), GbTubesExternalPressure, PRINOTRAConst.LblTepExternal);
+      AddGBLabel(LblPrs, new System.Drawing.Point(globalx + xoffset - 60, 2 * globaly + yoffset), new System.Drawing.Size(xsize1, ysize1), GbTubesExternalPressure, "kg / cm sq");
     }
 
     // Create Group Box for Tubes under Internal Pressure Computations
@@ -377,7 +377,7 @@ namespace PRINOTRA
     {
       // Builds the internal-pressure tube box at x 425, with four coefficient rows matching the
       // four-coefficient formula.
-      Int32 globalx = 10, globaly = 20, x = 0, yset = 0, xsize1 = 100, xsize2 = 50, ysize1 = 20;
+      Int32 globalx = 10, globaly = 20, yoffset = 0, xoffset = 0, xsize1 = 100, xsize2 = 50, ysize1 = 20;
       GbTubesInternalPressure = new GroupBox();
       GbTubesInternalPressure.Location = new System.Drawing.Point(425, 90);
       GbTubesInternalPressure.Size = new System.Drawing.Size(195, 305);
@@ -385,39 +385,39 @@ namespace PRINOTRA
       GbTubesInternalPressure.Text = PRINOTRAConst.FormMechDesignTubesIntPressure;
       oLocal.TabMechDesign.Controls.Add(GbTubesInternalPressure);
 
-      x = -35;
-      AddGBLabel(LblTipx1, new System.Drawing.Point(globalx + yset, 5 * globaly + x), new System.Drawing.Size(xsize1, ysize1), GbTubesInternalPressure, PRINOTRAConst.LblLimaConst);
-      AddGBLabel(LblTipx2, new System.Drawing.Point(globalx + yset, 6 * globaly + x), new System.Drawing.Size(xsize1, ysize1), GbTubesInternalPressure, PRINOTRAConst.LblLimbConst);
-      AddGBLabel(LblTipx3, new System.Drawing.Point(globalx + yset, 7 * globaly + x), new System.Drawing.Size(xsize1, ysize1), GbTubesInternalPressure, PRINOTRAConst.LblLimcConst);
-      AddGBLabel(LblTipx4, new System.Drawing.Point(globalx + yset, 8 * globaly + x), new System.Drawing.Size(xsize1, ysize1), GbTubesInternalPressure, PRINOTRAConst.LblLimdConst);
+      yoffset = -35;
+      AddGBLabel(LblTipx1, new System.Drawing.Point(globalx + xoffset, 5 * globaly + yoffset), new System.Drawing.Size(xsize1, ysize1), GbTubesInternalPressure, PRINOTRAConst.LblLimaConst);
+      AddGBLabel(LblTipx2, new System.Drawing.Point(globalx + xoffset, 6 * globaly + yoffset), new System.Drawing.Size(xsize1, ysize1), GbTubesInternalPressure, PRINOTRAConst.LblLimbConst);
+      AddGBLabel(LblTipx3, new System.Drawing.Point(globalx + xoffset, 7 * globaly + yoffset), new System.Drawing.Size(xsize1, ysize1), GbTubesInternalPressure, PRINOTRAConst.LblLimcConst);
+      AddGBLabel(LblTipx4, new System.Drawing.Point(globalx + xoffset, 8 * globaly + yoffset), new System.Drawing.Size(xsize1, ysize1), GbTubesInternalPressure, PRINOTRAConst.LblLimdConst);
 
-      AddGBLabel(LblTipOR, new System.Drawing.Point(globalx + yset, 10 * globaly + x), new System.Drawing.Size(xsize1, ysize1), GbTubesInternalPressure, PRINOTRAConst.LblLimOR);
-      AddGBLabel(LblTipThickness, new System.Drawing.Point(globalx + yset, 11 * globaly + x), new System.Drawing.Size(xsize1, ysize1), GbTubesInternalPressure, PRINOTRAConst.LblLimt);
-      AddGBLabel(LblTipCorrosionAllowance, new System.Drawing.Point(globalx + yset, 12 * globaly + x), new System.Drawing.Size(xsize1, ysize1), GbTubesInternalPressure, PRINOTRAConst.LblLimc);
-      AddGBLabel(LblTipPermissibleStress, new System.Drawing.Point(globalx + yset, 13 * globaly + x), new System.Drawing.Size(xsize1, ysize1), GbTubesInternalPressure, PRINOTRAConst.MechDesignFormLblShellPermissibleStress);
-      AddGBLabel(LblTipMaxWP, new System.Drawing.Point(globalx + yset, 15 * globaly + x + 10), new System.Drawing.Size(xsize1 + 10, ysize1), GbTubesInternalPressure, PRINOTRAConst.MechDesignFormShellMaxWP);
+      AddGBLabel(LblTipOR, new System.Drawing.Point(globalx + xoffset, 10 * globaly + yoffset), new System.Drawing.Size(xsize1, ysize1), GbTubesInternalPressure, PRINOTRAConst.LblLimOR);
+      AddGBLabel(LblTipThickness, new System.Drawing.Point(globalx + xoffset, 11 * globaly + yoffset), new System.Drawing.Size(xsize1, ysize1), GbTubesInternalPressure, PRINOTRAConst.LblLimt);
+      AddGBLabel(LblTipCorrosionAllowance, new System.Drawing.Point(globalx + xoffset, 12 * globaly + yoffset), new System.Drawing.Size(xsize1, ysize1), GbTubesInternalPressure, PRINOTRAConst.LblLimc);
+      AddGBLabel(LblTipPermissibleStress, new System.Drawing.Point(globalx + xoffset, 13 * globaly + yoffset), new System.Drawing.Size(xsize1, ysize1), GbTubesInternalPressure, PRINOTRAConst.MechDesignFormLblShellPermissibleStress);
+      AddGBLabel(LblTipMaxWP, new System.Drawing.Point(globalx + xoffset, 15 * globaly + yoffset + 10), new System.Drawing.Size(xsize1 + 10, ysize1), GbTubesInternalPressure, PRINOTRAConst.MechDesignFormShellMaxWP);
 
       globalx = 125;
-      AddGBLabelVal(LblTipx1Val, new System.Drawing.Point(globalx + yset, 5 * globaly + x), new System.Drawing.Size(xsize2, ysize1), GbTubesInternalPressure, Tipx1);
-      AddGBLabelVal(LblTipx2Val, new System.Drawing.Point(globalx + yset, 6 * globaly + x), new System.Drawing.Size(xsize2, ysize1), GbTubesInternalPressure, Tipx2);
-      AddGBLabelVal(LblTipx3Val, new System.Drawing.Point(globalx + yset, 7 * globaly + x), new System.Drawing.Size(xsize2, ysize1), GbTubesInternalPressure, Tipx3);
-      AddGBLabelVal(LblTipx4Val, new System.Drawing.Point(globalx + yset, 8 * globaly + x), new System.Drawing.Size(xsize2, ysize1), GbTubesInternalPressure, Tipx4);
+      AddGBLabelVal(LblTipx1Val, new System.Drawing.Point(globalx + xoffset, 5 * globaly + yoffset), new System.Drawing.Size(xsize2, ysize1), GbTubesInternalPressure, Tipx1);
+      AddGBLabelVal(LblTipx2Val, new System.Drawing.Point(globalx + xoffset, 6 * globaly + yoffset), new System.Drawing.Size(xsize2, ysize1), GbTubesInternalPressure, Tipx2);
+      AddGBLabelVal(LblTipx3Val, new System.Drawing.Point(globalx + xoffset, 7 * globaly + yoffset), new System.Drawing.Size(xsize2, ysize1), GbTubesInternalPressure, Tipx3);
+      AddGBLabelVal(LblTipx4Val, new System.Drawing.Point(globalx + xoffset, 8 * globaly + yoffset), new System.Drawing.Size(xsize2, ysize1), GbTubesInternalPressure, Tipx4);
 
-      AddGBTextBox(TbTipOR, new System.Drawing.Point(globalx + yset, 10 * globaly + x), new System.Drawing.Size(xsize2, ysize1), GbTubesInternalPressure, 0);
-      AddGBTextBox(TbTipThickness, new System.Drawing.Point(globalx + yset, 11 * globaly + x), new System.Drawing.Size(xsize2, ysize1), GbTubesInternalPressure, 0);
-      AddGBTextBox(TbTipCorrosionAllowance, new System.Drawing.Point(globalx + yset, 12 * globaly + x), new System.Drawing.Size(xsize2, ysize1), GbTubesInternalPressure, 0);
-      AddGBTextBox(TbTipPermissibleStress, new System.Drawing.Point(globalx + yset, 13 * globaly + x), new System.Drawing.Size(xsize2, ysize1), GbTubesInternalPressure, 0);
+      AddGBTextBox(TbTipOR, new System.Drawing.Point(globalx + xoffset, 10 * globaly + yoffset), new System.Drawing.Size(xsize2, ysize1), GbTubesInternalPressure, 0);
+      AddGBTextBox(TbTipThickness, new System.Drawing.Point(globalx + xoffset, 11 * globaly + yoffset), new System.Drawing.Size(xsize2, ysize1), GbTubesInternalPressure, 0);
+      AddGBTextBox(TbTipCorrosionAllowance, new System.Drawing.Point(globalx + xoffset, 12 * globaly + yoffset), new System.Drawing.Size(xsize2, ysize1), GbTubesInternalPressure, 0);
+      AddGBTextBox(TbTipPermissibleStress, new System.Drawing.Point(globalx + xoffset, 13 * globaly + yoffset), new System.Drawing.Size(xsize2, ysize1), GbTubesInternalPressure, 0);
       // The result shows a hyphen until Calculate is clicked.
-      AddGBLabel(LblTipMaxWPVal, new System.Drawing.Point(globalx + yset, 15 * globaly + x + 10), new System.Drawing.Size(xsize2, ysize1), GbTubesInternalPressure, PRINOTRAConst.Hyphen);
+      AddGBLabel(LblTipMaxWPVal, new System.Drawing.Point(globalx + xoffset, 15 * globaly + yoffset + 10), new System.Drawing.Size(xsize2, ysize1), GbTubesInternalPressure, PRINOTRAConst.Hyphen);
 
       System.Windows.Forms.Label LblTubes = new System.Windows.Forms.Label(), LblInteralPrs = new System.Windows.Forms.Label(), LblTubesPrs = new System.Windows.Forms.Label(), LblPrs = new System.Windows.Forms.Label();
-      x = 0;
-      yset = -40;
+      yoffset = 0;
+      xoffset = -40;
       globaly = 15;
-      AddGBLabel(LblTubes, new System.Drawing.Point(globalx + yset, globaly + x), new System.Drawing.Size(xsize1, ysize1), GbTubesInternalPressure, PRINOTRAConst.LblTipTubes);
-      AddGBLabel(LblInteralPrs, new System.Drawing.Point(globalx + yset - 10, 2 * globaly + x), new System.Drawing.Size(xsize1, ysize1 - 10), GbTubesInternalPressure, PRINOTRAConst.LblInternal);
-      AddGBLabel(LblTubesPrs, new System.Drawing.Point(globalx + yset - 15, 3 * globaly + x), new System.Drawing.Size(xsize1 + 17, ysize1), GbTubesInternalPressure, PRINOTRAConst.LblTipInternal);
-      AddGBLabel(LblPrs, new System.Drawing.Point(globalx + yset - 60, 2 * globaly + x), new System.Drawing.Size(xsize1, ysize1), GbTubesInternalPressure, "kg / cm sq");
+      AddGBLabel(LblTubes, new System.Drawing.Point(globalx + xoffset, globaly + yoffset), new System.Drawing.Size(xsize1, ysize1), GbTubesInternalPressure, PRINOTRAConst.LblTipTubes);
+      AddGBLabel(LblInteralPrs, new System.Drawing.Point(globalx + xoffset - 10, 2 * globaly + yoffset), new System.Drawing.Size(xsize1, ysize1 - 10), GbTubesInternalPressure, PRINOTRAConst.LblInternal);
+      AddGBLabel(LblTubesPrs, new System.Drawing.Point(globalx + xoffset - 15, 3 * globaly + yoffset), new System.Drawing.Size(xsize1 + 17, ysize1), GbTubesInternalPressure, PRINOTRAConst.LblTipInternal);
+      AddGBLabel(LblPrs, new System.Drawing.Point(globalx + xoffset - 60, 2 * globaly + yoffset), new System.Drawing.Size(xsize1, ysize1), GbTubesInternalPressure, "kg / cm sq");
     }
 
     // Create Group Box for Units
@@ -425,7 +425,7 @@ namespace PRINOTRA
     {
       // Builds an 80-pixel-wide unit legend at x 630 whose rows line up with the input rows of the
       // three calculation boxes.
-      Int32 globalx = 10, globaly = 20, x = 0, yset = 0, xsize1 = 60, xsize2 = 50, ysize1 = 20;
+      Int32 globalx = 10, globaly = 20, yoffset = 0, xoffset = 0, xsize1 = 60, xsize2 = 50, ysize1 = 20;
       GbUnits = new GroupBox();
       GbUnits.Location = new System.Drawing.Point(630, 90);
       GbUnits.Size = new System.Drawing.Size(80, 305);
@@ -434,7 +434,7 @@ namespace PRINOTRA
       GbUnits.Text = PRINOTRAConst.FormMechDesignUnitConverter + oLocal.Input.Units;
       oLocal.TabMechDesign.Controls.Add(GbUnits);
 
-      x = -35;
+      yoffset = -35;
       System.Windows.Forms.Label Lbldhvalue = new System.Windows.Forms.Label();
       System.Windows.Forms.Label LblWpodinch = new System.Windows.Forms.Label();
       System.Windows.Forms.Label LblCyl131To146 = new System.Windows.Forms.Label();
@@ -443,11 +443,11 @@ namespace PRINOTRA
       System.Windows.Forms.Label Lblwpodmm = new System.Windows.Forms.Label();
       // Each legend label first gets PRINOTRAMechDesign as its text. That text remains when the unit
       // name matches none of the three branches below.
-      AddGBLabel(Lbldhvalue, new System.Drawing.Point(globalx + yset, 10 * globaly + x), new System.Drawing.Size(xsize1, ysize1), GbUnits, PRINOTRAConst.PRINOTRAMechDesign);
-      AddGBLabel(LblWpodinch, new System.Drawing.Point(globalx + yset, 11 * globaly + x), new System.Drawing.Size(xsize1, ysize1), GbUnits, PRINOTRAConst.PRINOTRAMechDesign);
-      AddGBLabel(LblCyl131To146, new System.Drawing.Point(globalx + yset, 12 * globaly + x), new System.Drawing.Size(xsize1, ysize1), GbUnits, PRINOTRAConst.PRINOTRAMechDesign);
-      AddGBLabel(LblCyl187, new System.Drawing.Point(globalx + yset, 13 * globaly + x), new System.Drawing.Size(xsize1, ysize1), GbUnits, PRINOTRAConst.PRINOTRAMechDesign);
-      AddGBLabel(Lblwpodmm, new System.Drawing.Point(globalx + yset, 15 * globaly + x + 10), new System.Drawing.Size(xsize1, ysize1), GbUnits, PRINOTRAConst.PRINOTRAMechDesign);
+      AddGBLabel(Lbldhvalue, new System.Drawing.Point(globalx + xoffset, 10 * globaly + yoffset), new System.Drawing.Size(xsize1, ysize1), GbUnits, PRINOTRAConst.PRINOTRAMechDesign);
+      AddGBLabel(LblWpodinch, new System.Drawing.Point(globalx + xoffset, 11 * globaly + yoffset), new System.Drawing.Size(xsize1, ysize1), GbUnits, PRINOTRAConst.PRINOTRAMechDesign);
+      AddGBLabel(LblCyl131To146, new System.Drawing.Point(globalx + xoffset, 12 * globaly + yoffset), new System.Drawing.Size(xsize1, ysize1), GbUnits, PRINOTRAConst.PRINOTRAMechDesign);
+      AddGBLabel(LblCyl187, new System.Drawing.Point(globalx + xoffset, 13 * globaly + yoffset), new System.Drawing.Size(xsize1, ysize1), GbUnits, PRINOTRAConst.PRINOTRAMechDesign);
+      AddGBLabel(Lblwpodmm, new System.Drawing.Point(globalx + xoffset, 15 * globaly + yoffset + 10), new System.Drawing.Size(xsize1, ysize1), GbUnits, PRINOTRAConst.PRINOTRAMechDesign);
 
       // The unit name is upper-cased before comparison, so its case in the input data does not
       // matter.
