@@ -17,7 +17,7 @@ namespace PRINOTRA
         /// The output form whose controls are labelled; it is never null after construction because
         /// both setters dereference it at once.
         /// </summary>
-        private OutputFormWG _ob;
+        private OutputFormWG _OutfrmWG;
         private InputData _Input;
 
         #endregion
@@ -30,7 +30,7 @@ namespace PRINOTRA
         /// </summary>
         public GetToolTipsWG(OutputFormWG Out1, InputData Input)
         {
-            _ob = Out1;
+            _OutfrmWG = Out1;
             _Input = Input;
 
             _toolTip = new ToolTip();
@@ -57,30 +57,30 @@ namespace PRINOTRA
             // other index, including an unexpected one, gets the mass-flow hint.
             if (_Input.GasFlowUnitsIndex == 0)
             {
-                _toolTip.SetToolTip(_ob.TbGasFlow, HS.SCFM);
+                _toolTip.SetToolTip(_OutfrmWG.TbGasFlow, HS.SCFM);
             }
             else
             {
-                _toolTip.SetToolTip(_ob.TbGasFlow, HS.LB_H);
+                _toolTip.SetToolTip(_OutfrmWG.TbGasFlow, HS.LB_H);
             }
-            _toolTip.SetToolTip(_ob.TbPressure, HS.IN_D20_);
-            _toolTip.SetToolTip(_ob.TbGasInletTemp, HS.F);
-            _toolTip.SetToolTip(_ob.TbGasOutletTemp, HS.F);
-            _toolTip.SetToolTip(_ob.TbftbTubeNo, HS.EA_TUBES);
-            _toolTip.SetToolTip(_ob.TbftbTubeOD, HS.INCHES);
-            _toolTip.SetToolTip(_ob.TbftbTubeThk, HS.INCHES);
-            _toolTip.SetToolTip(_ob.LblOPCapacityVal, HS.LB_H);
-            _toolTip.SetToolTip(_ob.LblStmSatTempVal, HS.F);
+            _toolTip.SetToolTip(_OutfrmWG.TbPressure, HS.IN_D20_);
+            _toolTip.SetToolTip(_OutfrmWG.TbGasInletTemp, HS.F);
+            _toolTip.SetToolTip(_OutfrmWG.TbGasOutletTemp, HS.F);
+            _toolTip.SetToolTip(_OutfrmWG.TbftbTubeNo, HS.EA_TUBES);
+            _toolTip.SetToolTip(_OutfrmWG.TbftbTubeOD, HS.INCHES);
+            _toolTip.SetToolTip(_OutfrmWG.TbftbTubeThk, HS.INCHES);
+            _toolTip.SetToolTip(_OutfrmWG.LblOPCapacityVal, HS.LB_H);
+            _toolTip.SetToolTip(_OutfrmWG.LblStmSatTempVal, HS.F);
             // Tube length uses INCHES_, which differs from the INCHES constant used for tube OD
             // and wall thickness.
-            _toolTip.SetToolTip(_ob.LblftbTubeLenVal, HS.INCHES_);
-            _toolTip.SetToolTip(_ob.LblPressureDropVal, HS.IN_H20);
-            _toolTip.SetToolTip(_ob.LblHeatOPVal, HS.BTU_HR);
-            _toolTip.SetToolTip(_ob.LblTotalHSAVal, HS.FT2);
-            _toolTip.SetToolTip(_ob.LblRadLossVal, HS.BTU_H_FT2);
-            _toolTip.SetToolTip(_ob.LblGasMassFlowVal, HS.LB_H);
-            _toolTip.SetToolTip(_ob.LblWaterInletTempVal, HS.F);
-            _toolTip.SetToolTip(_ob.LblGasMassVelocityVal, HS.LB_H_FT2_);
+            _toolTip.SetToolTip(_OutfrmWG.LblftbTubeLenVal, HS.INCHES_);
+            _toolTip.SetToolTip(_OutfrmWG.LblPressureDropVal, HS.IN_H20);
+            _toolTip.SetToolTip(_OutfrmWG.LblHeatOPVal, HS.BTU_HR);
+            _toolTip.SetToolTip(_OutfrmWG.LblTotalHSAVal, HS.FT2);
+            _toolTip.SetToolTip(_OutfrmWG.LblRadLossVal, HS.BTU_H_FT2);
+            _toolTip.SetToolTip(_OutfrmWG.LblGasMassFlowVal, HS.LB_H);
+            _toolTip.SetToolTip(_OutfrmWG.LblWaterInletTempVal, HS.F);
+            _toolTip.SetToolTip(_OutfrmWG.LblGasMassVelocityVal, HS.LB_H_FT2_);
         }
 
         /// <summary>
@@ -91,28 +91,28 @@ namespace PRINOTRA
         {
             if (_Input.GasFlowUnitsIndex == 0)
             {
-                _toolTip.SetToolTip(_ob.TbGasFlow, HS.SCFM);
+                _toolTip.SetToolTip(_OutfrmWG.TbGasFlow, HS.SCFM);
             }
             else
             {
-                _toolTip.SetToolTip(_ob.TbGasFlow, HS.LB_H);
+                _toolTip.SetToolTip(_OutfrmWG.TbGasFlow, HS.LB_H);
             }
-            _toolTip.SetToolTip(_ob.TbPressure, HS.IN_H20_);
-            _toolTip.SetToolTip(_ob.TbGasInletTemp, HS.F);
-            _toolTip.SetToolTip(_ob.TbGasOutletTemp, HS.F);
-            _toolTip.SetToolTip(_ob.TbftbTubeNo, HS.EA_TUBES);
-            _toolTip.SetToolTip(_ob.TbftbTubeOD, HS.INCHES);
-            _toolTip.SetToolTip(_ob.TbftbTubeThk, HS.INCHES);
-            _toolTip.SetToolTip(_ob.LblOPCapacityVal, HS.LB_H);
-            _toolTip.SetToolTip(_ob.LblStmSatTempVal, HS.F);
-            _toolTip.SetToolTip(_ob.LblftbTubeLenVal, HS.INCHES_);
-            _toolTip.SetToolTip(_ob.LblPressureDropVal, HS.IN_H20);
-            _toolTip.SetToolTip(_ob.LblHeatOPVal, HS.BTU_HR_);
-            _toolTip.SetToolTip(_ob.LblTotalHSAVal, HS.FT2);
-            _toolTip.SetToolTip(_ob.LblRadLossVal, HS.BTU_H_FT2);
-            _toolTip.SetToolTip(_ob.LblGasMassFlowVal, HS.LB_H);
-            _toolTip.SetToolTip(_ob.LblWaterInletTempVal, HS.F);
-            _toolTip.SetToolTip(_ob.LblGasMassVelocityVal, HS.LB_H_FT2_);
+            _toolTip.SetToolTip(_OutfrmWG.TbPressure, HS.IN_H20_);
+            _toolTip.SetToolTip(_OutfrmWG.TbGasInletTemp, HS.F);
+            _toolTip.SetToolTip(_OutfrmWG.TbGasOutletTemp, HS.F);
+            _toolTip.SetToolTip(_OutfrmWG.TbftbTubeNo, HS.EA_TUBES);
+            _toolTip.SetToolTip(_OutfrmWG.TbftbTubeOD, HS.INCHES);
+            _toolTip.SetToolTip(_OutfrmWG.TbftbTubeThk, HS.INCHES);
+            _toolTip.SetToolTip(_OutfrmWG.LblOPCapacityVal, HS.LB_H);
+            _toolTip.SetToolTip(_OutfrmWG.LblStmSatTempVal, HS.F);
+            _toolTip.SetToolTip(_OutfrmWG.LblftbTubeLenVal, HS.INCHES_);
+            _toolTip.SetToolTip(_OutfrmWG.LblPressureDropVal, HS.IN_H20);
+            _toolTip.SetToolTip(_OutfrmWG.LblHeatOPVal, HS.BTU_HR_);
+            _toolTip.SetToolTip(_OutfrmWG.LblTotalHSAVal, HS.FT2);
+            _toolTip.SetToolTip(_OutfrmWG.LblRadLossVal, HS.BTU_H_FT2);
+            _toolTip.SetToolTip(_OutfrmWG.LblGasMassFlowVal, HS.LB_H);
+            _toolTip.SetToolTip(_OutfrmWG.LblWaterInletTempVal, HS.F);
+            _toolTip.SetToolTip(_OutfrmWG.LblGasMassVelocityVal, HS.LB_H_FT2_);
         }
 
         /// <summary>
@@ -123,30 +123,30 @@ namespace PRINOTRA
         {
             if (_Input.GasFlowUnitsIndex == 0)
             {
-                _toolTip.SetToolTip(_ob.TbGasFlow, HS.CFS);
+                _toolTip.SetToolTip(_OutfrmWG.TbGasFlow, HS.CFS);
             }
             else
             {
-                _toolTip.SetToolTip(_ob.TbGasFlow, HS.LB_S);
+                _toolTip.SetToolTip(_OutfrmWG.TbGasFlow, HS.LB_S);
             }
-            _toolTip.SetToolTip(_ob.TbPressure, HS.IN_H20_FPS);
-            _toolTip.SetToolTip(_ob.TbGasInletTemp, HS.F_);
-            _toolTip.SetToolTip(_ob.TbGasOutletTemp, HS.F_);
-            _toolTip.SetToolTip(_ob.TbftbTubeNo, HS.EA_TUBES);
-            _toolTip.SetToolTip(_ob.TbftbTubeOD, HS.FT_TUBE);
-            _toolTip.SetToolTip(_ob.TbftbTubeThk, HS.FT_TUBE);
-            _toolTip.SetToolTip(_ob.LblOPCapacityVal, HS.LB_S);
-            _toolTip.SetToolTip(_ob.LblStmSatTempVal, HS.F_);
-            _toolTip.SetToolTip(_ob.LblftbTubeLenVal, HS.FT_LENGTH);
-            _toolTip.SetToolTip(_ob.LblPressureDropVal, HS.PSI_);
-            _toolTip.SetToolTip(_ob.LblHeatOPVal, HS.BTU_H_BY_BTU_);
-            _toolTip.SetToolTip(_ob.LblTotalHSAVal, HS.FT2_);
+            _toolTip.SetToolTip(_OutfrmWG.TbPressure, HS.IN_H20_FPS);
+            _toolTip.SetToolTip(_OutfrmWG.TbGasInletTemp, HS.F_);
+            _toolTip.SetToolTip(_OutfrmWG.TbGasOutletTemp, HS.F_);
+            _toolTip.SetToolTip(_OutfrmWG.TbftbTubeNo, HS.EA_TUBES);
+            _toolTip.SetToolTip(_OutfrmWG.TbftbTubeOD, HS.FT_TUBE);
+            _toolTip.SetToolTip(_OutfrmWG.TbftbTubeThk, HS.FT_TUBE);
+            _toolTip.SetToolTip(_OutfrmWG.LblOPCapacityVal, HS.LB_S);
+            _toolTip.SetToolTip(_OutfrmWG.LblStmSatTempVal, HS.F_);
+            _toolTip.SetToolTip(_OutfrmWG.LblftbTubeLenVal, HS.FT_LENGTH);
+            _toolTip.SetToolTip(_OutfrmWG.LblPressureDropVal, HS.PSI_);
+            _toolTip.SetToolTip(_OutfrmWG.LblHeatOPVal, HS.BTU_H_BY_BTU_);
+            _toolTip.SetToolTip(_OutfrmWG.LblTotalHSAVal, HS.FT2_);
             // Radiation loss keeps BTU_H_FT2 in all three sets. It is the only result label whose
             // hint ignores the unit system.
-            _toolTip.SetToolTip(_ob.LblRadLossVal, HS.BTU_H_FT2);
-            _toolTip.SetToolTip(_ob.LblGasMassFlowVal, HS.LB_S);
-            _toolTip.SetToolTip(_ob.LblWaterInletTempVal, HS.F_);
-            _toolTip.SetToolTip(_ob.LblGasMassVelocityVal, HS.LB_FT2_S_);
+            _toolTip.SetToolTip(_OutfrmWG.LblRadLossVal, HS.BTU_H_FT2);
+            _toolTip.SetToolTip(_OutfrmWG.LblGasMassFlowVal, HS.LB_S);
+            _toolTip.SetToolTip(_OutfrmWG.LblWaterInletTempVal, HS.F_);
+            _toolTip.SetToolTip(_OutfrmWG.LblGasMassVelocityVal, HS.LB_FT2_S_);
         }
 
         /// <summary>
@@ -155,9 +155,9 @@ namespace PRINOTRA
         /// </summary>
         private void SetToolTip2()
         {
-            _toolTip.SetToolTip(_ob.BtSave, HS.SAVE);
-            _toolTip.SetToolTip(_ob.BtRedesign, HS.REDESIGN);
-            _toolTip.SetToolTip(_ob.BtExit, HS.EXIT);
+            _toolTip.SetToolTip(_OutfrmWG.BtSave, HS.SAVE);
+            _toolTip.SetToolTip(_OutfrmWG.BtRedesign, HS.REDESIGN);
+            _toolTip.SetToolTip(_OutfrmWG.BtExit, HS.EXIT);
         }
         #endregion
     }
