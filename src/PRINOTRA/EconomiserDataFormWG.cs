@@ -195,8 +195,7 @@ namespace PRINOTRA{
 		// The load is rounded before the test, so 99999.6 rounds to 100000 and shows as 0.1 plus
 		// MWSuffix. A load of 2345678 shows as 2.346 plus MWSuffix, and 5432.178 shows as 5432.18.
 		if(Math.Round(dco.EconHeatLoad) >= 100000){
-		double eqq = Math.Round((dco.EconHeatLoad / 1000000), 3);
-		LblHeatOPVal.Text = eqq.ToString() + UIConstantsEconWG.MWSuffix;
+		LblHeatOPVal.Text = Math.Round((dco.EconHeatLoad / 1000000), 3).ToString() + UIConstantsEconWG.MWSuffix;
 		}
 		else{
 			LblHeatOPVal.Text = Math.Round(dco.EconHeatLoad, 2).ToString();
