@@ -16,7 +16,7 @@ namespace PRINOTRA
         SecondPass SecondPassTube;
         ThirdPass ThirdPassTube;
         OutputForm Out;
-        OutputFormWG Out1;
+        OutputFormWG OutWG;
         HRFTB prinotra;
         /// <summary>
         /// Starts as the resource header text, and each failed check adds its message to it. The
@@ -28,10 +28,10 @@ namespace PRINOTRA
         /// <summary>
         /// 檢查設計數值是否超出限制，超出時加入錯誤訊息並以紅字標示
         /// </summary>
-        public CheckLimitingValues(OutputForm Out1, InputData Input, Furnace Furn, SecondPass Sec, ThirdPass Third)
+        public CheckLimitingValues(OutputForm Out, InputData Input, Furnace Furn, SecondPass Sec, ThirdPass Third)
         {
             // These fields are set before Check1 runs, because Check1 reads all of them.
-            this.Out = Out1;
+            this.Out = Out;
             this.Input = Input;
             this.Furnace = Furn;
             this.SecondPassTube = Sec;
@@ -49,9 +49,9 @@ namespace PRINOTRA
         /// </summary>
         public CheckLimitingValues(OutputFormWG OutWG, HRFTB prinotra)
         {
-            // Only Out1 and prinotra are set here, so only Check can run on this path. Check1 would
+            // Only OutWG and prinotra are set here, so only Check can run on this path. Check1 would
             // find Input, Furnace and Out null.
-            this.Out1 = OutWG;
+            this.OutWG = OutWG;
             this.prinotra = prinotra;
             Check();
         }
@@ -63,18 +63,18 @@ namespace PRINOTRA
             if (prinotra.GasMassVelocity > 14)
             {
                 Errormsg1 = Errormsg1 + Resource1.MsgGasMass + Math.Round((prinotra.GasMassVelocity / 12 - 1) * 100, 1).ToString() + ".";
-                Out1.LblGasMassVelocityVal.ForeColor = System.Drawing.Color.Red;
+                OutWG.LblGasMassVelocityVal.ForeColor = System.Drawing.Color.Red;
             }
             else
             {
                 if (prinotra.GasMassVelocity < 8)
                 {
                     Errormsg1 = Errormsg1 + Resource1.MinGasMass + Math.Round((10 / prinotra.GasMassVelocity - 1) * 100, 1).ToString() + ".";
-                    Out1.LblGasMassVelocityVal.ForeColor = System.Drawing.Color.Red;
+                    OutWG.LblGasMassVelocityVal.ForeColor = System.Drawing.Color.Red;
                 }
                 else
                 {
-                    Out1.LblGasMassVelocityVal.ForeColor = System.Drawing.Color.DarkBlue;
+                    OutWG.LblGasMassVelocityVal.ForeColor = System.Drawing.Color.DarkBlue;
                 }
             }
 
