@@ -396,9 +396,7 @@ namespace PRINOTRA
         /// </summary>
         public void HSACalculated()
         {
-            // The local st here is an iteration counter and hides the transverse pitch field for
-            // the rest of this method.
-            int redesign = 0, st = 0, dj = 0;
+            int redesign = 0, rowsAdded = 0, dj = 0;
             Gasdata.Properties(AvgGasTemp);
             double delta_t1 = GasInletTemp - WaterOutletTemp;
             double delta_t2 = GasOutletTemp- Input.WaterInletTemp;
@@ -444,9 +442,9 @@ namespace PRINOTRA
                         HSARedesign();
                         Performance();
                         redesign = 1;
-                        st = st + 1;
+                        rowsAdded = rowsAdded + 1;
                         Console.WriteLine("Gas Outlet Temp: " + GasOutletTempActual.ToString() + " BET @: " + Input.BET.ToString() + ", Rows: " + noofrowsdeep.ToString());
-                    } while (!(GasOutletTempActual <= (Input.BET + 2.0) || st >= 100));
+                    } while (!(GasOutletTempActual <= (Input.BET + 2.0) || rowsAdded >= 100));
 
                 if (redesign != 1)
                 {
