@@ -18,12 +18,12 @@ namespace Boiler.Tests
             input.CbUnits.SelectedIndex = units;
             input.CbBoilerType.SelectedIndex = 0;
             input.CbGasPasses.SelectedIndex = gasPasses;
-            input.ahb.SelectedItem = fuel;
-            input.ahd.SelectedIndex = heatRecovery;
-            input.ahf.Text = "Test";
+            input.CbFuel.SelectedItem = fuel;
+            input.CbHeatRecovery.SelectedIndex = heatRecovery;
+            input.TbTitle.Text = "Test";
             input.TbStmCapacity.Text = capacity;
             input.TbStmPressure.Text = pressure;
-            input.aht.Text = "0";
+            input.TbStmTemp.Text = "0";
             input.TbWaterInletTemp.Text = feed;
             input.왘(null, EventArgs.Empty);
             return Application.OpenForms.OfType<OutputForm>().Last();

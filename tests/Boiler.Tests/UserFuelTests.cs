@@ -21,12 +21,12 @@ namespace Boiler.Tests
             input.Show();
             input.CbUnits.SelectedIndex = 0;
             input.CbBoilerType.SelectedIndex = 0;
-            input.ahb.SelectedItem = fuel;
-            input.ahd.SelectedIndex = 1;
-            input.ahf.Text = "Test";
+            input.CbFuel.SelectedItem = fuel;
+            input.CbHeatRecovery.SelectedIndex = 1;
+            input.TbTitle.Text = "Test";
             input.TbStmCapacity.Text = "30000";
             input.TbStmPressure.Text = "10";
-            input.aht.Text = "0";
+            input.TbStmTemp.Text = "0";
             input.TbWaterInletTemp.Text = "105";
             input.왘(null, EventArgs.Empty);
             return Application.OpenForms.OfType<OutputForm>().Last();
@@ -51,7 +51,7 @@ namespace Boiler.Tests
                 Box(add, "tb_Ar", "9900");
                 add.BtSave_Click(null, EventArgs.Empty);
 
-                Assert.Contains("Test gas", new NewProjectForm().ahb.Items.Cast<string>());
+                Assert.Contains("Test gas", new NewProjectForm().CbFuel.Items.Cast<string>());
                 OutputForm user = Design("Test gas");
                 OutputForm natural = Design("Natural gas");
 
