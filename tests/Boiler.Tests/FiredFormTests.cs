@@ -25,7 +25,7 @@ namespace Boiler.Tests
             input.TbStmPressure.Text = pressure;
             input.TbStmTemp.Text = "0";
             input.TbWaterInletTemp.Text = feed;
-            input.왘(null, EventArgs.Empty);
+            input.OnCalculateClick(null, EventArgs.Empty);
             return Application.OpenForms.OfType<OutputForm>().Last();
         }
 

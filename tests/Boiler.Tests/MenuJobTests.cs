@@ -57,7 +57,7 @@ namespace Boiler.Tests
                 }
             };
             user.Start();
-            input.왍(null, EventArgs.Empty);
+            input.OnConfigClick(null, EventArgs.Empty);
             user.Stop();
 
             Assert.Equal(1, input.CbUnits.SelectedIndex);

@@ -28,7 +28,7 @@ namespace Boiler.Tests
             input.TbStmPressure.Text = "10";
             input.TbStmTemp.Text = "0";
             input.TbWaterInletTemp.Text = "105";
-            input.왘(null, EventArgs.Empty);
+            input.OnCalculateClick(null, EventArgs.Empty);
             return Application.OpenForms.OfType<OutputForm>().Last();
         }
 
