@@ -456,10 +456,10 @@ namespace 옭
             double secondWidthSpacing;
             double reducedSpacing;
             double edgeSpacing;
-            if (!TryParseNumber(this.acg.Text, out length) || !TryParseNumber(this.acf.Text, out width)
-                || !TryParseNumber(this.acz.Text, out widthSpacing) || !TryParseNumber(this.ada.Text, out lengthSpacing)
-                || !TryParseNumber(this.adb.Text, out secondWidthSpacing) || !TryParseNumber(this.adc.Text, out reducedSpacing)
-                || !TryParseNumber(this.ade.Text, out edgeSpacing))
+            if (!double.TryParse(this.acg.Text, out length) || !double.TryParse(this.acf.Text, out width)
+                || !double.TryParse(this.acz.Text, out widthSpacing) || !double.TryParse(this.ada.Text, out lengthSpacing)
+                || !double.TryParse(this.adb.Text, out secondWidthSpacing) || !double.TryParse(this.adc.Text, out reducedSpacing)
+                || !double.TryParse(this.ade.Text, out edgeSpacing))
             {
                 return;
             }
@@ -572,11 +572,6 @@ namespace 옭
             글박스.BorderStyle = BorderStyle.FixedSingle;
             글박스.ForeColor = Color.DarkBlue;
             this.mainForm.aof.Controls.Add(글박스);
-        }
-
-        private static bool TryParseNumber(string text, out double value)
-        {
-            return double.TryParse(text, out value);
         }
 
         private static bool IsNumericKey(char key)
