@@ -149,27 +149,28 @@ namespace PRINOTRA
 
     /// <summary>
     /// Copies all thirteen input text boxes into their double fields, parsing with the current
-    /// culture. Empty or non-numeric text throws FormatException, which nothing in this class
+    /// culture and no group separators, so a comma typed under a point culture is refused rather
+    /// than read as a thousands separator. Empty or non-numeric text throws FormatException, which the Calculate button
     /// catches. It must run before CalcMechDesign, which reads only the fields.
     /// </summary>
     private void GetMechDesignCalc()
     {
       Console.WriteLine(PRINOTRAConst.MechDesignFormGetMechDesignCalc);
-      ShellPermissibleStress = Double.Parse(TbShellPermissibleStress.Text);
-      ShellLigament = Double.Parse(TbShellLigament.Text);
-      ShellThickness = Double.Parse(TbShellThickness.Text);
-      ShellCorrosionAllowance = Double.Parse(TbShellCorrosionAllowance.Text);
-      ShellIR = Double.Parse(TbShellIR.Text);
+      ShellPermissibleStress = Double.Parse(TbShellPermissibleStress.Text, System.Globalization.NumberStyles.Float);
+      ShellLigament = Double.Parse(TbShellLigament.Text, System.Globalization.NumberStyles.Float);
+      ShellThickness = Double.Parse(TbShellThickness.Text, System.Globalization.NumberStyles.Float);
+      ShellCorrosionAllowance = Double.Parse(TbShellCorrosionAllowance.Text, System.Globalization.NumberStyles.Float);
+      ShellIR = Double.Parse(TbShellIR.Text, System.Globalization.NumberStyles.Float);
 
-      TepPermissibleStress = Double.Parse(TbTepPermissibleStress.Text);
-      TepThickness = Double.Parse(TbTepThickness.Text);
-      TepCorrosionAllowance = Double.Parse(TbTepCorrosionAllowance.Text);
-      TepOD = Double.Parse(TbTepOD.Text);
+      TepPermissibleStress = Double.Parse(TbTepPermissibleStress.Text, System.Globalization.NumberStyles.Float);
+      TepThickness = Double.Parse(TbTepThickness.Text, System.Globalization.NumberStyles.Float);
+      TepCorrosionAllowance = Double.Parse(TbTepCorrosionAllowance.Text, System.Globalization.NumberStyles.Float);
+      TepOD = Double.Parse(TbTepOD.Text, System.Globalization.NumberStyles.Float);
 
-      TipPermissibleStress = Double.Parse(TbTipPermissibleStress.Text);
-      TipThickness = Double.Parse(TbTipThickness.Text);
-      TipCorrosionAllowance = Double.Parse(TbTipCorrosionAllowance.Text);
-      TipOR = Double.Parse(TbTipOR.Text);
+      TipPermissibleStress = Double.Parse(TbTipPermissibleStress.Text, System.Globalization.NumberStyles.Float);
+      TipThickness = Double.Parse(TbTipThickness.Text, System.Globalization.NumberStyles.Float);
+      TipCorrosionAllowance = Double.Parse(TbTipCorrosionAllowance.Text, System.Globalization.NumberStyles.Float);
+      TipOR = Double.Parse(TbTipOR.Text, System.Globalization.NumberStyles.Float);
 
       // The ShellMaxWP written to the log is the result of the previous CalcMechDesign, because
       // this method does not compute it.
@@ -223,7 +224,14 @@ namespace PRINOTRA
     {
       // The same path is used by GetMechanicalDetails, so loaded data and button clicks compute
       // alike.
-      GetBtCalculateClicked();
+      try
+      {
+        GetBtCalculateClicked();
+      }
+      catch (FormatException ex)
+      {
+        MessageBox.Show(ex.Message, PRINOTRAConst.Error1, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+      }
     }
 
     /// <summary>
@@ -987,8 +995,8 @@ namespace PRINOTRA
       System.Int32 integer = key;
       switch (integer)
       {
-        // Characters 46 and 44 are '.' and ','; both pass, so either decimal separator can be
-        // entered.
+        // Characters 46 and 44 are '.' and ','; both pass, and GetMechDesignCalc reads only the
+        // current culture's decimal separator.
         case 46: //decimal point
         case 44:
         case 8: // backspace

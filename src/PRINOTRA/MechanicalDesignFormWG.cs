@@ -466,36 +466,36 @@ namespace PRINOTRA
 		{
 			// Copies every text box into its public field; ComputePigassaMechanicalDesign reads
 			// only the fields, never the boxes, so the fields match the screen only after this
-			// runs. double.Parse uses the current culture. An empty box, or one holding only a
-			// separator, throws FormatException and stops the copy part-way, leaving earlier
-			// fields already updated.
+			// runs. double.Parse uses the current culture with no group separators. An empty box,
+			// one holding only a separator, or a comma under a point culture throws
+			// FormatException and stops the copy part-way, leaving earlier fields already updated.
 			Console.WriteLine("Method PresetMechanicalDetails: ");
 			
-			ShellPermissibleStress = double.Parse(TbShellPermissibleStress.Text);	
-			ShellLigament = double.Parse(TbShellLigament.Text);	
-			ShellThickness = double.Parse(TbShellThickness.Text);			
-			ShellCorrosionAllowance = double.Parse(TbShellCorrosionAllowance.Text);		
-			ShellIR = double.Parse(TbShellIR.Text);		
+			ShellPermissibleStress = double.Parse(TbShellPermissibleStress.Text, System.Globalization.NumberStyles.Float);	
+			ShellLigament = double.Parse(TbShellLigament.Text, System.Globalization.NumberStyles.Float);	
+			ShellThickness = double.Parse(TbShellThickness.Text, System.Globalization.NumberStyles.Float);			
+			ShellCorrosionAllowance = double.Parse(TbShellCorrosionAllowance.Text, System.Globalization.NumberStyles.Float);		
+			ShellIR = double.Parse(TbShellIR.Text, System.Globalization.NumberStyles.Float);		
 
-			TepPermissibleStress = double.Parse(TbTepPermissibleStress.Text);	
-			TepThickness = double.Parse(TbTepThickness.Text);			
-			TepCorrosionAllowance = double.Parse(TbTepCorrosionAllowance.Text);		
-			TepOD = double.Parse(TbTepOD.Text);		
+			TepPermissibleStress = double.Parse(TbTepPermissibleStress.Text, System.Globalization.NumberStyles.Float);	
+			TepThickness = double.Parse(TbTepThickness.Text, System.Globalization.NumberStyles.Float);			
+			TepCorrosionAllowance = double.Parse(TbTepCorrosionAllowance.Text, System.Globalization.NumberStyles.Float);		
+			TepOD = double.Parse(TbTepOD.Text, System.Globalization.NumberStyles.Float);		
 
-			TipPermissibleStress = double.Parse(TbTipPermissibleStress.Text);	
-			TipThickness = double.Parse(TbTipThickness.Text);			
-			TipCorrosionAllowance = double.Parse(TbTipCorrosionAllowance.Text);		
-			TipOR = double.Parse(TbTipOR.Text);		
+			TipPermissibleStress = double.Parse(TbTipPermissibleStress.Text, System.Globalization.NumberStyles.Float);	
+			TipThickness = double.Parse(TbTipThickness.Text, System.Globalization.NumberStyles.Float);			
+			TipCorrosionAllowance = double.Parse(TbTipCorrosionAllowance.Text, System.Globalization.NumberStyles.Float);		
+			TipOR = double.Parse(TbTipOR.Text, System.Globalization.NumberStyles.Float);		
 
 			Console.WriteLine("Details after reading TextBox: " + ShellPermissibleStress.ToString() + ", " + ShellThickness.ToString() + ", "+ ShellCorrosionAllowance.ToString() + ", "+ ShellIR.ToString()
 			                   + ", " + ShellLigament.ToString() + ", " + ShellMaxWP.ToString());
 
 			//Tubes Details
-			TubeOD = double.Parse(TbTubeOD.Text);		
+			TubeOD = double.Parse(TbTubeOD.Text, System.Globalization.NumberStyles.Float);		
 			// The tube-layout figures are stored here; the pressure formulas below do not use them,
 			// they give OTL and ShellID at the end of this method.
-			TubePitch = double.Parse(TbTubePitch.Text);		
-			BreathingSpace = double.Parse(TbBreathingSpace.Text);	
+			TubePitch = double.Parse(TbTubePitch.Text, System.Globalization.NumberStyles.Float);		
+			BreathingSpace = double.Parse(TbBreathingSpace.Text, System.Globalization.NumberStyles.Float);	
 			PitchType = CbPitchType.Text;
 			BoilerType = CbBoilerType.Text;
 			// int.Parse needs a whole number here; a comma or full stop, which the key filter lets
@@ -507,7 +507,7 @@ namespace PRINOTRA
 			// keeps its last value. ToUpper makes the comparison case-insensitive.
 			if(CbBoilerType.Text.ToUpper() == "ECONOMIC BOILER")
 			{
-				SteamSpacePercent = double.Parse(TbSteamSpacePercent.Text);
+				SteamSpacePercent = double.Parse(TbSteamSpacePercent.Text, System.Globalization.NumberStyles.Float);
 			}
 			// Outer tube limit from TubeLayout (rows 0.866 x pitch apart); the shell inside
 			// diameter adds the breathing space on each side. Skipped while the count or the
@@ -573,7 +573,15 @@ namespace PRINOTRA
 		public void BtCalculate_Click(Object obj, EventArgs e) 
 		{
 			//To compute allowable working pressure
-			GetBtCalculateClicked();
+			try
+			{
+				GetBtCalculateClicked();
+			}
+			catch(FormatException caught)
+			{
+				MessageBox.Show(caught.Message,"Mechanical Design",
+				                MessageBoxButtons.OK,MessageBoxIcon.Error);
+			}
 		}
 
 		/// <summary>

@@ -44,6 +44,42 @@ namespace Boiler.Tests
         }
 
         [Fact]
+        public void ABoxTheCultureCannotReadShowsAMessageAndKeepsTheResults()
+        {
+            MechanicalDesignForm md = new FiredChain(FiredChain.SteamOnNaturalGas()).Show().md;
+            md.CbSelectCode.SelectedIndex = 0;
+            Fill(md);
+            md.BtCalculate_Click(null, EventArgs.Empty);
+            string shell = md.LblShellMaxWPVal.Text;
+            int messages = 0;
+            Timer user = new Timer { Interval = 200 };
+            user.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+                {
+                    messages++;
+                    f.Close();
+                }
+            };
+            user.Start();
+            try
+            {
+                // A comma under a point culture, then an empty box.
+                md.TbShellLigament.Text = "0,8";
+                md.BtCalculate_Click(null, EventArgs.Empty);
+                md.TbShellLigament.Text = "";
+                md.BtCalculate_Click(null, EventArgs.Empty);
+            }
+            finally
+            {
+                user.Stop();
+            }
+
+            Assert.Equal(2, messages);
+            Assert.Equal(shell, md.LblShellMaxWPVal.Text);
+        }
+
+        [Fact]
         public void AddedCodeIsListedOnTheNextTabAndGivesItsOwnPressures()
         {
             ProgramFolder.Prepare();
