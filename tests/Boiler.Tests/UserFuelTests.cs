@@ -15,6 +15,14 @@ namespace Boiler.Tests
             f.Controls.Find(name, true)[0].Text = text;
         }
 
+        // The text of the nearest label left of a box on the same row.
+        static string Beside(Form f, string name)
+        {
+            Control box = f.Controls.Find(name, true)[0];
+            return box.Parent.Controls.OfType<Label>().Where(l => Math.Abs(l.Top - box.Top) < 8 && l.Right <= box.Left)
+                .OrderBy(l => box.Left - l.Right).First().Text;
+        }
+
         static OutputForm Design(string fuel)
         {
             NewProjectForm input = new NewProjectForm();
@@ -49,6 +57,11 @@ namespace Boiler.Tests
                     Box(add, box, "0");
                 Box(add, "tb_C", "60"); Box(add, "tb_Br", "20"); Box(add, "tb_As", "20");
                 Box(add, "tb_Ar", "9900");
+                // Each box is labelled with the name it is saved under.
+                foreach (string box in new[] { "tb_C", "tb_Cl", "tb_N", "tb_Ne", "tb_O", "tb_Al", "tb_Be", "tb_B", "tb_Br", "tb_As", "tb_Ag", "tb_He", "tb_H", "tb_F" })
+                    Assert.Equal(box.Substring(3), Beside(add, box));
+                Assert.Equal("Oxygen", Beside(add, "tb_Oxygen"));
+                Assert.Equal("L-Iron", Beside(add, "tb_LIron"));
                 add.BtSave_Click(null, EventArgs.Empty);
 
                 Assert.Contains("Test gas", new NewProjectForm().CbFuel.Items.Cast<string>());
