@@ -1142,15 +1142,16 @@ namespace PRINOTRA
 			LblMarginLossVal.Text = Math.Round(CO.InputUnAccounted,2).ToString();
 			LblRadLossVal.Text = Math.Round(CO.InputRadiationLoss,2).ToString();
 			LblTotalLossVal.Text = Math.Round(CO.CombTotalLoss,2).ToString();
-			if (Math.Round(CO.HLGasFlow) >= 100000)
+			if (Math.Round(CO.HLGasFlow/(1+(Input.FGRPercent/100))) >= 100000)
 			{
-				double myvalue = Math.Round(CO.HLGasFlow/1000000,3);
+				double myvalue = Math.Round(CO.HLGasFlow/(1+(Input.FGRPercent/100))/1000000,3);
 				LblGasMassFlowVal.Text = myvalue.ToString() + " M";
 			}
 			else
 			{
-				LblGasMassFlowVal.Text = Math.Round(CO.HLGasFlow,2).ToString();
+				LblGasMassFlowVal.Text = Math.Round(CO.HLGasFlow/(1+(Input.FGRPercent/100)),2).ToString();
 			}
+			LblFGRVal.Text = Math.Round(CO.HLGasFlow/((100/Input.FGRPercent)+1),2).ToString();
 			LblGasNVolFlowVal.Text = Math.Round(CO.SecGasNormalFlow,2).ToString();
 			LblExcessAirVal.Text = Math.Round(CO.InputExcessAir,2).ToString();
 			LblUnitWetGasVal.Text = Math.Round(CO.CombUnitWetGas,2).ToString();
@@ -1369,14 +1370,13 @@ namespace PRINOTRA
 
 			if (dlgOpen.ShowDialog() == DialogResult.OK)
 			{
-				// The chosen path is stored before ExistPrjForm runs, so a later Save from this
-				// form writes to it even if opening failed; the form hides only when ProjectOpened
-				// is true.
-				OpenProjectFileName = dlgOpen.FileName;
-				Console.WriteLine("Output:Open Project : " + OpenProjectFileName);
-				ExistPrjForm epf = new ExistPrjForm(OpenProjectFileName);
+				// The chosen path is stored only once ExistPrjForm has opened it, so a later Save
+				// from this form never writes over a file that failed to open.
+				Console.WriteLine("Output:Open Project : " + dlgOpen.FileName);
+				ExistPrjForm epf = new ExistPrjForm(dlgOpen.FileName);
 				if (epf.ProjectOpened)
 				{
+					OpenProjectFileName = dlgOpen.FileName;
 					this.Hide();
 				}
 				Console.WriteLine("Output:Open Project : " + OpenProjectFileName);

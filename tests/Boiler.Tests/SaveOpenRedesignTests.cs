@@ -41,7 +41,9 @@ namespace Boiler.Tests
         [Fact]
         public void RedesignWithMoreTubesCoolsTheGasFurther()
         {
-            OutputForm o = new FiredChain(FiredChain.SteamOnNaturalGas()).Show();
+            InputData input = FiredChain.SteamOnNaturalGas();
+            input.FGRPercent = 10;
+            OutputForm o = new FiredChain(input).Show();
             o.Input.EnableAlerts = false;
             double exit = Shown.Value(o.LblSecExitTempVal);
             double outlet = o.Input.GasOutletTemp;
@@ -51,6 +53,8 @@ namespace Boiler.Tests
             Assert.True(Shown.Value(o.LblSecExitTempVal) < exit - 5);
             Assert.True(o.Input.GasOutletTemp < outlet);
             Assert.True(Math.Abs(o.Input.BET - o.Input.GasOutletTemp) <= 2.0);
+            // As at start-up, the mass flow is without the 10 % recirculated gas.
+            Assert.Equal(0.1, Shown.Value(o.LblFGRVal) / Shown.Value(o.LblGasMassFlowVal), 3);
         }
     }
 }
