@@ -433,10 +433,12 @@ namespace PRINOTRA
                 Console.WriteLine("Heat Recovery Boiler No - Economiser is not a steaming economiser");
                 Console.WriteLine("Gas Outlet Temp: " + GasOutletTempActual.ToString() + " BET @: " + Input.BET.ToString() + ", Rows: " + noofrowsdeep.ToString());
                 Console.WriteLine("Water Outlet Temp: " + WaterOutletTemp.ToString() + " Sat: " + Input.SatTemp.ToString());
-                    // Each pass adds a row, resizes the surface and re-rates; the do-while always
-                    // adds at least one row. It stops once the gas outlet is at or below BET + 2
+                    // The initial rows are rated first; then each pass adds a row, resizes the
+                    // surface and re-rates. It stops once the gas outlet is at or below BET + 2
                     // (182 for a BET of 180) or after 100 rows.
-                    do
+                    HSARedesign();
+                    Performance();
+                    while (!(GasOutletTempActual <= (Input.BET + 2.0) || rowsAdded >= 100))
                     {
                         noofrowsdeep = noofrowsdeep + 1;
                         HSARedesign();
@@ -444,11 +446,11 @@ namespace PRINOTRA
                         redesign = 1;
                         rowsAdded = rowsAdded + 1;
                         Console.WriteLine("Gas Outlet Temp: " + GasOutletTempActual.ToString() + " BET @: " + Input.BET.ToString() + ", Rows: " + noofrowsdeep.ToString());
-                    } while (!(GasOutletTempActual <= (Input.BET + 2.0) || rowsAdded >= 100));
+                    }
 
                 if (redesign != 1)
                 {
-                    do
+                    while (!(GasOutletTempActual >= (Input.BET - 2.0) || dj >= 100) && noofrowsdeep > 1)
                     {
                         noofrowsdeep = noofrowsdeep - 1;
                         HSARedesign();
@@ -456,7 +458,7 @@ namespace PRINOTRA
                         redesign = 2;
                         dj = dj - 1;
                         Console.WriteLine("Gas Outlet Temp: " + GasOutletTempActual.ToString() + " BET @: " + Input.BET.ToString() + ", Rows: " + noofrowsdeep.ToString());
-                    } while (!(GasOutletTempActual >= (Input.BET - 2.0) || dj >= 100));
+                    }
                 }
             }
         }
