@@ -94,33 +94,33 @@ namespace PRINOTRA
 			}
 			else if(Unit.ToUpper() == "FPS")
 			{
-				// The FPS captions are the same as the SI ones case for case, so both branches
-				// give the same text for a given key.
+				// The FPS captions match the SI ones case for case, with the units in lb/h, psi,
+				// Deg F and Btu/lb.
 				switch (Val.ToUpper())
 				{
 					case "WATER CAPACITY: KG":
-						Val = "Water Capacity: Kg/H";
+						Val = "Water Capacity: Lb/H";
 						break;
 					case "STEAM CAPACITY: KG":
-						Val = "Steam Capacity: Kg/H";
+						Val = "Steam Capacity: Lb/H";
 						break;
 					case "STEAM PRESSURE: KGG/CM":
-						Val = "Steam Pressure (g): Kg/Cm2";
+						Val = "Steam Pressure (g): Psi";
 						break;
 					case "FEED WATER TEMP: DEG":
-						Val = "Feed Water Temp.: Deg C";
+						Val = "Feed Water Temp.: Deg F";
 						break;
 					case "MADE UP WATER: %":
 						Val = "Made-up Water: %";
 						break;
 					case "BET: DEG":
-						Val = "BET: Deg C";
+						Val = "BET: Deg F";
 						break;
 					case "FGR:%":
 						Val = "FGR: %";
 						break;
 					case "STEAM TEMP: DEG":
-						Val = "Steam Temp. (SH): Deg C";
+						Val = "Steam Temp. (SH): Deg F";
 						break;
 					case "WATER PUMP:":
 						Val = "Water Pump:";
@@ -144,23 +144,23 @@ namespace PRINOTRA
 						Val = "Blowdown Pump:";
 						break;
 					case "AMBIENT TEMP: DEG":
-						Val = "Ambient Temp: Deg C";
+						Val = "Ambient Temp: Deg F";
 						break;
 					case "BAR. PRESSURE:":
 						Val = "Bar. Pressure:";
 						break;
 					case "GCV: KCAL/KG":
-						Val = "GCV: Kcal/Kg";
+						Val = "GCV: Btu/Lb";
 						break;
 					case "NCV: KCAL/KG":
-						Val = "NCV: Kcal/Kg";
+						Val = "NCV: Btu/Lb";
 						break;
 				}
 			}
 			else
 			{
 				// Any other unit name, including an empty one, falls here and gets the same
-				// mapping as the named branches.
+				// mapping as the SI branch.
 				switch (Val.ToUpper())
 				{
 					case "WATER CAPACITY: KG":
