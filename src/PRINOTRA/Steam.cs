@@ -363,7 +363,7 @@ namespace PRINOTRA
 			double xc;
 			double[] xx = new double[] {0, 20, 40, 60, 80, 100, 120, 140, 160, 180, 200, 220, 240, 260, 280, 300};
             double[] yy = new double[] {1.006, 1, 1, 1, 1.002, 1.008, 1.015, 1.024, 1.038, 1.055,
-			                            1.076, 1.202, 1.136, 1.182, 1.249, 1.37};
+			                            1.076, 1.101, 1.136, 1.182, 1.249, 1.37};
 
             // Table values run from 0 to 300 in steps of 20. The argument must stay at or below
             // 300, the last entry, for interpol to find a bracket.
