@@ -434,6 +434,7 @@ namespace 옭
         {
             this.옭(this.adk, new Point(250, 380), new Size(this.buttonWidth, 0x16), a.b.옰());
             this.adk.Click += new EventHandler(this.OnConfirmClick);
+            this.옭(this.adm, new Point(160, 380), new Size(this.buttonWidth, 0x16), a.b.엺옥());
             this.adm.Click += new EventHandler(this.OnCalculateClick);
         }
 

@@ -141,6 +141,7 @@ namespace 옭
 			else if(typeName == a.b.옩였()){
 				materialForm = (왅)source;
 				materialData = (엽)target;
+				materialValue12 = settings.여;
 			}
 			else if(typeName == a.b.옩옷()){
 				moldForm = (엩)source;

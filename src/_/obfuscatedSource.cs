@@ -1184,6 +1184,7 @@ namespace 옭
             this.왕 = this.geometry.옫() * 1.8 + 32.0;
             this.엱 = this.housing.옧 * 1.8 + 32.0;
             this.왟 = this.housing.hf * 1.8 + 32.0;
+            this.엹 = this.input.aba * 1.8 + 32.0;
             this.옰 = this.input.왘 * 1.8 + 32.0;
             this.왆 = this.input.aaw * 1.8 + 32.0;
             this.mj = this.housing.왞();
