@@ -1142,14 +1142,16 @@ namespace PRINOTRA
 			LblMarginLossVal.Text = Math.Round(CO.InputUnAccounted,2).ToString();
 			LblRadLossVal.Text = Math.Round(CO.InputRadiationLoss,2).ToString();
 			LblTotalLossVal.Text = Math.Round(CO.CombTotalLoss,2).ToString();
-			if (Math.Round(CO.HLGasFlow/(1+(Input.FGRPercent/100))) >= 100000)
+			// As in CombEFF, the mass flow shown is without the recirculated gas.
+			double gasFlow = CO.HLGasFlow/(1+(Input.FGRPercent/100));
+			if (Math.Round(gasFlow) >= 100000)
 			{
-				double myvalue = Math.Round(CO.HLGasFlow/(1+(Input.FGRPercent/100))/1000000,3);
+				double myvalue = Math.Round(gasFlow/1000000,3);
 				LblGasMassFlowVal.Text = myvalue.ToString() + " M";
 			}
 			else
 			{
-				LblGasMassFlowVal.Text = Math.Round(CO.HLGasFlow/(1+(Input.FGRPercent/100)),2).ToString();
+				LblGasMassFlowVal.Text = Math.Round(gasFlow,2).ToString();
 			}
 			LblFGRVal.Text = Math.Round(CO.HLGasFlow/((100/Input.FGRPercent)+1),2).ToString();
 			LblGasNVolFlowVal.Text = Math.Round(CO.SecGasNormalFlow,2).ToString();
